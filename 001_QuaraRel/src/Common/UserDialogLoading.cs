@@ -1,0 +1,85 @@
+using System;
+using Acr.UserDialogs;
+using Xamarin.Forms;
+
+namespace QuaraRel.Common
+{
+    /// <summary>
+    /// Fire-and-forget dialog helpers; alerts are not awaited, so callers continue before the user
+    /// taps Ok.
+    /// </summary>
+    public static class UserDialogLoading
+    {
+        public static void ServerNotReachable()
+        {
+            UserDialogs.Instance.AlertAsync("Server not reachable, Please try again.", "Message", "Ok");
+            
+        }
+        public static void InvalidUsernamePassword()
+        {
+            UserDialogs.Instance.AlertAsync("Invalid email/password...", "Warning","Ok");
+        }
+        public static void ContactAdministrator()
+        {
+            UserDialogs.Instance.AlertAsync(
+                "There was an error while processing your request,please contact administrator...", "Warning","Ok");
+        }
+        public static void UserNamePasswordEmpty()
+        {
+            UserDialogs.Instance.AlertAsync("Username/Password is empty.", "Warning","Ok");
+        }
+
+        public static void NetworkConnection()
+        {
+            UserDialogs.Instance.AlertAsync("Please check your network connection.", "Warning", "Ok");
+        }
+
+        /// <summary>
+        /// The loading overlay stays open until the caller hides it.
+        /// </summary>
+        public static void PleaseWait()
+        {
+            UserDialogs.Instance.Loading("Please wait...", null, null, true);
+        }
+
+        /// <summary>
+        /// Example: "Email" shows "Email can't be empty."
+        /// </summary>
+        public static void EntryValidationMessage(string objName)
+        {
+            UserDialogs.Instance.AlertAsync(objName + " can't be empty.", "Warning","Ok");
+        }
+
+        /// <summary>
+        /// Example: "Severity" shows "Please select Severity."
+        /// </summary>
+        public static void PickerValidationMessage(string objName)
+        {
+            UserDialogs.Instance.AlertAsync("Please select " + objName + ".", "Warning","Ok");
+        }
+
+        /// <summary>
+        /// Shows the given text as a warning without changing it.
+        /// </summary>
+        public static void ExceptionMessage(string objName)
+        {
+            UserDialogs.Instance.AlertAsync(objName, "Warning","Ok");
+
+        }
+
+        public static void Message(string objName)
+        {
+            UserDialogs.Instance.AlertAsync(objName, "Message", "Ok");
+
+        }
+
+        public static void test()
+        {
+            var tes = new WebView();
+            
+            tes.Source = new Uri("../CustomAlert/OopsHtml.html");
+        }
+       
+
+    }
+}

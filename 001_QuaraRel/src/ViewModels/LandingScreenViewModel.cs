@@ -1,0 +1,115 @@
+using System;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Acr.UserDialogs;
+using QuaraRel.Common;
+using QuaraRel.Data;
+using QuaraRel.Log;
+using QuaraRel.Models;
+using QuaraRel.Resources;
+using QuaraRel.SOLRITRAServiceReference;
+using QuaraRel.Services;
+using QuaraRel.ViewModels.Base;
+using QuaraRel.Views;
+using Xamarin.Forms;
+
+namespace QuaraRel.ViewModels
+{
+    public class LandingScreenViewModel : ViewModelBase
+    {
+        public Command Register { get { return this._register; } set { this._register = value; } }
+        public Command Login { get { return this._login; } set { this._login = value; } }
+        public Command LogComplaint { get { return this._logcomplaint; } set { this._logcomplaint = value; } }
+        public Image ImgLogin { get { return this._imgLogin; } set { this._imgLogin = value; } }
+        public Command TrackComplaint { get { return this._trackComplaint; } set { this._trackComplaint = value; } }
+ 
+
+        private Command _register;
+        private Command _login;
+        private Command _logcomplaint;
+        private Image _imgLogin;
+        private Command _trackComplaint;
+       
+        public LandingScreenViewModel()
+        {
+            bool IsRemember = DependencyService.Get<IFileHelper>().GetIsRemember();
+            try
+            {
+                if (IsRemember)
+                {
+                    var dbPath = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
+                    UserService _userService = new UserService(dbPath);
+                    var userInfo = _userService.GetItemsAsync(new SQLite.SQLiteAsyncConnection(dbPath)).Result.ToList().FirstOrDefault();
+                    if (userInfo != null)
+                    {
+                        ViewModelBase.UserInfo = new UserInfo();
+                        ViewModelBase.UserInfo.IsAllIntersection = userInfo.IsAllIntersection;
+                        ViewModelBase.UserInfo.SelectedUserId = userInfo.SelectedUserId;
+                        ViewModelBase.UserInfo.UserId = userInfo.UserId;
+                        ViewModelBase.UserInfo.Password = userInfo.Password;
+                        ViewModelBase.UserInfo.UserDisplayName = userInfo.UserDisplayName;
+                        ViewModelBase.UserInfo.RoleTypes = userInfo.RoleTypes;
+                        ViewModelBase.UserInfo.UserType = userInfo.UserType;
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            Application.Current.MainPage.Navigation.PushAsync(new Views.MasterDetailPage());
+                        });
+                    }
+                }
+                else
+                {
+                    Login = new Command(LoginCommand);
+                    Register = new Command(RegisterCommand);
+                    LogComplaint = new Command(LogComplaintCommand);
+                    TrackComplaint = new Command(TrackComplaintCommand);
+                    var dbPath = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
+                    SOLRITRADatabase _db = new SOLRITRADatabase(dbPath);
+                    _db.CreateTable();
+                    UserService _userService = new UserService(dbPath);
+                    var userInfo = _userService.GetItemsAsync(new SQLite.SQLiteAsyncConnection(dbPath)).Result.ToList().FirstOrDefault();
+                    if (userInfo != null && userInfo.IsRememberPassword)
+                    {
+                        UserInfo _user = new UserInfo();
+                        _user.UserId = userInfo.UserId;
+                        _user.Password = userInfo.Password;
+                        _user.UserType = userInfo.UserType;
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            Application.Current.MainPage.Navigation.PushAsync(new Views.MasterDetailPage());
+                        });
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                LogException.ExceptionMessage(ex);
+                UserDialogs.Instance.Alert((ex.InnerException != null ? ex.InnerException.Message : ex.Message), "Message", "Ok");
+            }
+        }
+
+        private async void LoginCommand()
+        {
+            await Application.Current.MainPage.Navigation.PushAsync(new Login());
+        }
+
+        private void RegisterCommand()
+        {
+            Application.Current.MainPage.Navigation.PushAsync(new UserReg());
+        }
+
+        private void LogComplaintCommand()
+        {
+            ViewModelBase.UserInfo = new UserInfo() { UserDisplayName = "Unknown", UserId = "Unknown" };
+            ViewModelBase.ClientInfo = new ClientInfo() { ClientId = 1 };
+            Application.Current.MainPage.Navigation.PushAsync(new LogComplaint());
+        }
+
+        private void TrackComplaintCommand()
+        {
+            ViewModelBase.UserInfo = new UserInfo() { UserDisplayName = "Unknown", UserId = "Unknown" };
+            ViewModelBase.ClientInfo = new ClientInfo() { ClientId = 1 };
+            Application.Current.MainPage.Navigation.PushAsync(new TrackComplaint());
+        }
+
+    }
+}

@@ -1,0 +1,60 @@
+using Rg.Plugins.Popup.Pages;
+using System;
+using System.IO;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace QuaraRel.Views
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class PopupImage : PopupPage
+	{
+		public PopupImage(byte[] value)
+		{
+            try
+            {
+                // PreviewImage is only assigned inside InitializeComponent, so the source must be
+                // set after it.
+                InitializeComponent();
+                PreviewImage.Source = ConvertByteArrayToImage(value);
+            }
+            catch (Exception)
+            {
+
+                throw;
+            }
+        }
+
+        public PopupImage(ImageSource stream)
+        {
+            try
+            {
+                InitializeComponent();
+                PreviewImage.Source = stream;
+            }
+            catch (Exception)
+            {
+
+                throw;
+            }
+        }
+
+        public ImageSource ConvertByteArrayToImage(byte[] value)
+        {
+            // A null array yields a null source, so the popup opens with an empty image instead of
+            // failing.
+            if (value == null) return null;
+
+            byte[] bytes = (byte[])value;
+            Stream stream = new MemoryStream(bytes);
+            // The factory hands back this one MemoryStream on every call rather than opening a new
+            // one.
+            return ImageSource.FromStream(() => stream);
+        }
+
+        private void PopupImage_Disappearing(object sender, EventArgs e)
+        {
+           
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using QuaraRel.Models;
+using QuaraRel.Views.Commons;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace QuaraRel.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ViewFault : ContentPage
+    {
+        public ViewFault()
+        {
+            // Loads the XAML layout; must precede any access to its controls.
+            InitializeComponent();
+
+            ToolbarItems.Add(new ToolbarItem { Icon = "ralnonologo.png" });
+        }
+    }
+}
