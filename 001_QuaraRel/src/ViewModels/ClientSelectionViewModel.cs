@@ -103,7 +103,7 @@ namespace QuaraRel.ViewModels
                 // main thread.
                 Device.BeginInvokeOnMainThread(() =>
                 {
-                    Application.Current.MainPage.Navigation.PushAsync(new MasterDetailPage());
+                    Application.Current.MainPage.Navigation.PushAsync(new Views.MasterDetailPage());
                 });
             }
             catch(Exception ex)
