@@ -13,6 +13,8 @@ namespace QuaraRel.Common
         public static string MailSMTP = "smtp.1and1.com";
         public static string MailToAddress = "support@company.example";
         public static string MailCCAddress = "support.cc@company.example";
+        public static int MailPort = 25;
+        public static string ServiceAddress = "http://127.0.0.1:8733/SOLRITRA/Mobile/Service/MobileService/QuaraRelService";
 
 
     }
