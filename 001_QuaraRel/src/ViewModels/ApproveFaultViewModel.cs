@@ -1,6 +1,7 @@
 using Acr.UserDialogs;
 using Plugin.Connectivity;
 using QuaraRel.Common;
+using QuaraRel.Common.Enums;
 using QuaraRel.Helpers;
 using QuaraRel.Log;
 using QuaraRel.Resources;

@@ -1,5 +1,6 @@
 using Acr.UserDialogs;
 using QuaraRel.Common;
+using QuaraRel.Common.Enums;
 using QuaraRel.Helpers;
 using QuaraRel.Log;
 using QuaraRel.Models;

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using Acr.UserDialogs;
 using QuaraRel.Common;
 using QuaraRel.Data;
+using QuaraRel.Helpers;
 using QuaraRel.Log;
 using QuaraRel.Models;
 using QuaraRel.Resources;

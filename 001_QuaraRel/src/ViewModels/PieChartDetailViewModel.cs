@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using QuaraRel.Common;
 using QuaraRel.Views;
-using QuaraRel.Command;
 using QuaraRel.ViewModels.Base;
 using QuaraRel.SOLRITRAServiceReference;
 using Xamarin.Forms;

@@ -1,5 +1,4 @@
 using Acr.UserDialogs;
-using Plugin.FirebasePushNotification;
 using QuaraRel.Helpers;
 using QuaraRel.Resources;
 using QuaraRel.ViewModels;

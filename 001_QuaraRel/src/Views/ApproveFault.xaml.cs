@@ -1,6 +1,5 @@
 using QuaraRel.Helpers;
 using QuaraRel.SOLRITRAServiceReference;
-using QuaraRel.Storage;
 using QuaraRel.Translator;
 using QuaraRel.ViewModels;
 using Xamarin.Forms;

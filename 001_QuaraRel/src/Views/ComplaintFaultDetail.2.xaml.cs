@@ -1,4 +1,3 @@
-using QuaraRel.Model;
 using Xamarin.Forms;
 
 namespace QuaraRel.Views

@@ -5,7 +5,6 @@ using System.Linq;
 using QuaraRel.ViewModels;
 using Xamarin.Forms;
 using QuaraRel.Common;
-using QuaraRel.Views.PushNotification;
 using QuaraRel.Services;
 using QuaraRel.CustomClass;
 using QuaraRel.Overlays;

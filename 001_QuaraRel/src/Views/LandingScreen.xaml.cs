@@ -1,5 +1,4 @@
 using QuaraRel.Models;
-using QuaraRel.Repository;
 using Acr.UserDialogs;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

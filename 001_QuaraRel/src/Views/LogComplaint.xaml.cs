@@ -10,7 +10,6 @@ namespace QuaraRel.Views
 	using Xamarin.Forms;
 	using Xamarin.Forms.Xaml;
 	using Acr.UserDialogs;
-	using Extensions;
 	using QuaraRel.Resources;
 	using QuaraRel.ViewModels.Base;
 	using QuaraRel.Helpers;

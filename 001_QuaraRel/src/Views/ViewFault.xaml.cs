@@ -1,5 +1,4 @@
 using QuaraRel.Models;
-using QuaraRel.Views.Commons;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,0 +1,1 @@
+namespace QuaraRel { public partial class App : Xamarin.Forms.Application { public static string CultureCode { get; set; } } }

@@ -1,0 +1,28 @@
+using System;
+using System.Globalization;
+using Xamarin.Forms;
+
+namespace QuaraRel.Converter
+{
+    /// <summary>
+    /// Severity (1 Critical, 2 Major, 3 Minor) to the fault pin icon; any other value shows none.
+    /// </summary>
+    public class SeverityTypeFaultImageConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            switch (value == null ? 0 : System.Convert.ToInt32(value))
+            {
+                case 1: return ImageSource.FromFile("criticalfaultpinsmall.png");
+                case 2: return ImageSource.FromFile("majorfaultpinsmall.png");
+                case 3: return ImageSource.FromFile("minorfaultpinsmall.png");
+                default: return null;
+            }
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
