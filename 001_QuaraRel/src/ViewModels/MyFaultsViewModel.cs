@@ -4,7 +4,6 @@ using System.Linq;
 using QuaraRel.Common;
 using QuaraRel.Views;
 using Acr.UserDialogs;
-using QuaraRel.Command;
 using QuaraRel.ViewModels.Base;
 using QuaraRel.SOLRITRAServiceReference;
 using QuaraRel.Resources;

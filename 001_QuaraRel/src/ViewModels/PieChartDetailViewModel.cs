@@ -1,9 +1,9 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
+using System.Linq;
 using QuaraRel.Common;
 using QuaraRel.Views;
-using QuaraRel.Command;
 using QuaraRel.ViewModels.Base;
 using QuaraRel.SOLRITRAServiceReference;
 using Xamarin.Forms;
@@ -90,11 +90,11 @@ namespace QuaraRel.ViewModels
                     {
                         // PushAsync is not awaited, so the catch below only sees errors raised
                         // before the push starts, not failures inside the navigation.
-                        Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(_selectedComplaintViewItem.ParentCompRefNo, _selectedComplaintViewItem.ComplaintRefNo, 0, Common.Constant.Home, "Complaint - " + _selectedComplaintViewItem.ComplaintRefNo));
+                        Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(_selectedComplaintViewItem.ParentCompRefNo, _selectedComplaintViewItem.ComplaintRefNo, 0, Common.Constant.Home, "Complaint - " + _selectedComplaintViewItem.ComplaintRefNo, MapViewVisibility));
                     }
                     else if (_selectedComplaintViewItem != null && _selectedComplaintViewItem.ComplaintStatus_Id != 6)
                     {
-                        Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(_selectedComplaintViewItem.ComplaintRefNo, _selectedComplaintViewItem.ComplaintRefNo, 0, Common.Constant.Home, "Complaint - " + _selectedComplaintViewItem.ComplaintRefNo));
+                        Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(_selectedComplaintViewItem.ComplaintRefNo, _selectedComplaintViewItem.ComplaintRefNo, 0, Common.Constant.Home, "Complaint - " + _selectedComplaintViewItem.ComplaintRefNo, MapViewVisibility));
                     }
                 }
                 catch (Exception ex)
@@ -103,6 +103,14 @@ namespace QuaraRel.ViewModels
                     Acr.UserDialogs.UserDialogs.Instance.Alert((ex.InnerException != null) ? ex.InnerException.Message : ex.Message, "Message", "Ok");
                 }
             }
+        }
+
+        /// <summary>
+        /// The detail pages open as from Home, so the Home map right shows their map icon.
+        /// </summary>
+        bool MapViewVisibility
+        {
+            get { return RoleMapping != null && RoleMapping.Any(i => i.ControlName == Constant.MapViewRecentComplaints && i.PageName == Constant.Home); }
         }
 
         public bool IsLabelRecentComplaintsVisible
@@ -143,11 +151,11 @@ namespace QuaraRel.ViewModels
                         // Complaint collection throws and is reported through the catch.
                         if (_selectedFaultItem.Complaint.Count > 0 && _selectedFaultItem.Complaint[0].ComplaintRefNo != null)
                         {
-                            Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(_selectedFaultItem.Complaint[0].ComplaintRefNo, _selectedFaultItem.Complaint[0].ComplaintRefNo, 0, Constant.Home, "Complaint - " + _selectedFaultItem.Complaint[0].ComplaintRefNo));
+                            Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(_selectedFaultItem.Complaint[0].ComplaintRefNo, _selectedFaultItem.Complaint[0].ComplaintRefNo, 0, Constant.Home, "Complaint - " + _selectedFaultItem.Complaint[0].ComplaintRefNo, MapViewVisibility));
                         }
                         else
                         {
-                            Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(string.Empty, string.Empty, _selectedFaultItem.Id, Constant.Home, "Fault - " + _selectedFaultItem._faultPrefixId));
+                            Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(string.Empty, string.Empty, _selectedFaultItem.Id, Constant.Home, "Fault - " + _selectedFaultItem._faultPrefixId, MapViewVisibility));
                         }
 
                     }

@@ -14,6 +14,12 @@ namespace QuaraRel.Views
 
         public PieChartViewModel vm { get; set; }
 
+        public PieChart()
+        {
+            // Builds the XAML tree without a view model.
+            InitializeComponent();
+        }
+
         public PieChart(string PieChartParameter, string PieTitle)
         {
             InitializeComponent();

@@ -1,5 +1,4 @@
 using QuaraRel.Models;
-using QuaraRel.Views.Commons;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -12,6 +11,8 @@ namespace QuaraRel.Views
         {
             // Loads the XAML layout; must precede any access to its controls.
             InitializeComponent();
+            Title = "View Faults";
+            BindingContext = new ViewModels.ViewFaultViewModel();
 
             ToolbarItems.Add(new ToolbarItem { Icon = "ralnonologo.png" });
         }
