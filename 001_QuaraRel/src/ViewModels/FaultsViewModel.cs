@@ -89,7 +89,7 @@ namespace QuaraRel.ViewModels
         #endregion
 
         #region Properties
-        public new string PageName { get; private set; }
+        public string PageName { get; private set; }
 
         public ObservableCollection<Fault> LstFaults
         {
