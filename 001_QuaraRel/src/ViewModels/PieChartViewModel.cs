@@ -84,10 +84,13 @@ namespace QuaraRel.ViewModels
             get { return _selectedChartOption; }
             set
             {
+                // While binding, the picker writes back "nothing" and then the shown period; neither
+                // is a new choice.
+                if (string.IsNullOrEmpty(value.Value) || value.Equals(_selectedChartOption))
+                    return;
                 _selectedChartOption = value;
                 OnPropertyChanged("SelectedChartOption");
-                if (!string.IsNullOrEmpty(value.Value))
-                    LoadChart();
+                LoadChart();
             }
         }
 
