@@ -169,7 +169,7 @@ namespace QuaraRel.Views
         /// <returns>The to byte array.</returns>
         /// <param name="stream">Stream.</param>
 
-        public byte[] ToByteArray(Stream stream)
+        public byte[] ToByteArray(System.IO.Stream stream)
         {
             byte[] buffer = new byte[16 * 1024];
             using (MemoryStream ms = new MemoryStream())
@@ -183,7 +183,7 @@ namespace QuaraRel.Views
             }
         }
 
-        public static byte[] ReadFullyimag(Stream input)
+        public static byte[] ReadFullyimag(System.IO.Stream input)
         {
             using (MemoryStream ms = new MemoryStream())
             {

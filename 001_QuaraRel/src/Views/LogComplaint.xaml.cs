@@ -10,7 +10,6 @@ namespace QuaraRel.Views
 	using Xamarin.Forms;
 	using Xamarin.Forms.Xaml;
 	using Acr.UserDialogs;
-	using Extensions;
 	using QuaraRel.Resources;
 	using QuaraRel.ViewModels.Base;
 	using QuaraRel.Helpers;
@@ -87,7 +86,7 @@ namespace QuaraRel.Views
             byte[] imageBytes = value;
             // The stream is created once and the factory hands back that same instance each time.
             // A second read of the source may start at the end of the stream.
-            Stream stream = new MemoryStream(imageBytes);
+            System.IO.Stream stream = new MemoryStream(imageBytes);
             return ImageSource.FromStream(() => stream);
         }
 

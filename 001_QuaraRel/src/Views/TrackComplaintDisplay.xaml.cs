@@ -14,6 +14,15 @@ namespace QuaraRel.Views
     {
         private string complaintRefNo;
         private Fault faultEntity;
+        /// <summary>
+        /// Page body is built only by InitializeComponent from the compiled XAML; there is no
+        /// binding context set here.
+        /// </summary>
+        public TrackComplaintDisplay()
+        {
+            InitializeComponent();
+        }
+
         public TrackComplaintDisplay(string ReferenceNo, string CmpReferenceNo)
         {
             InitializeComponent();
@@ -45,7 +54,7 @@ namespace QuaraRel.Views
                 return null;
 
             byte[] imageAsBytes = (byte[])value;
-            Stream stream = new MemoryStream(imageAsBytes);
+            System.IO.Stream stream = new MemoryStream(imageAsBytes);
             // The factory hands back the same stream on every call, so a second read starts
             // wherever the first one stopped.
             return ImageSource.FromStream(() => stream);
