@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using QuaraRel.ViewModels;
-using QuaraRel.Globals;
 using QuaraRel.SOLRITRAServiceReference;
 
 namespace QuaraRel.Views

@@ -1,6 +1,5 @@
 using Acr.UserDialogs;
 using Plugin.Geolocator;
-using QuaraRel.Behaviours;
 using QuaraRel.Common;
 using QuaraRel.CustomControls;
 using QuaraRel.Log;

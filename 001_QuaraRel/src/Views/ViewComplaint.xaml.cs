@@ -56,7 +56,7 @@ namespace QuaraRel.Views
                 if (ViewModelBase.UserInfo == null || ViewModelBase.UserInfo.Id == null || ViewModelBase.UserInfo.Id == 0)
                 {
                     DependencyService.Get<Helpers.IFileHelper>().SetIsRemember(false);
-                    string pathToDatabase = DependencyService.Get<Helpers.IFileHelper>().GetLocalFilePath(Resources.SOLRITRAResource.RMSSQLite);
+                    string pathToDatabase = DependencyService.Get<Helpers.IFileHelper>().GetLocalFilePath(QuaraRel.Resources.SOLRITRAResource.RMSSQLite);
                     Services.UserService userService = new Services.UserService(pathToDatabase);
                     await userService.DeleteItemsAsync(new SQLite.SQLiteAsyncConnection(pathToDatabase, true));
                     // Navigation is marshalled to the UI thread because it runs after awaited
@@ -69,7 +69,7 @@ namespace QuaraRel.Views
                 else if (await DisplayAlert("", "Are you sure,you want to exit?", "Ok", "Cancel"))
                 {
                     DependencyService.Get<Helpers.IFileHelper>().SetIsRemember(false);
-                    string pathToDatabase = DependencyService.Get<Helpers.IFileHelper>().GetLocalFilePath(Resources.SOLRITRAResource.RMSSQLite);
+                    string pathToDatabase = DependencyService.Get<Helpers.IFileHelper>().GetLocalFilePath(QuaraRel.Resources.SOLRITRAResource.RMSSQLite);
                     Services.UserService userService = new Services.UserService(pathToDatabase);
                     await userService.DeleteItemsAsync(new SQLite.SQLiteAsyncConnection(pathToDatabase, true));
                     Device.BeginInvokeOnMainThread(async () =>
