@@ -152,11 +152,6 @@ namespace QuaraRel.ViewModels
             try
             {
                 await CrossMedia.Current.Initialize();
-                if (!CrossMedia.Current.IsPickPhotoSupported)
-                {
-                    UserDialogLoading.Message("Picking photos is not supported.");
-                    return;
-                }
                 AddAttachment(await CrossMedia.Current.PickPhotoAsync());
             }
             catch (Exception ex)
@@ -221,6 +216,7 @@ namespace QuaraRel.ViewModels
                     Complaint complaint = new Complaint
                     {
                         FaultTypeInfo = SelectedFaultTypeInfo,
+                        FaultTypeInfo_Id = SelectedFaultTypeInfo.Id,
                         Location = Location,
                         Latitude = IsSelected ? _latitude : null,
                         Longitude = IsSelected ? _longitude : null,

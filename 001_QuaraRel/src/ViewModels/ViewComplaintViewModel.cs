@@ -22,8 +22,8 @@ namespace QuaraRel.ViewModels
         private string _complaintReference;
         private bool _clearedComplaint;
         private string _noListItems;
-        private ObservableCollection<ComplaintView> _viewSearchedComplaint;
-        private ComplaintView _selectedComplaintViewItem;
+        private ObservableCollection<Complaint> _viewSearchedComplaint;
+        private Complaint _selectedComplaintViewItem;
         public string PageName = string.Empty;
 
         public ICommand Search { get; private set; }
@@ -68,7 +68,7 @@ namespace QuaraRel.ViewModels
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        ViewSearchedComplaint = new ObservableCollection<ComplaintView>(e.Result.Result ?? new ObservableCollection<ComplaintView>());
+                        ViewSearchedComplaint = new ObservableCollection<Complaint>(e.Result.Result ?? new ObservableCollection<Complaint>());
                         NoListItems = "(" + ViewSearchedComplaint.Count + ")";
                         UserDialogs.Instance.HideLoading();
                     });
@@ -136,7 +136,7 @@ namespace QuaraRel.ViewModels
             }
         }
 
-        public ObservableCollection<ComplaintView> ViewSearchedComplaint
+        public ObservableCollection<Complaint> ViewSearchedComplaint
         {
             get { return _viewSearchedComplaint; }
             set
@@ -147,9 +147,10 @@ namespace QuaraRel.ViewModels
         }
 
         /// <summary>
-        /// The page clears the selection after each tap, which sets null here; null opens nothing.
+        /// A linked complaint (status 6) opens its parent. The page clears the selection after each
+        /// tap, which sets null here; null opens nothing.
         /// </summary>
-        public ComplaintView SelectedComplaintViewItem
+        public Complaint SelectedComplaintViewItem
         {
             get { return _selectedComplaintViewItem; }
             set
@@ -160,7 +161,7 @@ namespace QuaraRel.ViewModels
                     var stack = Application.Current.MainPage.Navigation.NavigationStack;
                     if (stack[stack.Count - 1].GetType() != typeof(ComplaintFaultDetail))
                     {
-                        Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(value.ComplaintRefNo, value.ComplaintRefNo, 0, PageName, "Complaint - " + value.ComplaintRefNo, true));
+                        Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(value.ComplaintStatus_Id == 6 ? value.ParentCompRefNo : value.ComplaintRefNo, value.ComplaintRefNo, 0, PageName, "Complaint - " + value.ComplaintRefNo, true));
                     }
                 }
                 OnPropertyChanged("SelectedComplaintViewItem");
