@@ -148,6 +148,7 @@ namespace QuaraRel.ViewModels
                         faultEntity.FaultWorkFlow.Add(new FaultWorkFlow { IsInternal = true });
                     faultEntity.FaultWorkFlow[0].User_Id = SelectedUser.Id;
                     faultEntity.FaultStatusType = (short)QuaraRel.Enum.FaultStatusType.Forwarded;
+                    faultEntity.ChangeTracker = faultEntity.ChangeTracker ?? new ObjectChangeTracker();
                     faultEntity.ChangeTracker.State = ObjectState.Modified;
                     FaultHistory faultHistory = new FaultHistory { StatusType = 1, Fault_Id = faultEntity.Id, Description = EditDescription, User_Id = SelectedUser.Id, FaultStatusType = (byte)QuaraRel.Enum.FaultStatusType.Forwarded };
                     client.SaveFaultsCompleted += (s, e) => ForwardCompleted(() => e.Result != null && e.Result.Result != null, () => e.Result?.AdditionalInfo, "Fault forwarded successfully");
