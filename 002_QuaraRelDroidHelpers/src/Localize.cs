@@ -10,7 +10,7 @@ namespace QuaraRel.Droid.Helpers
     /// </summary>
     public class Localize : ILocalize
     {
-        static readonly CultureInfo phoneCulture = CultureInfo.CurrentUICulture;
+        static readonly CultureInfo phoneCulture = CultureInfo.InstalledUICulture;
 
         public CultureInfo GetCurrentCultureInfo()
         {
