@@ -105,6 +105,8 @@ namespace Xamarin.Forms.Platform.Android
             if (IsUiThread) return func();
             var done = new TaskCompletionSource<T>();
             Post(() => { try { done.SetResult(func()); } catch (Exception e) { done.SetException(e); } });
+            if (!((IAsyncResult)done.Task).AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(1)))
+                throw new TimeoutException("the UI thread has been busy for a minute");
             return done.Task.GetAwaiter().GetResult();
         }
 

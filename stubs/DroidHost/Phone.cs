@@ -193,7 +193,7 @@ namespace DroidHost
                 case TimePicker tp: return Named("TimePicker", tp.Time.ToString(@"hh\:mm"));
                 case Slider s: return Named("Slider", s.Value.ToString(CultureInfo.InvariantCulture) + " (" + s.Minimum + ".." + s.Maximum + ")");
                 case ActivityIndicator a: return a.IsRunning ? "Busy..." : null;
-                case Map m: return "Map " + Name(m) + ": " + m.Pins.Count + " pins" + string.Concat(m.Pins.Select(pin => "\n  Pin " + pin.Label + " (" + At(pin.Position) + ")"));
+                case Map m: return ("Map " + Name(m)).TrimEnd() + ": " + m.Pins.Count + (m.Pins.Count == 1 ? " pin" : " pins") + string.Concat(m.Pins.Select(pin => "\n  Pin " + pin.Label + " (" + At(pin.Position) + ")"));
                 default: return null;
             }
         }
