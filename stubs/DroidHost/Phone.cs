@@ -5,9 +5,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using Acr.UserDialogs;
 using Android.Locations;
+using Plugin.Geolocator;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Maps;
 using Xamarin.Forms.Platform.Android;
@@ -30,10 +33,13 @@ namespace DroidHost
         public static void Gps(string state)
         {
             var w = state.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            if (w.Length == 1 && w[0] == "off") LocationManager.GpsEnabled = false;
+            if (w.Length == 1 && w[0] == "off") LocationManager.GpsEnabled = PhoneGeolocator.GpsOn = false;
             else if (w.Length == 3 && w[0] == "on" && double.TryParse(w[1], NumberStyles.Float, CultureInfo.InvariantCulture, out var lat)
                      && double.TryParse(w[2], NumberStyles.Float, CultureInfo.InvariantCulture, out var lng))
-                LocationManager.GpsEnabled = true;
+            {
+                PhoneGeolocator.Fix = new Plugin.Geolocator.Abstractions.Position(lat, lng);
+                LocationManager.GpsEnabled = PhoneGeolocator.GpsOn = true;
+            }
             else throw new ArgumentException("gps off | gps on <lat> <lng>");
         }
 
@@ -129,6 +135,8 @@ namespace DroidHost
                 p = p is NavigationPage n ? n.CurrentPage : p is FlyoutPage f ? (f.IsPresented ? f.Flyout : f.Detail)
                     : p is MultiPage<Page> m ? m.CurrentPage : null;
             }
+            var popup = PopupNavigation.Instance.PopupStack.LastOrDefault();
+            if (popup != null) chain.Add(popup);
             return chain;
         }
 
@@ -136,8 +144,9 @@ namespace DroidHost
         {
             var list = new List<Shown>();
             Walk(chain.Last(), list, null);
-            foreach (var item in chain.SelectMany(p => p.ToolbarItems))
-                list.Add(new Shown { E = item, Line = "Toolbar [" + (string.IsNullOrEmpty(item.Text) ? File(item.IconImageSource) : item.Text) + "]" });
+            if (!(chain.Last() is Rg.Plugins.Popup.Pages.PopupPage))
+                foreach (var item in chain.SelectMany(p => p.ToolbarItems))
+                    list.Add(new Shown { E = item, Line = "Toolbar [" + (string.IsNullOrEmpty(item.Text) ? File(item.IconImageSource) : item.Text) + "]" });
             return list;
         }
 
@@ -294,9 +303,18 @@ namespace DroidHost
             throw new ArgumentException("no such element or value: " + rest);
         }
 
-        // The hardware back key, as Android's activity passes it to the page on top.
+        // The hardware back key, as Android passes it: to the popup on top (closed unless it keeps the key), else to
+        // the app's top page (each page passes it on to the page it shows; a navigation page pops).
         Action Back(List<Page> chain)
         {
+            var popup = PopupNavigation.Instance.PopupStack.LastOrDefault();
+            if (popup != null)
+            {
+                // Only a popup's own OnBackButtonPressed can keep the key (Page's answers for modal pages).
+                var own = popup.GetType().GetMethod("OnBackButtonPressed", BindingFlags.Instance | BindingFlags.NonPublic).DeclaringType;
+                var keeps = own.Assembly != typeof(Page).Assembly && own.Assembly != typeof(PopupNavigation).Assembly;
+                return () => { if (!(keeps && popup.SendBackButtonPressed())) PopupNavigation.Instance.PopAsync(); };
+            }
             var top = chain[0];
             return () => { if (!top.SendBackButtonPressed()) { Closed = true; PhoneUi.Show("[Closed]"); } };
         }
