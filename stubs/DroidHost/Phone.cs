@@ -9,6 +9,10 @@ using System.Reflection;
 using System.Text;
 using Acr.UserDialogs;
 using Android.Locations;
+using DLToolkit.Forms.Controls;
+using Messier16.Forms.Controls;
+using OxyPlot.Series;
+using OxyPlot.Xamarin.Forms;
 using Plugin.Geolocator;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
@@ -104,9 +108,14 @@ namespace DroidHost
                     return Split(shown, rest, s => s.E is Slider, (s, v) =>
                         double.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out var value) ? () => ((Slider)s.E).Value = value : (Action)null);
                 case "toggle":
-                    var t = shown.FirstOrDefault(s => (s.E is Switch || s.E is CheckBox) && Keys(s.E).Any(k => Same(k, rest)))
+                    var t = shown.FirstOrDefault(s => (s.E is Switch || s.E is CheckBox || s.E is Checkbox) && Keys(s.E).Any(k => Same(k, rest)))
                             ?? throw new ArgumentException("no switch or checkbox " + rest);
-                    return () => { if (t.E is Switch w) w.IsToggled = !w.IsToggled; else ((CheckBox)t.E).IsChecked = !((CheckBox)t.E).IsChecked; };
+                    return () =>
+                    {
+                        if (t.E is Switch w) w.IsToggled = !w.IsToggled;
+                        else if (t.E is CheckBox c) c.IsChecked = !c.IsChecked;
+                        else ((Checkbox)t.E).Checked = !((Checkbox)t.E).Checked;
+                    };
                 case "select": return Select(shown, rest) ?? throw new ArgumentException("no list item " + rest);
                 case "back": return Back(chain);
                 case "answer":
@@ -165,7 +174,8 @@ namespace DroidHost
         static void Rows(ListView lv, List<Shown> list)
         {
             var items = (lv.ItemsSource ?? new object[0]).Cast<object>().ToList();
-            list.Add(new Shown { E = lv, Line = ("List " + Name(lv)).TrimEnd() + " (" + items.Count + "):" });
+            var count = lv is FlowListView flow ? flow.FlowItemsSource?.Count ?? 0 : items.Count;
+            list.Add(new Shown { E = lv, Line = ("List " + Name(lv)).TrimEnd() + " (" + count + "):" });
             for (var i = 0; i < items.Count; i++)
             {
                 var template = lv.ItemTemplate is DataTemplateSelector sel ? sel.SelectTemplate(items[i], lv) : lv.ItemTemplate;
@@ -202,6 +212,10 @@ namespace DroidHost
                 case TimePicker tp: return Named("TimePicker", tp.Time.ToString(@"hh\:mm"));
                 case Slider s: return Named("Slider", s.Value.ToString(CultureInfo.InvariantCulture) + " (" + s.Minimum + ".." + s.Maximum + ")");
                 case ActivityIndicator a: return a.IsRunning ? "Busy..." : null;
+                case Checkbox mc: return Named("Checkbox", mc.Checked ? "on" : "off");
+                case PlotView pv:
+                    return ("Chart " + Name(pv)).TrimEnd() + ": " + pv.Model?.Title + string.Concat((pv.Model?.Series.OfType<PieSeries>() ?? Enumerable.Empty<PieSeries>())
+                        .SelectMany(ps => ps.Slices).Select(sl => "\n  " + sl.Label + ": " + sl.Value.ToString(CultureInfo.InvariantCulture)));
                 case Map m: return ("Map " + Name(m)).TrimEnd() + ": " + m.Pins.Count + (m.Pins.Count == 1 ? " pin" : " pins") + string.Concat(m.Pins.Select(pin => "\n  Pin " + pin.Label + " (" + At(pin.Position) + ")"));
                 default: return null;
             }
