@@ -1,7 +1,6 @@
 // The phone's screen and touch as text: Screen() draws the page on top, one visible element a line; Do(line) carries
 // out one input line as a touch on the UI thread and waits until the app is idle.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
