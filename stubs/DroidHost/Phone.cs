@@ -276,7 +276,7 @@ namespace DroidHost
         {
             foreach (var s in shown.Where(s => Keys(s.E).Any(k => Same(k, what))))
             {
-                var target = Tappable(s.E);
+                var target = Tappable(s.E) ?? Tappable(Captioned(s.E));
                 if (target == null) continue;
                 switch (target)
                 {
@@ -288,6 +288,14 @@ namespace DroidHost
                 }
             }
             return null;
+        }
+
+        // A label under an icon is the icon's caption (the landing tiles): a touch on it reaches the icon.
+        static Element Captioned(Element e)
+        {
+            if (!(e is Label) || !(e.Parent is Layout<View> layout)) return null;
+            var i = layout.Children.IndexOf((View)e);
+            return i > 0 && layout.Children[i - 1] is Image icon ? icon : null;
         }
 
         static Action Select(List<Shown> shown, string what)
