@@ -11,6 +11,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Acr.UserDialogs;
 using Android.Content;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
@@ -37,6 +38,18 @@ namespace Xamarin.Forms
             Device.Info = new PhoneUi.Info();
             Device.SetIdiom(TargetIdiom.Phone);
             Device.SetFlowDirection(FlowDirection.LeftToRight);
+            if (!IsInitialized)
+            {
+                // The page's own dialogs (DisplayAlert / DisplayActionSheet) show as the phone's dialogs do.
+                MessagingCenter.Subscribe<Page, AlertArguments>(typeof(Forms), Page.AlertSignalName, (page, a) =>
+                {
+                    if (a.Accept == null) { UserDialogs.Instance.Alert(a.Message, a.Title, a.Cancel); a.SetResult(false); }
+                    else UserDialogs.Instance.ConfirmAsync(a.Message, a.Title, a.Accept, a.Cancel).ContinueWith(t => a.SetResult(t.Result));
+                });
+                MessagingCenter.Subscribe<Page, ActionSheetArguments>(typeof(Forms), Page.ActionSheetSignalName, (page, a) =>
+                    UserDialogs.Instance.ActionSheetAsync(a.Title, a.Cancel, a.Destruction, null, a.Buttons.ToArray())
+                        .ContinueWith(t => a.SetResult(t.Result)));
+            }
             IsInitialized = true;
         }
     }
@@ -194,6 +207,9 @@ namespace Xamarin.Forms.Platform.Android
             while (true) Run(Next(true));
         }
 
+        static readonly PropertyInfo platformEnabled =
+            typeof(VisualElement).GetProperty("IsPlatformEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+
         // What a renderer would do: the pages now on screen get Appearing, those gone get Disappearing.
         internal static void Refresh()
         {
@@ -208,6 +224,8 @@ namespace Xamarin.Forms.Platform.Android
             var gone = shown.Except(now).Reverse().ToList();
             shown = now;
             foreach (var p in gone) p.SendDisappearing();
+            // A page on screen has its platform: what it queued until then (DisplayAlert ...) now runs.
+            foreach (var p in now) platformEnabled.SetValue(p, true);
             foreach (var p in now) p.SendAppearing();
         }
 
