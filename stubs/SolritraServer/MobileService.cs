@@ -105,7 +105,12 @@ namespace SolritraServer
             lock (s)
             {
                 var u = Caller(userInfo);
-                if (u == null) return Fail<RoleRightsPagesInfoList>("Unknown user.", CRUDStatusType.NoRecordFound).With(new ObservableCollection<RoleRightsPagesInfo>());
+                if (u == null)
+                {
+                    var none = Fail<RoleRightsPagesInfoList>("Unknown user.", CRUDStatusType.NoRecordFound);
+                    none.Result = new ObservableCollection<RoleRightsPagesInfo>();
+                    return none;
+                }
                 return Ok(new RoleRightsPagesInfoList { Result = Rights(u, clientInfo?.ClientId ?? u.Client) });
             }
         }
@@ -632,10 +637,5 @@ namespace SolritraServer
                     ? " Mailed to " + EmailId.Trim() + "." : " It could not be mailed to " + EmailId.Trim() + ".";
             return Ok(new ReportResult { Result = pdf, AdditionalInfo = info });
         }
-    }
-
-    static class ResultExtensions
-    {
-        public static RoleRightsPagesInfoList With(this RoleRightsPagesInfoList r, ObservableCollection<RoleRightsPagesInfo> list) { r.Result = list; return r; }
     }
 }
