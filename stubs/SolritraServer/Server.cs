@@ -30,7 +30,7 @@ namespace SolritraServer
         /// <summary>The records the service works on (lock it while reading during calls).</summary>
         public Store State { get; private set; }
         public IReadOnlyList<Mail> Mails { get { lock (mails) return mails.ToList(); } }
-        /// <summary>Where received mails are printed (Console.Out by default).</summary>
+        /// <summary>Where each SOAP call and each received mail is printed (Console.Out by default; null: nowhere).</summary>
         public TextWriter Log { get; set; } = Console.Out;
 
         /// <summary>Starts the service on 127.0.0.1:<paramref name="port"/> (0: a free port) with the records of
@@ -55,6 +55,12 @@ namespace SolritraServer
             builder.Services.AddSingleton(new Mailer("127.0.0.1", server.SmtpPort));
             builder.Services.AddSingleton<IMobileContract, MobileService>();
             server.web = builder.Build();
+            server.web.Use(async (ctx, next) =>
+            {
+                var action = ctx.Request.Headers["SOAPAction"].ToString().Trim('"');
+                if (action.Length > 0) server.Log?.WriteLine("[soap] " + action.Substring(action.LastIndexOf('/') + 1));
+                await next();
+            });
             ((IApplicationBuilder)server.web).UseSoapEndpoint<IMobileContract>(o =>
             {
                 o.Path = ServicePath;
