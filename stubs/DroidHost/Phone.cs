@@ -249,6 +249,8 @@ namespace DroidHost
             {
                 var i = layout.Children.IndexOf((View)e);
                 if (i > 0 && layout.Children[i - 1] is Label l && !string.IsNullOrEmpty(l.Text)) return l.Text;
+                // A switch or check box put before its label ("[ ] Don't show me ...") is named by it.
+                if ((e is Switch || e is CheckBox) && i + 1 < layout.Children.Count && layout.Children[i + 1] is Label n && !string.IsNullOrEmpty(n.Text)) return n.Text;
             }
             return "";
         }

@@ -23,8 +23,7 @@ namespace QuaraRel.ViewModels
         private Complaint selectedComplaint;
         private string _closeComplaintDescription;
         /// <summary>
-        /// This flag blocks repeated taps while a save is running. It is reset only when the
-        /// description check fails.
+        /// This flag blocks repeated taps while a save is running.
         /// </summary>
         bool _canExecute = true;
      
@@ -43,8 +42,11 @@ namespace QuaraRel.ViewModels
 
         private void  CloseCommand()
         {
+            // The description is required before anything is sent.
+            if (string.IsNullOrWhiteSpace(CloseComplaintDescription))
+                UserDialogs.Instance.AlertAsync("Description is required for closing complaint","Warning","Ok");
             // A second tap while a save is running shows an error and sends no request.
-            if (CanExecute)
+            else if (CanExecute)
             {
                 CanExecute = false;
                 Device.BeginInvokeOnMainThread(() =>
@@ -85,9 +87,6 @@ namespace QuaraRel.ViewModels
         {
             try
             {
-                // The description is checked only after the service has answered, so the complaint
-                // has already been sent with a null description by this point.
-                if (CloseComplaintDescription != null)
                 {
                     Complaint result = e.Result.Result;
                     UserDialogs.Instance.HideLoading();
@@ -104,12 +103,6 @@ namespace QuaraRel.ViewModels
                         UserDialogs.Instance.AlertAsync("Complaint closed successfully","Message","Ok");
 
                     }
-                }
-                else
-                {
-                    UserDialogs.Instance.HideLoading();
-                    CanExecute = true;
-                    UserDialogs.Instance.AlertAsync("Description is required for closing complaint","Warning","Ok");
                 }
             }
             catch (Exception ex)

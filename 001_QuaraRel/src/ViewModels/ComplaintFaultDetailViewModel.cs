@@ -17,7 +17,7 @@ namespace QuaraRel.ViewModels
 {
     /// <summary>
     /// Detail screen for a single complaint or fault. Which one is loaded comes from the reference
-    /// or id passed in, or from the values kept in BaseComplaintNo and BaseFaultID. Button
+    /// or id passed in. Button
     /// visibility depends on both the role mapping and the item's status.
     /// </summary>
     public class ComplaintFaultDetailViewModel : ViewModelBase
@@ -109,18 +109,10 @@ namespace QuaraRel.ViewModels
         #endregion
 
         /// <summary>
-        /// If no complaint reference is stored but a fault id is, the stored fault id wins over
-        /// both arguments and the complaint reference is cleared. A screen reopened that way shows
-        /// the fault even when a complaint reference was passed. The values used here are then
-        /// stored back for the next construction.
+        /// The values used here are stored back for the next construction.
         /// </summary>
         public ComplaintFaultDetailViewModel(string ComplaintReferenceNo, int Fault_Id, string pageName)
         {
-            if (string.IsNullOrEmpty(BaseComplaintNo) && BaseFaultID > 0)
-            {
-                Fault_Id = BaseFaultID;
-                ComplaintReferenceNo = null;
-            }
             BaseComplaintNo = ComplaintReferenceNo;
             BaseFaultID = Fault_Id;
             SelectedFault_Id = BaseFaultID;
@@ -1295,10 +1287,10 @@ namespace QuaraRel.ViewModels
             if (SelectedFault != null)
             {
                 var result = PageName.Split(new[] { "ViewFault" }, StringSplitOptions.None);
-                // PageName must contain "ViewComplaint" or "ViewFault", otherwise index 1 does not
-                // exist. For example, "ViewFaultList" splits into "" and "List", giving the
+                // The text after "ViewComplaint" or "ViewFault" (the whole name when it has neither).
+                // For example, "ViewFaultList" splits into "" and "List", giving the
                 // control name "ForwardFaultList".
-                string _controlNameFault = "ForwardFault" + PageName.Split(new[] { "ViewComplaint", "ViewFault" }, StringSplitOptions.None)[1];
+                string _controlNameFault = "ForwardFault" + PageName.Split(new[] { "ViewComplaint", "ViewFault" }, StringSplitOptions.None).Last();
 
                 BtnUnResolveVisibilty = (SelectedFault.FaultStatusType != 4 && SelectedFault.FaultStatusType != 5)
                      && RoleMapping.Any(i => i.ControlName == _controlNameFault && i.PageName == PageName);
@@ -1321,7 +1313,7 @@ namespace QuaraRel.ViewModels
             {
                 if (SelectedComplaint.ComplaintStatus_Id == 1 || SelectedComplaint.ComplaintStatus_Id == 2 || SelectedComplaint.ComplaintStatus_Id == 7) // New/Assigned
                 {
-                    string _controlNameComplaint = "ForwardComplaint" + PageName.Split(new[] { "ViewComplaint", "ViewFault" }, StringSplitOptions.None)[1];
+                    string _controlNameComplaint = "ForwardComplaint" + PageName.Split(new[] { "ViewComplaint", "ViewFault" }, StringSplitOptions.None).Last();
 
                     if (Application.Current.MainPage.Navigation.NavigationStack[Application.Current.MainPage.Navigation.NavigationStack.Count - 1].GetType() != typeof(ForwardPage))
                     {
@@ -1332,7 +1324,7 @@ namespace QuaraRel.ViewModels
             // A fault whose status is 4 or 5 is never forwarded from here.
             if (SelectedFault != null && (SelectedFault.FaultStatusType != 4 && SelectedFault.FaultStatusType != 5)) //Not Approved / Resolved
             {
-                string _controlNameFault = "ForwardFault" + PageName.Split(new[] { "ViewComplaint", "ViewFault" }, StringSplitOptions.None)[1];
+                string _controlNameFault = "ForwardFault" + PageName.Split(new[] { "ViewComplaint", "ViewFault" }, StringSplitOptions.None).Last();
 
                 if (Application.Current.MainPage.Navigation.NavigationStack[Application.Current.MainPage.Navigation.NavigationStack.Count - 1].GetType() != typeof(ForwardPage))
                 {
@@ -1481,10 +1473,10 @@ namespace QuaraRel.ViewModels
                     // A fault with status 5 shows the span from the first entry to the last one.
                     // For example, 09:00 to the next day at 11:30:15 gives "1 days, 2 hours, 30
                     // minutes, 15 seconds". Any other status measures from the first entry to now.
-                    if (SelectedFault.FaultStatusType == 5) //Fault is Resolved
+                    if (LstComplaintFaultInfo.Count == 0) // no timeline yet: no elapsed time
+                        Diff = string.Empty;
+                    else if (SelectedFault.FaultStatusType == 5) //Fault is Resolved
                     {
-                        // First and Last throw on an empty list. The catch below turns that into
-                        // an alert, and the rest of this method is then skipped.
                         var diff = LstComplaintFaultInfo.Last().LastResponseDateTime - LstComplaintFaultInfo.First().LastResponseDateTime;
                         Diff = String.Format(CultureInfo.CurrentCulture, "{0} days, {1} hours, {2} minutes, {3} seconds", diff.Days, diff.Hours, diff.Minutes, diff.Seconds);
                     }
@@ -1557,7 +1549,9 @@ namespace QuaraRel.ViewModels
                     {
                         LstComplaintFaultInfo = new List<ComplaintFaultInfo>();
                     }
-                    if (SelectedComplaint.ComplaintStatus_Id == 4) //Complaint is Resolved
+                    if (LstComplaintFaultInfo.Count == 0) // no timeline yet: no elapsed time
+                        Diff = string.Empty;
+                    else if (SelectedComplaint.ComplaintStatus_Id == 4) //Complaint is Resolved
                     {
                         var diff = LstComplaintFaultInfo.Last().LastResponseDateTime - LstComplaintFaultInfo.First().LastResponseDateTime;
                         Diff = String.Format(CultureInfo.CurrentCulture, "{0} days, {1} hours, {2} minutes, {3} seconds", diff.Days, diff.Hours, diff.Minutes, diff.Seconds);

@@ -112,6 +112,7 @@ namespace QuaraRel.ViewModels
 
         private void Client_LinkToComplaintCompleted(object sender, LinkToComplaintCompletedEventArgs e)
         {
+            UserDialogs.Instance.HideLoading();
             try
             {
                 if (e.Result != null)

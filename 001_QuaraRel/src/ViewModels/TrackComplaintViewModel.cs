@@ -26,9 +26,7 @@ namespace QuaraRel.ViewModels
 
         private void TrackCommand()
         {
-            // Only null is rejected here; an empty or whitespace reference still goes to the
-            // service.
-            if (ComplainNumber == null)
+            if (string.IsNullOrWhiteSpace(ComplainNumber))
             {
                
                  Application.Current.MainPage.DisplayAlert("Warning", "Complaint reference can't be empty.", "Ok");

@@ -46,7 +46,7 @@ namespace QuaraRel.ViewModels
                     UserDialogs.Instance.ShowLoading(SOLRITRAResource.PleaseWait);
                     var client = new MobileContractClient();
                     client.GetComplaintViewListByDateCompleted += Client_GetComplaintViewListByDateCompleted;
-                    client.GetComplaintViewListByDateAsync(UserInfo, StartDate.Date, EndDate.Date.AddDays(1).AddSeconds(-1), ClearedComplaint, ClientInfo, string.IsNullOrWhiteSpace(ComplaintReference) ? null : ComplaintReference.Trim());
+                    client.GetComplaintViewListByDateAsync(UserInfo, StartDate.Date, EndDate.Date.AddDays(1).AddSeconds(-1), !ClearedComplaint, ClientInfo, string.IsNullOrWhiteSpace(ComplaintReference) ? null : ComplaintReference.Trim());
                 }
                 else
                 {

@@ -74,11 +74,7 @@ namespace QuaraRel.Views
             }
 
             Byte[] bytes = value;
-            var stream = new System.IO.MemoryStream(bytes);
-
-            // The factory returns the same stream each time it is called, so a second read starts
-            // where the first stopped unless the stream is reset.
-            return ImageSource.FromStream(() => stream);
+            return ImageSource.FromStream(() => new System.IO.MemoryStream(bytes));
         }
 
         /// <summary>

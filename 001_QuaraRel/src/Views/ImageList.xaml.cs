@@ -46,10 +46,7 @@ namespace QuaraRel.Views
                 return null;
 
             byte[] imageAsBytes = (byte[])value;
-            System.IO.Stream stream = new System.IO.MemoryStream(imageAsBytes);
-            // The factory hands back the same stream on each call, and that stream wraps the
-            // attachment bytes.
-            return ImageSource.FromStream(() => stream);
+            return ImageSource.FromStream(() => new System.IO.MemoryStream(imageAsBytes));
         }
 
 

@@ -84,10 +84,7 @@ namespace QuaraRel.Views
                 return null;
             }
             byte[] imageBytes = value;
-            // The stream is created once and the factory hands back that same instance each time.
-            // A second read of the source may start at the end of the stream.
-            System.IO.Stream stream = new MemoryStream(imageBytes);
-            return ImageSource.FromStream(() => stream);
+            return ImageSource.FromStream(() => new MemoryStream(imageBytes));
         }
 
         /// <summary>

@@ -46,10 +46,7 @@ namespace QuaraRel.Views
             if (value == null) return null;
 
             byte[] bytes = (byte[])value;
-            Stream stream = new MemoryStream(bytes);
-            // The factory hands back this one MemoryStream on every call rather than opening a new
-            // one.
-            return ImageSource.FromStream(() => stream);
+            return ImageSource.FromStream(() => new MemoryStream(bytes));
         }
 
         private void PopupImage_Disappearing(object sender, EventArgs e)

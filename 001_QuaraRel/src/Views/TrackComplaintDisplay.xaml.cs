@@ -54,10 +54,7 @@ namespace QuaraRel.Views
                 return null;
 
             byte[] imageAsBytes = (byte[])value;
-            System.IO.Stream stream = new MemoryStream(imageAsBytes);
-            // The factory hands back the same stream on every call, so a second read starts
-            // wherever the first one stopped.
-            return ImageSource.FromStream(() => stream);
+            return ImageSource.FromStream(() => new MemoryStream(imageAsBytes));
         }
         private void flowListView_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
