@@ -238,7 +238,7 @@ namespace DroidHost
         static string File(ImageSource source) =>
             source is FileImageSource f ? f.File : source is UriImageSource u ? u.Uri?.ToString() : source == null ? "" : "(image)";
 
-        // x:Name (the XAML loader sets StyleId to it), else AutomationId, else the label just before the element.
+        // x:Name (the XAML loader sets StyleId to it), else AutomationId, else the label just before the element (just after a check box).
         static string Name(Element e)
         {
             if (!string.IsNullOrEmpty(e.StyleId)) return e.StyleId;
@@ -248,6 +248,7 @@ namespace DroidHost
             if (e.Parent is Layout<View> layout)
             {
                 var i = layout.Children.IndexOf((View)e);
+                if (e is Checkbox && i + 1 < layout.Children.Count && layout.Children[i + 1] is Label a && !string.IsNullOrEmpty(a.Text)) return a.Text;
                 if (i > 0 && layout.Children[i - 1] is Label l && !string.IsNullOrEmpty(l.Text)) return l.Text;
             }
             return "";

@@ -48,8 +48,8 @@ namespace QuaraRel.ViewModels
 
         private void ApproveCommand()
         {
-            // Taps while CanExecute is false only show "Already clicked"; the flag is cleared
-            // again on the validation failure path.
+            // Taps while CanExecute is false only show "Already clicked"; the flag is set again
+            // on every path that does not save.
             if (CanExecute)
             {
                 CanExecute = false;
@@ -100,6 +100,7 @@ namespace QuaraRel.ViewModels
 
                                 faultEntitySave.FaultWorkFlow[0].ApprovedComments = EditApprovalDescription;
                                 faultEntitySave.LastChangeTs = DateTime.Now;
+                                faultEntitySave.FaultStatusType = (byte)FaultStatus.Approved;
 
                                 // The history row ties the approving user to the fault and records
                                 // the approved status; UserInfo.Id must have a value or .Value
@@ -113,16 +114,19 @@ namespace QuaraRel.ViewModels
                                 LogException.ExceptionMessage(ex);
                                 using (var dialog = UserDialogs.Instance.Loading("Please wait..."))
                                     UserDialogs.Instance.HideLoading();
+                                CanExecute = true;
                                 UserDialogLoading.ExceptionMessage(ex.Message);
                             }
                             return;
                         }
 
+                        CanExecute = true;
                         UserDialogLoading.NetworkConnection();
                     }
                     catch (Exception ex)
                     {
                         LogException.ExceptionMessage(ex);
+                        CanExecute = true;
                         UserDialogs.Instance.Alert(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Message", "Ok");
 
                     }
@@ -163,6 +167,7 @@ namespace QuaraRel.ViewModels
                 }
                 else
                 {
+                    CanExecute = true;
                     UserDialogLoading.Message(e.Result.AdditionalInfo);
                 }
 
@@ -171,6 +176,7 @@ namespace QuaraRel.ViewModels
             {
                 LogException.ExceptionMessage(ex);
                 LogException.ExceptionMessage(ex);
+                CanExecute = true;
                 UserDialogs.Instance.Alert(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Message", "Ok");
             }
         }

@@ -120,10 +120,8 @@ namespace QuaraRel.ViewModels
 
                         faultEntityClone.FaultWorkFlow[0].User_Id = SelectedUser.Id;
                         faultEntityClone.FaultWorkFlow[0].AssignActionTaken = ActionTaken;
-                        // IsMail takes SendSMS and IsSMS takes SendEmail; keep this in mind when
-                        // changing either flag.
-                        faultEntityClone.FaultWorkFlow[0].IsMail = SendSMS;
-                        faultEntityClone.FaultWorkFlow[0].IsSMS = SendEmail;
+                        faultEntityClone.FaultWorkFlow[0].IsMail = SendEmail;
+                        faultEntityClone.FaultWorkFlow[0].IsSMS = SendSMS;
                         faultEntityClone.FaultWorkFlow[0].AssignmentTs = DateTime.Now;
 
                         faultEntityClone.FaultStatusType = (short)FaultStatus.Assigned;
@@ -146,6 +144,8 @@ namespace QuaraRel.ViewModels
                     catch (Exception ex)
                     {
                         LogException.ExceptionMessage(ex);
+                        UserDialogs.Instance.HideLoading();
+                        CanExecute = true;
                         UserDialogs.Instance.Alert(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Message", "Ok");
 
 
@@ -185,6 +185,7 @@ namespace QuaraRel.ViewModels
                 }
                 else
                 {
+                    CanExecute = true;
                     if (e.Result != null)
                         UserDialogLoading.ExceptionMessage(e.Result.AdditionalInfo);
                 }
@@ -195,6 +196,7 @@ namespace QuaraRel.ViewModels
             {
 
                 LogException.ExceptionMessage(ex);
+                CanExecute = true;
 
                 using (var dialog = UserDialogs.Instance.Loading("Please wait..."))
                     UserDialogs.Instance.HideLoading();

@@ -13,8 +13,8 @@ using Xamarin.Forms;
 namespace QuaraRel.ViewModels
 {
     /// <summary>
-    /// View model for the faults assigned to the signed-in user; the list loads once, from the
-    /// constructor, and fills asynchronously when the service replies.
+    /// View model for the faults assigned to the signed-in user; the list loads from the
+    /// constructor and again when the switch changes, and fills asynchronously when the service replies.
     /// </summary>
     public class MyFaultsViewModel : ViewModelBase
     {
@@ -76,8 +76,6 @@ namespace QuaraRel.ViewModels
                 // faults.
                 if (ToggleClearedFault)
                 {
-                    // The toggle is read when this runs, and this runs only from the constructor,
-                    // so changing ToggleClearedFault later does not reload the list.
                     mobileService.GetFaultViewListAsync(ViewModelBase.UserInfo, true, false, ClientInfo);
                 }
                 else
@@ -199,6 +197,8 @@ namespace QuaraRel.ViewModels
             {
                 _toggleClearedFault = value;
                 OnPropertyChanged("ToggleClearedFault");
+                MyFaultsList = null;
+                MyFaultListView();
             }
         }
         public DateTime EndDate
@@ -222,7 +222,7 @@ namespace QuaraRel.ViewModels
                 {
                     // Navigation happens in the setter, so binding a list selection here opens the
                     // detail page as soon as an item is chosen.
-                    Application.Current.MainPage.Navigation.PushAsync(new TrackComplaintDisplay("1", SelectedFaultItem));
+                    Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(string.Empty, string.Empty, SelectedFaultItem.Id, Constant.MyFaults, "Fault - " + SelectedFaultItem._faultPrefixId, true));
                 }
                 // The notification names SelectedComplaintViewItem, not this property, so bindings
                 // to SelectedFaultItem are not told of the change.

@@ -55,9 +55,7 @@ namespace QuaraRel.ViewModels
                 CanExecute = false;
                 Device.BeginInvokeOnMainThread(() =>
                    {
-                       // Only null is rejected; an empty or whitespace description is accepted and
-                       // saved.
-                       if (EditResolveDescription == null)
+                       if (string.IsNullOrEmpty(EditResolveDescription))
                        {
                            // The guard is reopened on validation failure so the user can fill in
                            // the description and retry.
@@ -111,6 +109,7 @@ namespace QuaraRel.ViewModels
                        catch (Exception ex)
                        {
                            UserDialogs.Instance.HideLoading();
+                           CanExecute = true;
                            Debug.ExceptionMessage(ex);
                            UserDialogs.Instance.Alert(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Message", "Ok");
                        }
@@ -145,12 +144,14 @@ namespace QuaraRel.ViewModels
                 else
                 {
                     UserDialogs.Instance.HideLoading();
+                    CanExecute = true;
                     UserDialogLoading.ContactAdministrator();
                 }
             }
             catch (Exception ex)
             {
                 UserDialogs.Instance.HideLoading();
+                CanExecute = true;
                 Debug.ExceptionMessage(ex);
                 UserDialogs.Instance.Alert(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Message", "Ok");
             }

@@ -29,13 +29,11 @@ namespace QuaraRel.Views
                 Icon = "ralnonologo.png"
             });
         }
-        /// <summary>
-        /// This overload leaves faultsViewModel and PageName unset, so OnAppearing reads a null
-        /// view model and ShowMapView finds no matching page name.
-        /// </summary>
         public FaultListPage(FaultsViewModel faultsViewModel)
         {
             InitializeComponent();
+            this.faultsViewModel = faultsViewModel;
+            PageName = faultsViewModel.PageName;
             BindingContext = faultsViewModel;
             FaultList.IsPullToRefreshEnabled = true;
             FaultList.RefreshCommand = faultsViewModel.RefreshFaultsCommand;
