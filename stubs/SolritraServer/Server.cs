@@ -5,6 +5,7 @@ using System.Net.Sockets;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using MimeKit;
 using netDumbster.smtp;
@@ -50,6 +51,7 @@ namespace SolritraServer
             var builder = WebApplication.CreateBuilder(new WebApplicationOptions { ContentRootPath = AppContext.BaseDirectory });
             builder.Logging.ClearProviders();
             builder.WebHost.UseUrls("http://127.0.0.1:" + server.Port);
+            builder.Services.AddSingleton<IHostLifetime, HostedByCaller>();
             builder.Services.AddSoapCore();
             builder.Services.AddSingleton(server.State);
             builder.Services.AddSingleton(new Mailer("127.0.0.1", server.SmtpPort));
@@ -97,6 +99,13 @@ namespace SolritraServer
             lock (mails) mails.Add(mail);
             Log?.WriteLine("[mail] from " + mail.From + " to " + string.Join(", ", mail.To) + ": " + mail.Subject
                 + (attachments.Count > 0 ? " [attachments: " + string.Join(", ", attachments) + "]" : ""));
+        }
+
+        /// <summary>Leaves Ctrl+C and SIGTERM to the process that started the server (no console lifetime).</summary>
+        sealed class HostedByCaller : IHostLifetime
+        {
+            public Task WaitForStartAsync(CancellationToken cancellationToken) => Task.CompletedTask;
+            public Task StopAsync(CancellationToken cancellationToken) => Task.CompletedTask;
         }
 
         public void Stop() => Dispose();
