@@ -150,7 +150,7 @@ namespace SolritraServer
                 {
                     Id = f.Id, Fault_Id = f.Id, User_Id = f.Assignee, FaultAssignedName = s.NameOf(f.Assignee), AssignActionTaken = f.AssignAction, AssignmentTs = f.AssignedAt,
                     IsMail = f.IsMail, IsSMS = f.IsSms, ResolutionActionTaken = f.Resolution, ResolutionTs = f.ResolvedAt, ResolutionTakenBy = f.ResolvedBy,
-                    ApprovedComments = f.ApprovedComments, CreationUserId = f.AssignedBy, CreationTs = f.AssignedAt ?? f.Created, LastChangeUserId = f.ApprovedBy ?? f.ChangedBy,
+                    ApprovedComments = f.ApprovedComments, CreationUserId = f.AssignedBy, CreationTs = f.AssignedAt ?? f.Created, LastChangeUserId = f.ApprovedBy,
                     LastChangeTs = f.Changed, IsInternal = true, ChangeTracker = Tracker()
                 });
             if (detail)
