@@ -129,6 +129,19 @@ namespace QuaraRel.Tests
         }
 
         [Fact]
+        public void CreateFaultNeedsIntersectionAndDescription()
+        {
+            LogIn("tcoord", "tc123");
+            var faults = app.Server.State.Faults.Count;
+            app.Run("tap Add Fault", "pick Fault Type Lamp Fused", "type EditDescription Lamp out", "tap SubmitIcon.png");
+            Assert.EndsWith("[Alert] Warning: Please select Intersection.", app.Dialogs);
+            var screen = app.Run("type IntersectionSearchBar ito", "select J003 - ITO Crossing", "type EditDescription", "tap SubmitIcon.png");
+            Assert.EndsWith("[Alert] Warning: Fault description can't be empty.", app.Dialogs);
+            Assert.StartsWith("== CreateFault:", screen);
+            Assert.Equal(faults, app.Server.State.Faults.Count);
+        }
+
+        [Fact]
         public void AssignNeedsUserAndAction()
         {
             var f = Fault("Assign rules");
