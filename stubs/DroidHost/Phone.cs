@@ -13,6 +13,8 @@ using Messier16.Forms.Controls;
 using OxyPlot.Series;
 using OxyPlot.Xamarin.Forms;
 using Plugin.Geolocator;
+using QuaraRel;
+using QuaraRel.Overlays;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Maps;
@@ -54,9 +56,62 @@ namespace DroidHost
             public ListView List;
             public Cell Cell;
             public int Index;
+            public string Key;     // a map's pin title or "route <n>"
+            public Action Touch;   // what a tap on it does
         }
 
-        public bool WaitIdle() => PhoneUi.WaitIdle(Settle);
+        // Idle once the maps on screen show their region and have calculated their routes (what TK's renderer does).
+        public bool WaitIdle()
+        {
+            var idle = PhoneUi.WaitIdle(Settle);
+            for (var i = 0; i < 10 && PhoneUi.Invoke(() => Walk(Chain()).Select(s => s.E).OfType<TKCustomMap>().Distinct().Count(Draw) > 0); i++)
+                idle = PhoneUi.WaitIdle(Settle);
+            return idle;
+        }
+
+        // The map moves to the region the app asks for, or reports the one it shows; then routes. True if anything changed.
+        static bool Draw(TKCustomMap map)
+        {
+            var moved = map.MapRegion != map.VisibleRegion;
+            if (map.MapRegion != null) map.MoveToRegion(map.MapRegion);
+            else if (map.VisibleRegion != null) map.MapRegion = map.VisibleRegion;
+            return CalculateRoutes(map) | moved;
+        }
+
+        // Each route not yet calculated gets its length, bounds, time and one step along the great circle from its
+        // source to its destination, then the map reports it (RouteCalculationFinishedCommand). True if any was new.
+        static bool CalculateRoutes(TKCustomMap map)
+        {
+            var routes = (map.Routes ?? Enumerable.Empty<TKRoute>()).Where(r => !r.IsCalculated).ToList();
+            foreach (var r in routes)
+            {
+                double Rad(double d) => d * Math.PI / 180;
+                double la1 = Rad(r.Source.Latitude), la2 = Rad(r.Destination.Latitude), dl = Rad(r.Destination.Longitude - r.Source.Longitude);
+                var h = Math.Pow(Math.Sin((la2 - la1) / 2), 2) + Math.Cos(la1) * Math.Cos(la2) * Math.Pow(Math.Sin(dl / 2), 2);
+                var meters = 2 * 6371000 * Math.Asin(Math.Min(1, Math.Sqrt(h)));
+                // Midpoint of the great circle; the bounds span both ends around it.
+                double bx = Math.Cos(la2) * Math.Cos(dl), by = Math.Cos(la2) * Math.Sin(dl);
+                var mid = new Position(Math.Atan2(Math.Sin(la1) + Math.Sin(la2), Math.Sqrt(Math.Pow(Math.Cos(la1) + bx, 2) + by * by)) * 180 / Math.PI,
+                    r.Source.Longitude + Math.Atan2(by, Math.Cos(la1) + bx) * 180 / Math.PI);
+                var step = new TKRouteStep();
+                ((IRouteStepFunctions)step).SetDistance(meters);
+                ((IRouteStepFunctions)step).SetInstructions("Head " + Bearing(la1, la2, dl) + " to " + At(r.Destination));
+                var f = (IRouteFunctions)r;
+                f.SetBounds(new MapSpan(mid, Math.Abs(r.Destination.Latitude - r.Source.Latitude), Math.Abs(r.Destination.Longitude - r.Source.Longitude)));
+                f.SetSteps(new[] { step });
+                f.SetDistance(meters);
+                f.SetTravelTime(meters / (r.TravelMode == TKRouteTravelMode.Walking ? 1.4 : 11.1)); // 5 km/h on foot, 40 km/h driving
+                f.SetIsCalculated(true);
+                if (map.RouteCalculationFinishedCommand?.CanExecute(r) == true) map.RouteCalculationFinishedCommand.Execute(r);
+            }
+            return routes.Count > 0;
+        }
+
+        static string Bearing(double la1, double la2, double dl)
+        {
+            var deg = (Math.Atan2(Math.Sin(dl) * Math.Cos(la2), Math.Cos(la1) * Math.Sin(la2) - Math.Sin(la1) * Math.Cos(la2) * Math.Cos(dl)) * 180 / Math.PI + 360) % 360;
+            return new[] { "north", "north-east", "east", "south-east", "south", "south-west", "west", "north-west" }[(int)Math.Round(deg / 45) % 8];
+        }
 
         public string Screen() => PhoneUi.Invoke(() =>
         {
@@ -161,6 +216,7 @@ namespace DroidHost
         static void Walk(Element e, List<Shown> list, Shown row)
         {
             if (e == null || e is VisualElement v && !v.IsVisible) return;
+            if (e is TKCustomMap map) { MapRows(map, list); return; }
             var line = Describe(e);
             if (line != null) list.Add(new Shown { E = e, Line = row == null ? line : null, List = row?.List, Cell = row?.Cell, Index = row?.Index ?? 0 });
             if (e is ListView lv) { Rows(lv, list); return; }
@@ -191,6 +247,36 @@ namespace DroidHost
                 list.AddRange(inner);
             }
         }
+
+        // A TK map: its pins (title, icon, place) and routes (colour, ends, distance); a tap on a pin selects it, on a route
+        // reports it, as TK's renderer does.
+        static void MapRows(TKCustomMap map, List<Shown> list)
+        {
+            var pins = (map.CustomPins ?? Enumerable.Empty<TKCustomMapPin>()).ToList();
+            var routes = (map.Routes ?? Enumerable.Empty<TKRoute>()).ToList();
+            var region = map.VisibleRegion;
+            list.Add(new Shown { E = map, Line = ("Map " + Name(map)).TrimEnd() + ": " + pins.Count + (pins.Count == 1 ? " pin, " : " pins, ") + routes.Count
+                + (routes.Count == 1 ? " route" : " routes") + (map.ShowTraffic ? ", traffic on" : "")
+                + (region == null ? "" : ", region " + At(region.Center) + " ±" + Km(region.Radius.Meters)) });
+            foreach (var pin in pins)
+                list.Add(new Shown { E = map, Key = pin.Title, Line = "  Pin " + pin.Title + (string.IsNullOrEmpty(pin.Subtitle) ? "" : " | " + pin.Subtitle)
+                    + " [" + File(pin.Image) + "] (" + At(pin.Position) + ")", Touch = () =>
+                {
+                    map.SelectedPin = pin;
+                    if (map.PinSelectedCommand?.CanExecute(pin) == true) map.PinSelectedCommand.Execute(pin);
+                } });
+            for (var i = 0; i < routes.Count; i++)
+            {
+                var r = routes[i];
+                list.Add(new Shown { E = map, Key = "route " + (i + 1), Line = "  Route " + (i + 1) + " (" + r.Color.ToHex() + "): " + At(r.Source) + " -> " + At(r.Destination)
+                    + (r.IsCalculated ? ", " + Km(r.Distance) : ", calculating"), Touch = () =>
+                {
+                    if (map.RouteClickedCommand?.CanExecute(r) == true) map.RouteClickedCommand.Execute(r);
+                } });
+            }
+        }
+
+        static string Km(double meters) => (meters / 1000).ToString("0.00", CultureInfo.InvariantCulture) + " km";
 
         static string Describe(Element e)
         {
@@ -274,6 +360,8 @@ namespace DroidHost
         // The touch on the first shown element that matches and that a touch reaches.
         static Action Tap(List<Shown> shown, string what)
         {
+            var touch = shown.FirstOrDefault(s => s.Touch != null && Same(s.Key, what));
+            if (touch != null) return touch.Touch;
             foreach (var s in shown.Where(s => Keys(s.E).Any(k => Same(k, what))))
             {
                 var target = Tappable(s.E) ?? Tappable(Captioned(s.E));

@@ -587,9 +587,7 @@ namespace QuaraRel.ViewModels
                 // DesiredAccuracy is given in metres by the Geolocator plugin.
                 locator.DesiredAccuracy = 100;
 
-                // 10,000 ticks of 100 ns each is one millisecond. This is the timeout handed to
-                // the geolocator.
-                TimeSpan timespan = TimeSpan.FromTicks(10_000);
+                TimeSpan timespan = TimeSpan.FromMilliseconds(10000);
                 var positions = await locator.GetPositionAsync(timeout: timespan);
                 _CurentLoc = positions;
             }
@@ -606,7 +604,7 @@ namespace QuaraRel.ViewModels
                 var locator = CrossGeolocator.Current;
                 locator.DesiredAccuracy = 100;
 
-                TimeSpan timespan = TimeSpan.FromTicks(10_000);
+                TimeSpan timespan = TimeSpan.FromMilliseconds(10000);
                 var positions = await locator.GetPositionAsync(timeout: timespan);
                 _CurentLoc = positions;
 
@@ -716,7 +714,7 @@ namespace QuaraRel.ViewModels
                 _lstCustomMapClass = custClass;
                 locator.DesiredAccuracy = 100;
 
-                TimeSpan timespan = TimeSpan.FromTicks(10_000);
+                TimeSpan timespan = TimeSpan.FromMilliseconds(10000);
                 var positions = await locator.GetPositionAsync(timeout: timespan);
                 // The map centre is written to the backing field without raising MapCenter, so the
                 // bound map does not move on this change.
@@ -902,22 +900,18 @@ namespace QuaraRel.ViewModels
                 BtnCriticalCommand = new Command(BtnExecuteCriticalCommand);
 
                 var gpsStatus = GpsStatusCheck.IsGpsEnabled();
-                // The collections are created before any pins are built, because MapRouteAsync and
-                // MapRouteAsyncOnlyPins add to Pins.
+                // The collections are created here; the page adds the pins, so they are drawn once.
                 Pins = new ObservableCollection<TKCustomMapPin>();
                 _circles = new ObservableCollection<TKCircle>();
                 Routes = new ObservableCollection<TKRoute>();
-                MapViewList = mapViewList;
+                MapViewList = _lstCustomMapClass = mapViewList;
                 if (gpsStatus)
                 {
-                  // LocationAsync is not awaited. RouteMap starts at once and takes its own fix
-                  // for the "You are here" pin.
+                  // LocationAsync is not awaited; it takes the fix the distance filter measures from.
                   LocationAsync();
-                    RouteMap();
                 }
                 else
                 {
-                    MapOnlyPins();
                     using (var dialog = UserDialogs.Instance.Loading("Please wait...", null, null, true))
                     {
                         UserDialogs.Instance.HideLoading();
@@ -943,6 +937,7 @@ namespace QuaraRel.ViewModels
             SelectedComplaintSeveritys = new KeyValuePair<int, string>();
             IsHideComplaint = false;
             IsHideFault = false;
+            Pins.Clear();
             MapRouteAsync(MapViewList);
             Application.Current.MainPage.Navigation.PopPopupAsync();
         }
@@ -975,8 +970,8 @@ namespace QuaraRel.ViewModels
             {
                 IsSearchStarted = true;
                 // A new collection replaces Pins instead of clearing it, so the bound map receives
-                // a single "Pins" change.
-                Pins = new ObservableCollection<TKCustomMapPin>();
+                // a single "Pins" change; it keeps the position pin.
+                Pins = new ObservableCollection<TKCustomMapPin>(Pins.Where(p => p.Title == "You are here"));
                 Routes.Clear();
 
                 var sliderDistance = Convert.ToDecimal(SliderValue);
@@ -1110,33 +1105,33 @@ namespace QuaraRel.ViewModels
 
                 // Only the fault and recent pages show the loading dialog here. The Load methods
                 // hide it when results arrive.
-                if (PageName == Common.Constant.AllComplaints)
+                if (PageName == Common.Constant.MapViewAllComplaints)
                 {
                     var client = new MobileContractClient();
                     client.GetAllComplaintsCompleted += GetAllComplaints;
                     client.GetAllComplaintsAsync(ViewModelBase.UserInfo, ViewModelBase.ClientInfo, SearchFilterParamEntity);
                 }
-                else if (PageName == Common.Constant.MyComplaints)
+                else if (PageName == Common.Constant.MapViewMyComplaints)
                 {
                     var client = new MobileContractClient();
                     client.GetMyCreatedComplaintsCompleted += GetMyComplaintList;
                     client.GetMyCreatedComplaintsAsync(ViewModelBase.UserInfo, ViewModelBase.ClientInfo, SearchFilterParamEntity);
                 }
-                else if (PageName == Common.Constant.AllFaults)
+                else if (PageName == Common.Constant.MapViewAllFaults)
                 {
                     UserDialogs.Instance.ShowLoading("Please wait...");
                     var client = new MobileContractClient();
                     client.GetAllFaultsCompleted += GetAllFaultList;
                     client.GetAllFaultsAsync(ViewModelBase.UserInfo, ViewModelBase.ClientInfo, SearchFilterParamEntity);
                 }
-                else if (PageName == Common.Constant.MyFaults)
+                else if (PageName == Common.Constant.MapViewMyFaults)
                 {
                     UserDialogs.Instance.ShowLoading("Please wait...");
                     var client = new MobileContractClient();
                     client.GetMyCreatedFaultsCompleted += GetMyCreateFaultList;
                     client.GetMyCreatedFaultsAsync(ViewModelBase.UserInfo, ViewModelBase.ClientInfo, SearchFilterParamEntity);
                 }
-                else if (PageName == Common.Constant.AssignedFaults)
+                else if (PageName == Common.Constant.MapViewAssignedFaults)
                 {
                     UserDialogs.Instance.ShowLoading("Please wait...");
                     var client = new MobileContractClient();
@@ -1230,8 +1225,8 @@ namespace QuaraRel.ViewModels
         private void LoadEntityList(ObservableCollection<Complaint> result)
         {
             // A fresh Pins collection replaces the old one, so pins from earlier searches are
-            // dropped before the new ones are added.
-            Pins = new ObservableCollection<TKCustomMapPin>();
+            // dropped before the new ones are added; the position pin stays.
+            Pins = new ObservableCollection<TKCustomMapPin>(Pins.Where(p => p.Title == "You are here"));
             LstComplaints = new ObservableCollection<Complaint>(result);
 
             foreach (var item in LstComplaints)
@@ -1278,17 +1273,16 @@ namespace QuaraRel.ViewModels
 
         private void LoadEntityList(ObservableCollection<ComplaintFaultInfo> result)
         {
-            Pins = new ObservableCollection<TKCustomMapPin>();
+            Pins = new ObservableCollection<TKCustomMapPin>(Pins.Where(p => p.Title == "You are here"));
             LstComplaintFaultInfo = new ObservableCollection<ComplaintFaultInfo>(result);
 
             foreach (var item in LstComplaintFaultInfo)
             {
-                double severity = 0;
+                // Here the server's numeric SeverityType is used directly. 3 is minor, 2 is
+                // major, and every other value is critical.
+                double severity = item.SeverityType;
                 if (item.RefNo.StartsWith("C"))
                 {
-                    // Here the server's numeric SeverityType is used directly. 3 is minor, 2 is
-                    // major, and every other value is critical.
-                    severity = item.SeverityType;
                     TKCustomMapPin pin = new TKCustomMapPin
                     {
                         Position = DecimalCulture.DecimalCultureConvertLatLng(item.Latitude, item.Longitude),
@@ -1307,7 +1301,7 @@ namespace QuaraRel.ViewModels
                     {
                         Position = DecimalCulture.DecimalCultureConvertLatLng(item.Latitude, item.Longitude),
                         Title = string.Format("Fault Ref no : {0}", item.RefNo),
-                        Subtitle = string.Format("Fault Type : {0}", item.Location),
+                        Subtitle = string.Format("Fault Type : {0}", item.Type),
                         ShowCallout = true,
                         IsDraggable = false,
                         Image = severity == 3 ? "minorfaultpinsmall.png" : severity == 2 ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
@@ -1322,43 +1316,22 @@ namespace QuaraRel.ViewModels
 
         private void LoadEntityListfault(ObservableCollection<Fault> result)
         {
-            Pins = new ObservableCollection<TKCustomMapPin>();
+            Pins = new ObservableCollection<TKCustomMapPin>(Pins.Where(p => p.Title == "You are here"));
             LstFaults = new ObservableCollection<Fault>(result);
 
-            // This loop reads LstComplaints and not the LstFaults just assigned. LstComplaints
-            // must already be set by a complaint load, or enumerating null throws.
-            foreach (var item in LstComplaints)
+            foreach (var item in LstFaults)
             {
-                double severity = 0;
-                if (item.ComplaintRefNo.StartsWith("C"))
+                TKCustomMapPin pin = new TKCustomMapPin
                 {
-                    severity = item.SeverityTypeName == "None" ? 0 : item.SeverityTypeName == "Critical" ? 1 : item.SeverityTypeName == "Major" ? 2 : 3;
-                    TKCustomMapPin pin = new TKCustomMapPin
-                    {
-                        Position = DecimalCulture.DecimalCultureConvertLatLng(item.Latitude, item.Longitude),
-                        Title = string.Format("Comp ref no : {0}", item.ComplaintRefNo),
-                        Subtitle = string.Format("Address : {0}", item.Location),
-                        ShowCallout = true,
-                        IsDraggable = false,
-                        Image = severity == 3 ? "minorcomplaintpinsmall.png" : severity == 2 ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
-                    };
+                    Position = DecimalCulture.DecimalCultureConvertLatLng(item.Intersection.Latitude, item.Intersection.Longitude),
+                    Title = string.Format("Fault Ref no : {0}", item._faultPrefixId),
+                    Subtitle = string.Format("Fault Type : {0}", item.FaultTypeInfo.Name),
+                    ShowCallout = true,
+                    IsDraggable = false,
+                    Image = item.FaultTypeInfo.SeverityType == 3 ? "minorfaultpinsmall.png" : item.FaultTypeInfo.SeverityType == 2 ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
+                };
 
-                    Pins.Add(pin);
-                }
-                else
-                {
-                    TKCustomMapPin pin = new TKCustomMapPin
-                    {
-                        Position = DecimalCulture.DecimalCultureConvertLatLng(item.Latitude, item.Longitude),
-                        Title = string.Format("Fault Ref no : {0}", item.ComplaintRefNo),
-                        Subtitle = string.Format("Fault Type : {0}", item.Location),
-                        ShowCallout = true,
-                        IsDraggable = false,
-                        Image = severity == 3 ? "minorfaultpinsmall.png" : severity == 2 ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
-                    };
-
-                    Pins.Add(pin);
-                }
+                Pins.Add(pin);
             }
 
             UserDialogs.Instance.HideLoading();
@@ -1544,8 +1517,9 @@ namespace QuaraRel.ViewModels
                 return new Command<TKRoute>((r) =>
                     {
                         // After a route is calculated, the map is zoomed to fit the route's
-                        // bounds.
+                        // bounds and the routes' loading dialog is closed.
                         MapRegion = r.Bounds;
+                        UserDialogs.Instance.HideLoading();
                     });
             }
         }

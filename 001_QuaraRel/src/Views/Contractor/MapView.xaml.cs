@@ -364,9 +364,7 @@ namespace QuaraRel.Views.Contractor
                 {
                     var locator = CrossGeolocator.Current;
                     locator.DesiredAccuracy = 100;
-                    // 10,000 ticks of 100 ns each is 1 millisecond, so GetPositionAsync is given a
-                    // 1 ms timeout.
-                    TimeSpan ts = TimeSpan.FromTicks(10000);
+                    TimeSpan ts = TimeSpan.FromMilliseconds(10000);
                     try
                     {
                         // This blocks the calling thread until the geolocator finishes. A failure
@@ -436,7 +434,7 @@ namespace QuaraRel.Views.Contractor
             //get current gps co-ordinates 
             var locator = CrossGeolocator.Current;
             locator.DesiredAccuracy = 100;
-            TimeSpan ts = TimeSpan.FromTicks(10000);
+            TimeSpan ts = TimeSpan.FromMilliseconds(10000);
             var position = await locator.GetPositionAsync(ts);
             // A null result from the geolocator is stored as it is. AfterGpsLoad checks
             // CurLocation for null before building the position pin.
@@ -480,14 +478,14 @@ namespace QuaraRel.Views.Contractor
                         {
                             UserDialogs.Instance.ShowLoading();
                             // ContinueWith runs AfterGpsLoad even if LocationAwaitAsync faulted.
-                            // In that case CurLocation is unchanged. The continuation runs on a
-                            // thread-pool thread, not the main thread. The awaited value is the
+                            // In that case CurLocation is unchanged. The continuation runs on the
+                            // main thread. The awaited value is the
                             // continuation, so the two seconds below start only after AfterGpsLoad
                             // returns.
                             await LocationAwaitAsync().ContinueWith(a =>
                             {
                                 AfterGpsLoad(objVM);
-                            });
+                            }, TaskScheduler.FromCurrentSynchronizationContext());
                         }
                         else
                         {
@@ -1054,7 +1052,7 @@ namespace QuaraRel.Views.Contractor
             {
                 var locator = CrossGeolocator.Current;
                 locator.DesiredAccuracy = 100;
-                TimeSpan ts = TimeSpan.FromTicks(10000);
+                TimeSpan ts = TimeSpan.FromMilliseconds(10000);
                 var position = await locator.GetPositionAsync(ts);
                 double Lat = position.Latitude;
                 double Lng = position.Longitude;

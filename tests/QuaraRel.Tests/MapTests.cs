@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using Acr.UserDialogs;
+using DroidHost;
+using Xunit;
+
+namespace QuaraRel.Tests
+{
+    [Collection("Phone")]
+    public class MapTests : IDisposable
+    {
+        readonly PhoneFixture app;
+        public MapTests(PhoneFixture app) { this.app = app; }
+        public void Dispose() => Phone.Gps("off");
+
+        // Signed in as admin on Home, with the phone's GPS at Connaught Place (on the seeded intersection J001) or off.
+        string Home(bool gps)
+        {
+            Phone.Gps(gps ? "on 28.6315 77.2167" : "off");
+            app.Start();
+            return app.Run("tap Login", "type UserName admin", "type Password admin123", "tap Login");
+        }
+
+        static int Count(string screen, string what) => screen.Split('\n').Count(l => l.Contains(what));
+
+        static bool Loading => ((PhoneDialogs)UserDialogs.Instance).LoadingTitle != null;
+
+        [Fact]
+        public void J30_DetailMap()
+        {
+            Home(true);
+            var screen = app.Run("select C0001", "tap DetailMapIcon");
+            Assert.Contains("Map: 2 pins, 1 route", screen);
+            Assert.Contains("Pin You are here [manimage.png] (28.6315, 77.2167)", screen);
+            Assert.Contains("Pin Comp ref no : C0001 | Address : Connaught Place Outer Circle [minorcomplaintpinsmall.png]", screen);
+            Assert.Contains("Route 1 (#FFFFFF00): 28.6315, 77.2167 -> 28.6318, 77.217, 0.04 km", screen);
+            Assert.False(Loading);
+            app.Run("tap route 1");
+            Assert.Contains("C.Ref.No : C0001", app.Dialogs.Split('\n').Last());
+            Assert.StartsWith("== ComplaintFaultDetail: Complaint - C0001", app.Run("back"));
+        }
+
+        [Fact]
+        public void J31_ListMap()
+        {
+            Home(true);
+            var screen = app.Run("menu All Faults", "tap MapIcon.png", "tap RouteGreyIcon.png");
+            Assert.Contains("Map: 8 pins, 6 routes", screen);
+            Assert.Contains("Route 1 (#FFFF0000): 28.6315, 77.2167 -> 28.5706, 77.2588, 7.92 km", screen);
+            Assert.False(Loading);
+            app.Run("tap route 1");
+            Assert.Contains("C.Ref.No : F0004", app.Dialogs.Split('\n').Last());
+            Assert.Contains("Distance : 7.9 KM", app.Dialogs.Split('\n').Last());
+            Assert.Contains("traffic on", app.Run("tap GreyTrafficIcon.png"));
+            screen = app.Run("tap FilterIcon.png", "pick Severity Major", "tap Search");
+            Assert.Contains("Map: 3 pins", screen);
+            Assert.Contains("Pin Fault Ref no : F0005 | Fault Type : Lamp Failure Detected [majorfaultpinsmall.png]", screen);
+            Assert.StartsWith("== FaultListPage", app.Run("tap MenuIcon.png"));
+        }
+
+        [Fact]
+        public void EachRecordWithAPlaceIsOnePin()
+        {
+            Home(false);
+            var screen = app.Run("tap MapIcon.png", "answer Cancel");
+            Assert.Contains("Map: 16 pins, 0 routes", screen);
+            Assert.Equal(1, Count(screen, "Pin Comp ref no : C0006 | Address : Connaught Place Outer Circle [criticalcomplaintpinsmall.png]"));
+            Assert.Equal(1, Count(screen, "Pin Fault Ref no : F0006 | Fault Type : Cabinet Door Open [minorfaultpinsmall.png]"));
+            Assert.DoesNotContain("You are here", screen);
+            app.Run("tap MenuIcon.png");
+        }
+
+        [Fact]
+        public void SeverityButtonsHideAndShowTheirPins()
+        {
+            Home(true);
+            var screen = app.Run("tap MapIcon.png", "tap Critical");
+            Assert.Contains("Map: 11 pins", screen);
+            Assert.Equal(0, Count(screen, "[critical"));
+            Assert.Contains("Pin You are here", screen);
+            screen = app.Run("tap Critical");
+            Assert.Contains("Map: 17 pins", screen);
+            Assert.Equal(6, Count(screen, "[critical"));
+            app.Run("tap MenuIcon.png");
+        }
+
+        [Fact]
+        public void DistanceSliderKeepsNearPins()
+        {
+            Home(true);
+            var screen = app.Run("tap MapIcon.png", "tap FilterIcon.png");
+            Assert.Contains("Slider SliderCtrl: 8 (0..8)", screen);
+            screen = app.Run("slide SliderCtrl 3", "tap Apply");
+            Assert.Contains("Map: 12 pins", screen);
+            Assert.Contains("Pin You are here", screen);
+            Assert.Contains("Pin Comp ref no : C0004", screen);
+            Assert.DoesNotContain("Pin Comp ref no : C0005", screen);
+            Assert.Contains("Map: 17 pins", app.Run("tap FilterIcon.png", "tap Clear"));
+            app.Run("tap MenuIcon.png");
+        }
+    }
+}
