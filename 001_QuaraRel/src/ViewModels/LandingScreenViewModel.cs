@@ -34,6 +34,10 @@ namespace QuaraRel.ViewModels
         public LandingScreenViewModel()
         {
             bool IsRemember = DependencyService.Get<IFileHelper>().GetIsRemember();
+            Login = new Command(LoginCommand);
+            Register = new Command(RegisterCommand);
+            LogComplaint = new Command(LogComplaintCommand);
+            TrackComplaint = new Command(TrackComplaintCommand);
             try
             {
                 if (IsRemember)
@@ -46,23 +50,20 @@ namespace QuaraRel.ViewModels
                         ViewModelBase.UserInfo = new UserInfo();
                         ViewModelBase.UserInfo.IsAllIntersection = userInfo.IsAllIntersection;
                         ViewModelBase.UserInfo.SelectedUserId = userInfo.SelectedUserId;
-                        ViewModelBase.UserInfo.UserId = userInfo.UserId;
+                        ViewModelBase.UserInfo.Id = userInfo.SelectedUserId;
+                        ViewModelBase.UserInfo.UserId = userInfo.UserIdName;
                         ViewModelBase.UserInfo.Password = userInfo.Password;
                         ViewModelBase.UserInfo.UserDisplayName = userInfo.UserDisplayName;
                         ViewModelBase.UserInfo.RoleTypes = userInfo.RoleTypes;
                         ViewModelBase.UserInfo.UserType = userInfo.UserType;
-                        Device.BeginInvokeOnMainThread(() =>
-                        {
-                            Application.Current.MainPage.Navigation.PushAsync(new Views.MasterDetailPage());
-                        });
+                        ViewModelBase.ClientInfo = new ClientInfo() { ClientId = 1, ClientName = "DORMEVAN" };
+                        MobileContractClient client = new MobileContractClient();
+                        client.GetLicensePageControlsListCompleted += Client_GetLicensePageControlsListCompleted;
+                        client.GetLicensePageControlsListAsync(ViewModelBase.UserInfo, ViewModelBase.ClientInfo);
                     }
                 }
                 else
                 {
-                    Login = new Command(LoginCommand);
-                    Register = new Command(RegisterCommand);
-                    LogComplaint = new Command(LogComplaintCommand);
-                    TrackComplaint = new Command(TrackComplaintCommand);
                     var dbPath = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
                     SOLRITRADatabase _db = new SOLRITRADatabase(dbPath);
                     _db.CreateTable();
@@ -85,6 +86,22 @@ namespace QuaraRel.ViewModels
             {
                 LogException.ExceptionMessage(ex);
                 UserDialogs.Instance.Alert((ex.InnerException != null ? ex.InnerException.Message : ex.Message), "Message", "Ok");
+            }
+        }
+
+        private void Client_GetLicensePageControlsListCompleted(object sender, GetLicensePageControlsListCompletedEventArgs e)
+        {
+            try
+            {
+                RoleMapping = e.Result.Result;
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    Application.Current.MainPage.Navigation.PushAsync(new Views.MasterDetailPage());
+                });
+            }
+            catch (Exception ex)
+            {
+                SOLRITRAExceptionHandling.ExceptionCustomMessage(ex);
             }
         }
 

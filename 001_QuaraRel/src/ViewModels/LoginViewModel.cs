@@ -424,7 +424,7 @@ namespace QuaraRel.ViewModels
                         UserDisplayName = result.Name,
                         RoleTypes = result.RoleType,
                         UserType = result.UserType,
-                        Language = "",
+                        Language = App.CultureCode,
                     };
 
                     ViewModelBase.RoleMapping = result.RoleMapping;
