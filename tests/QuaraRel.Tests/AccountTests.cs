@@ -56,9 +56,10 @@ namespace QuaraRel.Tests
             var screen = app.Phone.Screen();
             Assert.StartsWith("== Home:", screen);
             Assert.Contains("C0001 | New | Lamp Fused", screen);
-            Assert.StartsWith("== Login:", app.Run("back", "answer Ok"));
+            Assert.StartsWith("== LandingScreen:", app.Run("menu View Complaints", "back", "answer Ok"));
             Assert.False(IsRemember);
             Assert.Equal(0, RememberedRows());
+            Assert.StartsWith("== Login:", app.Run("tap Login"));
         }
 
         [Fact]
@@ -150,6 +151,16 @@ namespace QuaraRel.Tests
             Assert.Equal(0, RememberedRows());
             app.Start();
             Assert.StartsWith("== LandingScreen:", app.Phone.Screen());
+        }
+
+        [Fact]
+        public void EmptyFieldsRefused()
+        {
+            app.Start();
+            app.Run("tap Login", "tap Forgot Password?", "tap Reset Password");
+            Assert.EndsWith("[Alert] Warning: Email ID can't be empty.", app.Dialogs);
+            Assert.StartsWith("== UserReg:", app.Run("back", "tap Register", "type Last Name Rao", "tap Next"));
+            Assert.EndsWith("[Alert] Warning: First name can't be empty.", app.Dialogs);
         }
 
         [Fact]
