@@ -324,7 +324,7 @@ namespace DroidHost
         static string File(ImageSource source) =>
             source is FileImageSource f ? f.File : source is UriImageSource u ? u.Uri?.ToString() : source == null ? "" : "(image)";
 
-        // x:Name (the XAML loader sets StyleId to it), else AutomationId, else the label just before the element (just after a check box).
+        // x:Name (the XAML loader sets StyleId to it), else AutomationId, else the label just before the element (just after a check box or switch).
         static string Name(Element e)
         {
             if (!string.IsNullOrEmpty(e.StyleId)) return e.StyleId;
@@ -334,10 +334,8 @@ namespace DroidHost
             if (e.Parent is Layout<View> layout)
             {
                 var i = layout.Children.IndexOf((View)e);
-                if (e is Checkbox && i + 1 < layout.Children.Count && layout.Children[i + 1] is Label a && !string.IsNullOrEmpty(a.Text)) return a.Text;
+                if ((e is Checkbox || e is Switch || e is CheckBox) && i + 1 < layout.Children.Count && layout.Children[i + 1] is Label a && !string.IsNullOrEmpty(a.Text)) return a.Text;
                 if (i > 0 && layout.Children[i - 1] is Label l && !string.IsNullOrEmpty(l.Text)) return l.Text;
-                // A switch or check box put before its label ("[ ] Don't show me ...") is named by it.
-                if ((e is Switch || e is CheckBox) && i + 1 < layout.Children.Count && layout.Children[i + 1] is Label n && !string.IsNullOrEmpty(n.Text)) return n.Text;
             }
             return "";
         }

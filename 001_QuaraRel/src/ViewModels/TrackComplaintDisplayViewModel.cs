@@ -163,7 +163,8 @@ namespace QuaraRel.ViewModels
 
         /// <summary>
         /// Overload that also takes a fault. The lookup runs only when the reference is not the
-        /// literal "1"; for "1" the fault's own details are shown.
+        /// literal "1". In that case nothing is fetched, and the loading overlay shown above is not
+        /// closed by this class.
         /// </summary>
         public TrackComplaintDisplayViewModel(string ReferenceNo, Fault faultEntity)
         {
@@ -184,18 +185,6 @@ namespace QuaraRel.ViewModels
             {
                 client.GetComplaintByComplaintRefNoCompleted += Client_GetComplaintByComplaintRefNoCompleted;
                 client.GetComplaintByComplaintRefNoAsync(UserInfo, ClientInfo, ReferenceNo);
-            }
-            else
-            {
-                UserDialogs.Instance.HideLoading();
-                SelectedFault = faultEntity;
-                ReferenceNumber = faultEntity._faultPrefixId;
-                FaultType = faultEntity.FaultTypeInfo?.Name;
-                FaultStatus = ((FaultStatusType)faultEntity.FaultStatusType).ToString();
-                FaultDate = faultEntity.CreationTs.ToString(dateFormat);
-                SelectedIntersection = faultEntity.IntersectionNameFaultSheetNo;
-                EditDescription = faultEntity.FaultTypeInfo?.Description;
-                Description = faultEntity.ComplaintDescription;
             }
             // Stored after the request starts, so the completed handler cannot rely on this field
             // being set yet.
