@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using SolritraServer;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace QuaraRel.Tests
@@ -39,11 +41,18 @@ namespace QuaraRel.Tests
         public void J11_Home()
         {
             Assert.Contains("C0007 | Closed", LogIn());
+            var c = NewComplaint("Shown after a pull");
+            PhoneUi.Post(() => ((Views.Home)((MasterDetailPage)((NavigationPage)Application.Current.MainPage).CurrentPage).Detail).FindByName<ListView>("HomeList").BeginRefresh());
+            app.Phone.WaitIdle();
+            Assert.Contains(c.RefNo + " | New | Lamp Fused", app.Phone.Screen());
             var screen = app.Run("tap FilterIcon.png", "pick Type Pedestrian Button Faulty", "date Start Date " + Since, "tap Search");
             Assert.StartsWith("== Home:", screen);
             Assert.Contains("C0007 | Closed | Pedestrian Button Faulty", screen);
-            Assert.DoesNotContain("Lamp Fused", screen);
+            Assert.DoesNotContain("C0001", screen);
             Assert.StartsWith("== ComplaintFaultDetail: Complaint - C0007", app.Run("select C0007"));
+            screen = LogIn("public", "public123");
+            Assert.Contains("Button [Add Complaint]", screen);
+            Assert.DoesNotContain("Button [Add Fault]", screen);
         }
 
         [Fact]
@@ -115,6 +124,12 @@ namespace QuaraRel.Tests
             Assert.DoesNotContain("C0007", screen);
             Assert.Contains("C0005 (", screen);
             Assert.StartsWith("== ComplaintFaultDetail: Complaint - C0005", app.Run("select C0005"));
+
+            var c = NewComplaint("Forwarded to tcoord");
+            lock (app.Server.State) app.Server.State.ForwardComplaint(c, app.Server.State.User(6), 3, "Please look", DateTime.Now);
+            LogIn("tcoord", "tc123");
+            screen = app.Run("menu Assigned Complaints", "select " + c.RefNo, "tap Forward");
+            Assert.StartsWith("== ForwardPage: Forward Complaint - " + c.RefNo, screen);
         }
 
         [Fact]
