@@ -101,11 +101,14 @@ namespace SolritraServer
         public byte[] Draw()
         {
             SystemFonts.Install();
+            // Text in plain, uncompressed content streams (WinAnsi), so the records can be read from the saved file.
             var doc = new PdfDocument();
+            doc.Options.CompressContentStreams = false;
+            var ansi = new XPdfFontOptions(PdfFontEncoding.WinAnsi);
             doc.Info.Title = Title;
-            var titleFont = new XFont(SystemFonts.Family, 16, XFontStyle.Bold);
-            var bold = new XFont(SystemFonts.Family, 8, XFontStyle.Bold);
-            var font = new XFont(SystemFonts.Family, 8, XFontStyle.Regular);
+            var titleFont = new XFont(SystemFonts.Family, 16, XFontStyle.Bold, ansi);
+            var bold = new XFont(SystemFonts.Family, 8, XFontStyle.Bold, ansi);
+            var font = new XFont(SystemFonts.Family, 8, XFontStyle.Regular, ansi);
             const double left = 30, line = 14;
             XGraphics g = null;
             double y = 0;
