@@ -19,7 +19,7 @@ namespace QuaraRel.ViewModels
     /// All, my or assigned complaints, chosen by the menu page key, with pull to refresh, the filter
     /// popup (the same filter members as HomeViewModel) and the map icon by rights.
     /// </summary>
-    public class ComplaintsViewModel : ViewModelBase
+    public class ComplaintsViewModel : ListFilterViewModel
     {
         #region Private Variables
         public string PageName = string.Empty;
@@ -32,26 +32,6 @@ namespace QuaraRel.ViewModels
         private bool _isNoRecordsVisible;
         private bool _isFilterVisible;
         private bool _mapViewVisibility;
-        private bool _isHideComplaint;
-        private bool _isHideFault;
-        private bool _hideComplaintVisibility;
-        private bool _hideFaultVisibility;
-        private bool _hideClosedComplaint;
-        private bool _hideResolvedComplaint;
-        private KeyValuePair<int, string> _selectedComplaintSeverity;
-        private KeyValuePair<int, string> _selectedComplaintStatusName;
-        private FaultTypeInfo _selectedFaultTypeInfo;
-        private DateTime _filterStartDate = DateTime.Today;
-        private bool _hideClosedCompVisibility;
-        private bool _complaintStatusVisibility;
-        private bool _faultStatusVisibility;
-        private bool _hideApprovedFaultVisibility;
-        private bool _hideResolvedFaultVisibility;
-        private bool _resolvedComplaintVisibility;
-        private List<FaultTypeInfo> _lstFaultType;
-        private ObservableCollection<KeyValuePair<int, string>> _complaintSeveritySource;
-        private ObservableCollection<KeyValuePair<int, string>> _complaintStatusTypeSource;
-        private FilterParamEntity _searchfilterParamEntity = new FilterParamEntity();
         #endregion
 
         #region Constructor
@@ -76,13 +56,8 @@ namespace QuaraRel.ViewModels
         private void Init()
         {
             RefreshComplaintsCommand = new Command(RefreshList);
-            FilterCommand = new Command(ExecuteFilterCommand);
-            Search = new Command(ExecuteSearchCommand);
-            Clear = new Command(ClearCommand);
             Load();
-            FilterComplaintStatus();
             GetLogComList();
-            SeverityType();
             // The list holds complaints only, so the complaint filters are offered and the
             // hide-complaints/hide-faults and fault rows are not.
             HideComplaintVisibility = false;
@@ -98,9 +73,6 @@ namespace QuaraRel.ViewModels
 
         #region Commands
         public ICommand RefreshComplaintsCommand { get; private set; }
-        public ICommand FilterCommand { get; private set; }
-        public ICommand Search { get; private set; }
-        public ICommand Clear { get; private set; }
         #endregion
 
         #region Service calls
@@ -108,7 +80,7 @@ namespace QuaraRel.ViewModels
         /// Starts the list call that matches the page key; results arrive in LoadComplaints, where
         /// reading the result of a failed call throws into its catch.
         /// </summary>
-        private void Load()
+        protected override void Load()
         {
             try
             {
@@ -187,35 +159,6 @@ namespace QuaraRel.ViewModels
                 }
             });
         }
-
-        private void GetLogComList()
-        {
-            try
-            {
-                if (CrossConnectivity.Current.IsConnected == true)
-                {
-                    var Client = new MobileContractClient();
-                    Client.GetNonSOLRITRAFaultTypeCompleted += Client_GetNonSOLRITRAFaultTypeCompleted;
-                    Client.GetNonSOLRITRAFaultTypeAsync(UserInfo, ClientInfo);
-                }
-            }
-            catch (Exception ex)
-            {
-                SOLRITRAExceptionHandling.ExceptionCustomMessage(ex);
-            }
-        }
-
-        private void Client_GetNonSOLRITRAFaultTypeCompleted(object sender, GetNonSOLRITRAFaultTypeCompletedEventArgs e)
-        {
-            try
-            {
-                LstFaultType = e.Result.Result.ToList();
-            }
-            catch (Exception ex)
-            {
-                SOLRITRAExceptionHandling.ExceptionCustomMessage(ex);
-            }
-        }
         #endregion
 
         #region Filter popup
@@ -223,77 +166,6 @@ namespace QuaraRel.ViewModels
         {
             IsRefreshingComplaint = true;
             Load();
-        }
-
-        private void ExecuteFilterCommand()
-        {
-            Application.Current.MainPage.Navigation.PushPopupAsync(new FilterPage(this));
-        }
-
-        private void FilterComplaintStatus()
-        {
-            ComplaintStatusTypeSource = new ObservableCollection<KeyValuePair<int, string>>
-            {
-                new KeyValuePair<int, string>(0, "All"),
-                new KeyValuePair<int, string>(1, "New"),
-                new KeyValuePair<int, string>(2, "Opened"),
-                new KeyValuePair<int, string>(3, "Inprogress"),
-                new KeyValuePair<int, string>(4, "Resolved"),
-                new KeyValuePair<int, string>(5, "Closed"),
-                new KeyValuePair<int, string>(6, "Linked"),
-                new KeyValuePair<int, string>(7, "Forwarded")
-            };
-        }
-
-        private void SeverityType()
-        {
-            ComplaintSeveritySource = new ObservableCollection<KeyValuePair<int, string>>
-            {
-                new KeyValuePair<int, string>(0, "None"),
-                new KeyValuePair<int, string>(1, "Critical"),
-                new KeyValuePair<int, string>(2, "Major"),
-                new KeyValuePair<int, string>(3, "Minor")
-            };
-        }
-
-        /// <summary>
-        /// Resets every filter control and the parameter entity to the constructor's defaults,
-        /// then reloads.
-        /// </summary>
-        private void ClearCommand()
-        {
-            IsHideComplaint = IsHideFault = HideResolvedComplaint = HideClosedComplaint = false;
-            SelectedFaultTypeInfo = null;
-            SelectedComplaintStatusName = new KeyValuePair<int, string>();
-            SelectedComplaintSeverity = new KeyValuePair<int, string>();
-            SearchFilterParamEntity = new FilterParamEntity();
-            FilterStartDate = DateTime.Today;
-            SearchFilterParamEntity.StartDate = null;
-            SearchFilterParamEntity.EndDate = DateTime.Today.Date.AddDays(1).AddSeconds(-1);
-            Load();
-        }
-
-        /// <summary>
-        /// Copies the popup's selections into SearchFilterParamEntity, reloads and closes the
-        /// popup; unselected pickers send 0.
-        /// </summary>
-        private void ExecuteSearchCommand()
-        {
-            try
-            {
-                SearchFilterParamEntity.FaultTypeInfo_Id = SelectedFaultTypeInfo != null ? SelectedFaultTypeInfo.Id : 0;
-                SearchFilterParamEntity.StartDate = FilterStartDate;
-                SearchFilterParamEntity.ComplaintStatus_Id = !string.IsNullOrEmpty(SelectedComplaintStatusName.Value) ? (byte)SelectedComplaintStatusName.Key : (byte)0;
-                SearchFilterParamEntity.SeverityType = !string.IsNullOrEmpty(SelectedComplaintSeverity.Value) ? (byte)SelectedComplaintSeverity.Key : (byte)0;
-                SearchFilterParamEntity.HideResolvedComplaints = HideResolvedComplaint;
-                SearchFilterParamEntity.HideClosedComplaints = HideClosedComplaint;
-                Load();
-            }
-            catch (Exception ex)
-            {
-                SOLRITRAExceptionHandling.ExceptionCustomMessage(ex);
-            }
-            Application.Current.MainPage.Navigation.PopPopupAsync();
         }
         #endregion
 
@@ -397,214 +269,6 @@ namespace QuaraRel.ViewModels
             {
                 _mapViewVisibility = value;
                 OnPropertyChanged("MapViewVisibility");
-            }
-        }
-
-        public FilterParamEntity SearchFilterParamEntity
-        {
-            get { return _searchfilterParamEntity; }
-            set
-            {
-                _searchfilterParamEntity = value;
-                OnPropertyChanged("SearchFilterParamEntity");
-            }
-        }
-
-        /// <summary>
-        /// Also written into the current SearchFilterParamEntity.
-        /// </summary>
-        public DateTime FilterStartDate
-        {
-            get { return _filterStartDate; }
-            set
-            {
-                _filterStartDate = value;
-                SearchFilterParamEntity.StartDate = FilterStartDate;
-                OnPropertyChanged("FilterStartDate");
-            }
-        }
-
-        public bool IsHideComplaint
-        {
-            get { return _isHideComplaint; }
-            set
-            {
-                _isHideComplaint = value;
-                if (IsHideComplaint)
-                    IsHideFault = false;
-                OnPropertyChanged("IsHideComplaint");
-            }
-        }
-
-        public bool IsHideFault
-        {
-            get { return _isHideFault; }
-            set
-            {
-                _isHideFault = value;
-                if (IsHideFault)
-                    IsHideComplaint = false;
-                OnPropertyChanged("IsHideFault");
-            }
-        }
-
-        public bool HideComplaintVisibility
-        {
-            get { return _hideComplaintVisibility; }
-            set
-            {
-                _hideComplaintVisibility = value;
-                OnPropertyChanged("HideComplaintVisibility");
-            }
-        }
-
-        public bool HideFaultVisibility
-        {
-            get { return _hideFaultVisibility; }
-            set
-            {
-                _hideFaultVisibility = value;
-                OnPropertyChanged("HideFaultVisibility");
-            }
-        }
-
-        public bool HideClosedComplaint
-        {
-            get { return _hideClosedComplaint; }
-            set
-            {
-                _hideClosedComplaint = value;
-                OnPropertyChanged("HideClosedComplaint");
-            }
-        }
-
-        public bool HideResolvedComplaint
-        {
-            get { return _hideResolvedComplaint; }
-            set
-            {
-                _hideResolvedComplaint = value;
-                OnPropertyChanged("HideResolvedComplaint");
-            }
-        }
-
-        public KeyValuePair<int, string> SelectedComplaintSeverity
-        {
-            get { return _selectedComplaintSeverity; }
-            set
-            {
-                _selectedComplaintSeverity = value;
-                OnPropertyChanged("SelectedComplaintSeverity");
-            }
-        }
-
-        public KeyValuePair<int, string> SelectedComplaintStatusName
-        {
-            get { return _selectedComplaintStatusName; }
-            set
-            {
-                _selectedComplaintStatusName = value;
-                OnPropertyChanged("SelectedComplaintStatusName");
-            }
-        }
-
-        public FaultTypeInfo SelectedFaultTypeInfo
-        {
-            get { return _selectedFaultTypeInfo; }
-            set
-            {
-                _selectedFaultTypeInfo = value;
-                OnPropertyChanged("SelectedFaultTypeInfo");
-            }
-        }
-
-        public bool HideClosedCompVisibility
-        {
-            get { return _hideClosedCompVisibility; }
-            set
-            {
-                _hideClosedCompVisibility = value;
-                OnPropertyChanged("HideClosedCompVisibility");
-            }
-        }
-
-        public bool ComplaintStatusVisibility
-        {
-            get { return _complaintStatusVisibility; }
-            set
-            {
-                _complaintStatusVisibility = value;
-                OnPropertyChanged("ComplaintStatusVisibility");
-            }
-        }
-
-        public bool FaultStatusVisibility
-        {
-            get { return _faultStatusVisibility; }
-            set
-            {
-                _faultStatusVisibility = value;
-                OnPropertyChanged("FaultStatusVisibility");
-            }
-        }
-
-        public bool HideApprovedFaultVisibility
-        {
-            get { return _hideApprovedFaultVisibility; }
-            set
-            {
-                _hideApprovedFaultVisibility = value;
-                OnPropertyChanged("HideApprovedFaultVisibility");
-            }
-        }
-
-        public bool HideResolvedFaultVisibility
-        {
-            get { return _hideResolvedFaultVisibility; }
-            set
-            {
-                _hideResolvedFaultVisibility = value;
-                OnPropertyChanged("HideResolvedFaultVisibility");
-            }
-        }
-
-        public bool ResolvedComplaintVisibility
-        {
-            get { return _resolvedComplaintVisibility; }
-            set
-            {
-                _resolvedComplaintVisibility = value;
-                OnPropertyChanged("ResolvedComplaintVisibility");
-            }
-        }
-
-        public List<FaultTypeInfo> LstFaultType
-        {
-            get { return _lstFaultType; }
-            set
-            {
-                _lstFaultType = value;
-                OnPropertyChanged("LstFaultType");
-            }
-        }
-
-        public ObservableCollection<KeyValuePair<int, string>> ComplaintSeveritySource
-        {
-            get { return _complaintSeveritySource; }
-            set
-            {
-                _complaintSeveritySource = value;
-                OnPropertyChanged("ComplaintSeveritySource");
-            }
-        }
-
-        public ObservableCollection<KeyValuePair<int, string>> ComplaintStatusTypeSource
-        {
-            get { return _complaintStatusTypeSource; }
-            set
-            {
-                _complaintStatusTypeSource = value;
-                OnPropertyChanged("ComplaintStatusTypeSource");
             }
         }
         #endregion

@@ -19,7 +19,7 @@ namespace QuaraRel.ViewModels
     /// Fault list of one menu page (All, My or Assigned faults), with pull to refresh, the filter
     /// popup, the map icon by rights and the detail page on tap.
     /// </summary>
-    public class FaultsViewModel : ViewModelBase
+    public class FaultsViewModel : ListFilterViewModel
     {
         #region Private Variables
         private ObservableCollection<Fault> _lstFaults;
@@ -32,26 +32,6 @@ namespace QuaraRel.ViewModels
         private bool _isFilterVisible;
         private bool _mapViewVisibility;
         private bool _isPieChart;
-        private bool _isHideComplaint;
-        private bool _isHideFault;
-        private bool _hideComplaintVisibility;
-        private bool _hideFaultVisibility;
-        private bool _hideClosedComplaint;
-        private bool _hideResolvedComplaint;
-        private KeyValuePair<int, string> _selectedComplaintSeverity;
-        private KeyValuePair<int, string> _selectedComplaintStatusName;
-        private FaultTypeInfo _selectedFaultTypeInfo;
-        private DateTime _filterStartDate = DateTime.Today;
-        private bool _hideClosedCompVisibility;
-        private bool _complaintStatusVisibility;
-        private bool _faultStatusVisibility;
-        private bool _hideApprovedFaultVisibility;
-        private bool _hideResolvedFaultVisibility;
-        private bool _resolvedComplaintVisibility;
-        private List<FaultTypeInfo> _lstFaultType;
-        private ObservableCollection<KeyValuePair<int, string>> _complaintSeveritySource;
-        private ObservableCollection<KeyValuePair<int, string>> _complaintStatusTypeSource;
-        private FilterParamEntity _searchfilterParamEntity = new FilterParamEntity();
         #endregion
 
         #region Constructors
@@ -68,24 +48,16 @@ namespace QuaraRel.ViewModels
             PageName = pageName;
             _isPieChart = isPieChart;
             RefreshFaultsCommand = new Command(ExecuteRefreshCommand);
-            FilterCommand = new Command(ExecuteFilterCommand);
-            Search = new Command(ExecuteSearchCommand);
-            Clear = new Command(ClearCommand);
             SearchFilterParamEntity = filterParamEntity ?? new FilterParamEntity();
             CheckRolesAndRights();
             Load();
-            FilterComplaintStatus();
             GetLogComList();
-            SeverityType();
             HideResolvedFaultVisibility = true;
         }
         #endregion
 
         #region Commands
         public ICommand RefreshFaultsCommand { private set; get; }
-        public ICommand FilterCommand { private set; get; }
-        public ICommand Search { private set; get; }
-        public ICommand Clear { private set; get; }
         #endregion
 
         #region Properties
@@ -205,222 +177,11 @@ namespace QuaraRel.ViewModels
         }
         #endregion
 
-        #region Filter popup properties
-        public DateTime FilterStartDate
-        {
-            get { return _filterStartDate; }
-            set
-            {
-                _filterStartDate = value;
-                SearchFilterParamEntity.StartDate = FilterStartDate;
-                OnPropertyChanged("FilterStartDate");
-            }
-        }
-
-        public bool IsHideComplaint
-        {
-            get { return _isHideComplaint; }
-            set
-            {
-                _isHideComplaint = value;
-                if (IsHideComplaint)
-                {
-                    IsHideFault = false;
-                }
-                OnPropertyChanged("IsHideComplaint");
-            }
-        }
-
-        public bool IsHideFault
-        {
-            get { return _isHideFault; }
-            set
-            {
-                _isHideFault = value;
-                if (IsHideFault)
-                {
-                    IsHideComplaint = false;
-                }
-                OnPropertyChanged("IsHideFault");
-            }
-        }
-
-        public bool HideComplaintVisibility
-        {
-            get { return _hideComplaintVisibility; }
-            set
-            {
-                _hideComplaintVisibility = value;
-                OnPropertyChanged("HideComplaintVisibility");
-            }
-        }
-
-        public bool HideFaultVisibility
-        {
-            get { return _hideFaultVisibility; }
-            set
-            {
-                _hideFaultVisibility = value;
-                OnPropertyChanged("HideFaultVisibility");
-            }
-        }
-
-        public bool HideClosedComplaint
-        {
-            get { return _hideClosedComplaint; }
-            set
-            {
-                _hideClosedComplaint = value;
-                OnPropertyChanged("HideClosedComplaint");
-            }
-        }
-
-        public bool HideResolvedComplaint
-        {
-            get { return _hideResolvedComplaint; }
-            set
-            {
-                _hideResolvedComplaint = value;
-                OnPropertyChanged("HideResolvedComplaint");
-            }
-        }
-
-        public KeyValuePair<int, string> SelectedComplaintSeverity
-        {
-            get { return _selectedComplaintSeverity; }
-            set
-            {
-                _selectedComplaintSeverity = value;
-                OnPropertyChanged("SelectedComplaintSeverity");
-            }
-        }
-
-        public KeyValuePair<int, string> SelectedComplaintStatusName
-        {
-            get { return _selectedComplaintStatusName; }
-            set
-            {
-                _selectedComplaintStatusName = value;
-                OnPropertyChanged("SelectedComplaintStatusName");
-            }
-        }
-
-        public FaultTypeInfo SelectedFaultTypeInfo
-        {
-            get { return _selectedFaultTypeInfo; }
-            set
-            {
-                _selectedFaultTypeInfo = value;
-                OnPropertyChanged("SelectedFaultTypeInfo");
-            }
-        }
-
-        public bool HideClosedCompVisibility
-        {
-            get { return _hideClosedCompVisibility; }
-            set
-            {
-                _hideClosedCompVisibility = value;
-                OnPropertyChanged("HideClosedCompVisibility");
-            }
-        }
-
-        public bool ComplaintStatusVisibility
-        {
-            get { return _complaintStatusVisibility; }
-            set
-            {
-                _complaintStatusVisibility = value;
-                OnPropertyChanged("ComplaintStatusVisibility");
-            }
-        }
-
-        public bool FaultStatusVisibility
-        {
-            get { return _faultStatusVisibility; }
-            set
-            {
-                _faultStatusVisibility = value;
-                OnPropertyChanged("FaultStatusVisibility");
-            }
-        }
-
-        public bool HideApprovedFaultVisibility
-        {
-            get { return _hideApprovedFaultVisibility; }
-            set
-            {
-                _hideApprovedFaultVisibility = value;
-                OnPropertyChanged("HideApprovedFaultVisibility");
-            }
-        }
-
-        public bool HideResolvedFaultVisibility
-        {
-            get { return _hideResolvedFaultVisibility; }
-            set
-            {
-                _hideResolvedFaultVisibility = value;
-                OnPropertyChanged("HideResolvedFaultVisibility");
-            }
-        }
-
-        public bool ResolvedComplaintVisibility
-        {
-            get { return _resolvedComplaintVisibility; }
-            set
-            {
-                _resolvedComplaintVisibility = value;
-                OnPropertyChanged("ResolvedComplaintVisibility");
-            }
-        }
-
-        public List<FaultTypeInfo> LstFaultType
-        {
-            get { return _lstFaultType; }
-            set
-            {
-                _lstFaultType = value;
-                OnPropertyChanged("LstFaultType");
-            }
-        }
-
-        public ObservableCollection<KeyValuePair<int, string>> ComplaintSeveritySource
-        {
-            get { return _complaintSeveritySource; }
-            set
-            {
-                _complaintSeveritySource = value;
-                OnPropertyChanged("ComplaintSeveritySource");
-            }
-        }
-
-        public ObservableCollection<KeyValuePair<int, string>> ComplaintStatusTypeSource
-        {
-            get { return _complaintStatusTypeSource; }
-            set
-            {
-                _complaintStatusTypeSource = value;
-                OnPropertyChanged("ComplaintStatusTypeSource");
-            }
-        }
-
-        public FilterParamEntity SearchFilterParamEntity
-        {
-            get { return _searchfilterParamEntity; }
-            set
-            {
-                _searchfilterParamEntity = value;
-                OnPropertyChanged("SearchFilterParamEntity");
-            }
-        }
-        #endregion
-
         #region Service Calls
         /// <summary>
         /// Asks for the faults of this list's page key with the current filter.
         /// </summary>
-        private void Load()
+        protected override void Load()
         {
             try
             {
@@ -483,73 +244,12 @@ namespace QuaraRel.ViewModels
                 UserDialogs.Instance.HideLoading();
             });
         }
-
-        private void GetLogComList()
-        {
-            try
-            {
-                var client = new MobileContractClient();
-                client.GetNonSOLRITRAFaultTypeCompleted += (s, e) =>
-                {
-                    try
-                    {
-                        LstFaultType = e.Result.Result.ToList();
-                    }
-                    catch (Exception ex)
-                    {
-                        SOLRITRAExceptionHandling.ExceptionCustomMessage(ex);
-                    }
-                };
-                client.GetNonSOLRITRAFaultTypeAsync(UserInfo, ClientInfo);
-            }
-            catch (Exception ex)
-            {
-                SOLRITRAExceptionHandling.ExceptionCustomMessage(ex);
-            }
-        }
         #endregion
 
         #region Command Methods
         private void ExecuteRefreshCommand()
         {
             IsRefreshingFault = true;
-            Load();
-        }
-
-        private void ExecuteFilterCommand(object obj)
-        {
-            Application.Current.MainPage.Navigation.PushPopupAsync(new FilterPage(this));
-        }
-
-        /// <summary>
-        /// Copies the popup's picks into SearchFilterParamEntity (0 = no filter), reloads and closes
-        /// the popup.
-        /// </summary>
-        private void ExecuteSearchCommand()
-        {
-            SearchFilterParamEntity.FaultTypeInfo_Id = SelectedFaultTypeInfo != null ? SelectedFaultTypeInfo.Id : 0;
-            SearchFilterParamEntity.StartDate = FilterStartDate;
-            SearchFilterParamEntity.ComplaintStatus_Id = !string.IsNullOrEmpty(SelectedComplaintStatusName.Value) ? (byte)SelectedComplaintStatusName.Key : (byte)0;
-            SearchFilterParamEntity.SeverityType = !string.IsNullOrEmpty(SelectedComplaintSeverity.Value) ? (byte)SelectedComplaintSeverity.Key : (byte)0;
-            SearchFilterParamEntity.HideResolvedComplaints = HideResolvedComplaint;
-            SearchFilterParamEntity.HideClosedComplaints = HideClosedComplaint;
-            Load();
-            Application.Current.MainPage.Navigation.PopPopupAsync();
-        }
-
-        /// <summary>
-        /// Resets every filter to the list's defaults and reloads.
-        /// </summary>
-        private void ClearCommand(object obj)
-        {
-            IsHideComplaint = IsHideFault = HideResolvedComplaint = HideClosedComplaint = false;
-            SelectedFaultTypeInfo = null;
-            SelectedComplaintStatusName = new KeyValuePair<int, string>();
-            SelectedComplaintSeverity = new KeyValuePair<int, string>();
-            SearchFilterParamEntity = new FilterParamEntity();
-            FilterStartDate = DateTime.Today;
-            SearchFilterParamEntity.StartDate = null;
-            SearchFilterParamEntity.EndDate = DateTime.Today.Date.AddDays(1).AddSeconds(-1);
             Load();
         }
         #endregion
@@ -563,32 +263,6 @@ namespace QuaraRel.ViewModels
             string mapControl = PageName == Constant.MyFaults ? Constant.MapViewMyFaults : PageName == Constant.AssignedFaults ? Constant.MapViewAssignedFaults : Constant.MapViewAllFaults;
             MapViewVisibility = LstFaults != null && LstFaults.Count > 0 && RoleMapping != null
                 && RoleMapping.Any(i => i.ControlName == mapControl && i.PageName == PageName);
-        }
-
-        private void FilterComplaintStatus()
-        {
-            ComplaintStatusTypeSource = new ObservableCollection<KeyValuePair<int, string>>
-            {
-                new KeyValuePair<int, string>(0, "All"),
-                new KeyValuePair<int, string>(1, "New"),
-                new KeyValuePair<int, string>(2, "Opened"),
-                new KeyValuePair<int, string>(3, "Inprogress"),
-                new KeyValuePair<int, string>(4, "Resolved"),
-                new KeyValuePair<int, string>(5, "Closed"),
-                new KeyValuePair<int, string>(6, "Linked"),
-                new KeyValuePair<int, string>(7, "Forwarded")
-            };
-        }
-
-        private void SeverityType()
-        {
-            ComplaintSeveritySource = new ObservableCollection<KeyValuePair<int, string>>
-            {
-                new KeyValuePair<int, string>(0, "None"),
-                new KeyValuePair<int, string>(1, "Critical"),
-                new KeyValuePair<int, string>(2, "Major"),
-                new KeyValuePair<int, string>(3, "Minor")
-            };
         }
         #endregion
     }
