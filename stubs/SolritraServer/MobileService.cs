@@ -217,7 +217,7 @@ namespace SolritraServer
                 {
                     if (s.User(user_Id) == null) return Fail<ComplaintResult>("Choose the user to forward to.");
                     if (c.Status == 4 || c.Status == 5) return Fail<ComplaintResult>("A resolved or closed complaint cannot be forwarded.");
-                    s.ForwardComplaint(c, by, user_Id, null, now);
+                    s.ForwardComplaint(c, by, user_Id, pComplaint.ComplaintHistory?.LastOrDefault()?.Description, now);
                 }
                 else if (status == 6 && c.Status != 6 && s.Complaint(pComplaint.ParentCompRefNo) is ComplaintRec parent && parent != c)
                     s.LinkComplaint(c, parent, by, pComplaint.Description, now);

@@ -182,11 +182,11 @@ namespace QuaraRel.Tests
             var c = NewComplaint("To be forwarded");
             LogIn();
             app.Run("select " + c.RefNo, "tap Forward", "pick --Select-- Technical Coordinator", "pick --Select-- Rahul Mehta",
-                "type Description Please check", "tap SubmitIcon.png");
+                "type Description Please check the head", "tap SubmitIcon.png");
             Assert.Contains("[Alert] Message: Complaint forwarded successfully", app.Dialogs);
             Assert.Equal(7, c.Status);
-            var screen = app.Run("back", "select " + c.RefNo);
-            Assert.Contains("F | Forwarded | By Asha Verma to Rahul Mehta", screen);
+            var screen = app.Run("back", "select " + c.RefNo, "tap Show more details");
+            Assert.Matches(@"F \| Forwarded \| By Asha Verma to Rahul Mehta \| [^|]+ \| Please check the head\r?\n", screen);
             // A fault from Home: its Forward needs the detail page's ForwardFault right.
             FaultRec f;
             lock (app.Server.State)

@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Acr.UserDialogs;
 using DroidHost;
+using SolritraServer;
 using Xunit;
 
 namespace QuaraRel.Tests
@@ -56,6 +58,17 @@ namespace QuaraRel.Tests
             Assert.Contains("Map: 3 pins", screen);
             Assert.Contains("Pin Fault Ref no : F0005 | Fault Type : Lamp Failure Detected [majorfaultpinsmall.png]", screen);
             Assert.StartsWith("== FaultListPage", app.Run("tap MenuIcon.png"));
+            // Home's map: the filter's pickers are filled; Complaint Status "Closed" leaves the closed complaints.
+            var state = app.Server.State;
+            var closed = new ComplaintRec { FaultType = 5, Description = "Done", Location = "Janpath", User = 6 };
+            lock (state) state.CloseComplaint(state.AddComplaint(closed, DateTime.Now), null, "Done", DateTime.Now);
+            screen = app.Run("menu Home", "tap MapIcon.png", "tap FilterIcon.png");
+            Assert.Contains("Picker Fault Type: - (Signal Not Working | ", screen);
+            Assert.Contains("Picker Fault Status: - (New | Opened | ", screen);
+            screen = app.Run("pick Complaint Status Closed", "tap Search");
+            Assert.Contains("Pin Comp ref no : " + closed.RefNo + " ", screen);
+            Assert.All(Regex.Matches(screen, @"Pin Comp ref no : (C\d+)"), m => Assert.Equal(5, state.Complaint(m.Groups[1].Value).Status));
+            app.Run("tap MenuIcon.png");
         }
 
         [Fact]

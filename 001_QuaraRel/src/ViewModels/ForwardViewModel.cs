@@ -157,6 +157,7 @@ namespace QuaraRel.ViewModels
                 else
                 {
                     selectedComplaint.ComplaintStatus_Id = (int)QuaraRel.Enum.ComplaintStatusType.Forwarded;
+                    selectedComplaint.ComplaintHistory = new TrackableCollectionOfComplaintHistoryaVruZB1Z { new ComplaintHistory { Complaint_Id = selectedComplaint.Id, Description = EditDescription, StatusType = 1, User_Id = SelectedUser.Id, ComplaintStatusType = (byte)QuaraRel.Enum.ComplaintStatusType.Forwarded } };
                     client.SaveComplaintCompleted += (s, e) => ForwardCompleted(() => e.Result != null && e.Result.Result != null, () => e.Result?.AdditionalInfo, "Complaint forwarded successfully");
                     client.SaveComplaintAsync(UserInfo, ClientInfo, selectedComplaint, SelectedUser.Id);
                 }

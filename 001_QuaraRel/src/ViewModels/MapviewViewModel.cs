@@ -892,6 +892,9 @@ namespace QuaraRel.ViewModels
                 // Role checks need PageName, so PageName is set first.
                 CheckRolesAndRights();
                 SeverityType();
+                GetLogComList();
+                ComplaintStatus();
+                FaultStatus();
 
                 FilterCommand = new Command(ExecuteFilterCommandAsync);
                 Search = new Command(ExecuteSearchCommand);
