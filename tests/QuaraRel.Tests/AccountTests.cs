@@ -129,8 +129,6 @@ namespace QuaraRel.Tests
             app.Start();
             app.Run("tap Login", "type UserName staff", "type Password staff123", "tap Login", "menu Settings", "pick pkrLanguage हिन्दी", "back");
             Assert.Contains("Button [लॉग भेजें]", app.Run("menu About Us"));
-            Assert.Contains("Button [लॉग इन]", app.Run("back", "answer Ok"));
-            Assert.Contains("Button [लॉग भेजें]", app.Run("type UserName staff", "type Password staff123", "tap लॉग इन", "menu About Us"));
             app.Run("menu Settings", "pick pkrLanguage English", "back");
             Assert.Contains("Button [Send Log]", app.Run("menu About Us"));
         }

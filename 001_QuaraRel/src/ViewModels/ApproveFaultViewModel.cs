@@ -100,7 +100,6 @@ namespace QuaraRel.ViewModels
 
                                 faultEntitySave.FaultWorkFlow[0].ApprovedComments = EditApprovalDescription;
                                 faultEntitySave.LastChangeTs = DateTime.Now;
-                                faultEntitySave.FaultStatusType = (byte)FaultStatus.Approved;
 
                                 // The history row ties the approving user to the fault and records
                                 // the approved status; UserInfo.Id must have a value or .Value

@@ -87,22 +87,20 @@ namespace QuaraRel.ViewModels
         {
             try
             {
+                Complaint result = e.Result.Result;
+                UserDialogs.Instance.HideLoading();
+                // A null result hides the loading indicator but shows nothing, and CanExecute
+                // stays false, so the command stays blocked.
+                if (result != null)
                 {
-                    Complaint result = e.Result.Result;
-                    UserDialogs.Instance.HideLoading();
-                    // A null result hides the loading indicator but shows nothing, and CanExecute
-                    // stays false, so the command stays blocked.
-                    if (result != null)
+                    Device.BeginInvokeOnMainThread(() =>
                     {
-                        Device.BeginInvokeOnMainThread(() =>
-                        {
-                            Application.Current.MainPage.Navigation.PopAsync();
-                        });
-                        // This alert is not wrapped in the main-thread call, unlike the PopAsync
-                        // above it.
-                        UserDialogs.Instance.AlertAsync("Complaint closed successfully","Message","Ok");
+                        Application.Current.MainPage.Navigation.PopAsync();
+                    });
+                    // This alert is not wrapped in the main-thread call, unlike the PopAsync
+                    // above it.
+                    UserDialogs.Instance.AlertAsync("Complaint closed successfully","Message","Ok");
 
-                    }
                 }
             }
             catch (Exception ex)

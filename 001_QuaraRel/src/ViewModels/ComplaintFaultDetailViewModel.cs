@@ -108,9 +108,6 @@ namespace QuaraRel.ViewModels
         public string SelectedComplaintRefNo= string.Empty;
         #endregion
 
-        /// <summary>
-        /// The values used here are stored back for the next construction.
-        /// </summary>
         public ComplaintFaultDetailViewModel(string ComplaintReferenceNo, int Fault_Id, string pageName)
         {
             BaseComplaintNo = ComplaintReferenceNo;

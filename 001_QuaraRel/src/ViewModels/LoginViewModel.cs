@@ -424,7 +424,7 @@ namespace QuaraRel.ViewModels
                         UserDisplayName = result.Name,
                         RoleTypes = result.RoleType,
                         UserType = result.UserType,
-                        Language = App.CultureCode,
+                        Language = "",
                     };
 
                     ViewModelBase.RoleMapping = result.RoleMapping;

@@ -84,9 +84,6 @@ namespace QuaraRel.ViewModels
                 OnPropertyChanged("SelectedComplaintViewItem");
                 try
                 {
-                    // As on Home, the detail opens the record chosen here, not the one kept from an earlier detail.
-                    BaseComplaintNo = null;
-                    BaseFaultID = 0;
                     // Status 6 opens the detail with the parent complaint reference as the first
                     // argument; every other status passes the complaint's own reference twice.
                     if (_selectedComplaintViewItem != null && _selectedComplaintViewItem.ComplaintStatus_Id == 6)
@@ -147,9 +144,6 @@ namespace QuaraRel.ViewModels
                 _selectedFaultItem = value;
                 try
                 {
-                    // As on Home, the detail opens the record chosen here, not the one kept from an earlier detail.
-                    BaseComplaintNo = null;
-                    BaseFaultID = 0;
                     if (_selectedFaultItem != null)
                     {
                         // A fault with at least one complaint opens that first complaint's detail;
