@@ -15,17 +15,17 @@ namespace QuaraRel
     public class TKCustomMap : Map
     {
         public static readonly BindableProperty CustomPinsProperty = BindableProperty.Create(nameof(CustomPins), typeof(IEnumerable<TKCustomMapPin>), typeof(TKCustomMap));
-        public static readonly BindableProperty MapClickedCommandProperty = BindableProperty.Create(nameof(MapClickedCommand), typeof(ICommand), typeof(TKCustomMap));
+        public static readonly BindableProperty MapClickedCommandProperty = BindableProperty.Create("MapClickedCommand", typeof(ICommand), typeof(TKCustomMap));
         public static readonly BindableProperty MapLongPressCommandProperty = BindableProperty.Create("MapLongPressCommand", typeof(ICommand), typeof(TKCustomMap));
-        public static readonly BindableProperty MapCenterProperty = BindableProperty.Create(nameof(MapCenter), typeof(Position), typeof(TKCustomMap), default(Position), BindingMode.TwoWay);
+        public static readonly BindableProperty MapCenterProperty = BindableProperty.Create("MapCenter", typeof(Position), typeof(TKCustomMap), default(Position), BindingMode.TwoWay);
         public static readonly BindableProperty PinSelectedCommandProperty = BindableProperty.Create(nameof(PinSelectedCommand), typeof(ICommand), typeof(TKCustomMap));
         public static readonly BindableProperty SelectedPinProperty = BindableProperty.Create(nameof(SelectedPin), typeof(TKCustomMapPin), typeof(TKCustomMap), null, BindingMode.TwoWay);
         public static readonly BindableProperty RoutesProperty = BindableProperty.Create(nameof(Routes), typeof(IEnumerable<TKRoute>), typeof(TKCustomMap));
         public static readonly BindableProperty PinDragEndCommandProperty = BindableProperty.Create("PinDragEndCommand", typeof(Command<TKCustomMapPin>), typeof(TKCustomMap));
-        public static readonly BindableProperty CirclesProperty = BindableProperty.Create(nameof(Circles), typeof(IEnumerable<TKCircle>), typeof(TKCustomMap));
-        public static readonly BindableProperty CalloutClickedCommandProperty = BindableProperty.Create(nameof(CalloutClickedCommand), typeof(ICommand), typeof(TKCustomMap));
-        public static readonly BindableProperty PolylinesProperty = BindableProperty.Create(nameof(Polylines), typeof(IEnumerable<TKPolyline>), typeof(TKCustomMap));
-        public static readonly BindableProperty PolygonsProperty = BindableProperty.Create(nameof(Polygons), typeof(IEnumerable<TKPolygon>), typeof(TKCustomMap));
+        public static readonly BindableProperty CirclesProperty = BindableProperty.Create("Circles", typeof(IEnumerable<TKCircle>), typeof(TKCustomMap));
+        public static readonly BindableProperty CalloutClickedCommandProperty = BindableProperty.Create("CalloutClickedCommand", typeof(ICommand), typeof(TKCustomMap));
+        public static readonly BindableProperty PolylinesProperty = BindableProperty.Create("Polylines", typeof(IEnumerable<TKPolyline>), typeof(TKCustomMap));
+        public static readonly BindableProperty PolygonsProperty = BindableProperty.Create("Polygons", typeof(IEnumerable<TKPolygon>), typeof(TKCustomMap));
         public static readonly BindableProperty MapRegionProperty = BindableProperty.Create(nameof(MapRegion), typeof(MapSpan), typeof(TKCustomMap), null, BindingMode.TwoWay);
         public static readonly BindableProperty RouteClickedCommandProperty = BindableProperty.Create(nameof(RouteClickedCommand), typeof(ICommand), typeof(TKCustomMap));
         public static readonly BindableProperty RouteCalculationFinishedCommandProperty = BindableProperty.Create(nameof(RouteCalculationFinishedCommand), typeof(ICommand), typeof(TKCustomMap));
@@ -40,18 +40,12 @@ namespace QuaraRel
 
         public IEnumerable<TKCustomMapPin> CustomPins => (IEnumerable<TKCustomMapPin>)GetValue(CustomPinsProperty);
         public IEnumerable<TKRoute> Routes => (IEnumerable<TKRoute>)GetValue(RoutesProperty);
-        public IEnumerable<TKCircle> Circles => (IEnumerable<TKCircle>)GetValue(CirclesProperty);
-        public IEnumerable<TKPolyline> Polylines => (IEnumerable<TKPolyline>)GetValue(PolylinesProperty);
-        public IEnumerable<TKPolygon> Polygons => (IEnumerable<TKPolygon>)GetValue(PolygonsProperty);
-        public Position MapCenter { get { return (Position)GetValue(MapCenterProperty); } set { SetValue(MapCenterProperty, value); } }
         /// <summary>
         /// The region shown; the platform side writes it back as the user moves the map.
         /// </summary>
         public MapSpan MapRegion { get { return (MapSpan)GetValue(MapRegionProperty); } set { SetValue(MapRegionProperty, value); } }
         public TKCustomMapPin SelectedPin { get { return (TKCustomMapPin)GetValue(SelectedPinProperty); } set { SetValue(SelectedPinProperty, value); } }
-        public ICommand MapClickedCommand => (ICommand)GetValue(MapClickedCommandProperty);
         public ICommand PinSelectedCommand => (ICommand)GetValue(PinSelectedCommandProperty);
-        public ICommand CalloutClickedCommand => (ICommand)GetValue(CalloutClickedCommandProperty);
         public ICommand RouteClickedCommand => (ICommand)GetValue(RouteClickedCommandProperty);
         public ICommand RouteCalculationFinishedCommand => (ICommand)GetValue(RouteCalculationFinishedCommandProperty);
 

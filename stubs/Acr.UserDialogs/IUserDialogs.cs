@@ -48,7 +48,6 @@ namespace Acr.UserDialogs
         public PromptConfig SetTitle(string title) { Title = title; return this; }
         public PromptConfig SetMessage(string message) { Message = message; return this; }
         public PromptConfig SetOkText(string okText) { OkText = okText; return this; }
-        public PromptConfig SetCancelText(string cancelText) { CancelText = cancelText; return this; }
     }
 
     public class PromptResult

@@ -137,7 +137,6 @@ namespace Android.Locations
     public class LocationManager
     {
         public const string GpsProvider = "gps";
-        public const string NetworkProvider = "network";
 
         // Whether the phone's GPS is switched on (the host's `gps on|off`).
         public static bool GpsEnabled { get; set; } = true;

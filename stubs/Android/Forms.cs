@@ -82,8 +82,6 @@ namespace Xamarin.Forms.Platform.Android
 
         // Where toasts, opened activities and crashes are printed (the phone's screen).
         public static TextWriter Screen = Console.Out;
-        // Unhandled exceptions from work on the UI thread (a phone would close the app).
-        public static readonly List<Exception> Crashes = new List<Exception>();
         // Tells WaitIdle that pending work waits for the user (e.g. an open dialog), not for the app.
         public static Func<bool> WaitsForUser;
         public static SynchronizationContext Context { get; } = new UiContext();
@@ -192,7 +190,6 @@ namespace Xamarin.Forms.Platform.Android
             }
             catch (Exception e)
             {
-                Crashes.Add(e);
                 Show("[Crash] " + e);
             }
             finally

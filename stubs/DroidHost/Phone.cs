@@ -78,7 +78,7 @@ namespace DroidHost
             return CalculateRoutes(map) | moved;
         }
 
-        // Each route not yet calculated gets its length, bounds, time and one step along the great circle from its
+        // Each route not yet calculated gets its length and bounds along the great circle from its
         // source to its destination, then the map reports it (RouteCalculationFinishedCommand). True if any was new.
         static bool CalculateRoutes(TKCustomMap map)
         {
@@ -93,24 +93,13 @@ namespace DroidHost
                 double bx = Math.Cos(la2) * Math.Cos(dl), by = Math.Cos(la2) * Math.Sin(dl);
                 var mid = new Position(Math.Atan2(Math.Sin(la1) + Math.Sin(la2), Math.Sqrt(Math.Pow(Math.Cos(la1) + bx, 2) + by * by)) * 180 / Math.PI,
                     r.Source.Longitude + Math.Atan2(by, Math.Cos(la1) + bx) * 180 / Math.PI);
-                var step = new TKRouteStep();
-                ((IRouteStepFunctions)step).SetDistance(meters);
-                ((IRouteStepFunctions)step).SetInstructions("Head " + Bearing(la1, la2, dl) + " to " + At(r.Destination));
                 var f = (IRouteFunctions)r;
                 f.SetBounds(new MapSpan(mid, Math.Abs(r.Destination.Latitude - r.Source.Latitude), Math.Abs(r.Destination.Longitude - r.Source.Longitude)));
-                f.SetSteps(new[] { step });
                 f.SetDistance(meters);
-                f.SetTravelTime(meters / (r.TravelMode == TKRouteTravelMode.Walking ? 1.4 : 11.1)); // 5 km/h on foot, 40 km/h driving
                 f.SetIsCalculated(true);
                 if (map.RouteCalculationFinishedCommand?.CanExecute(r) == true) map.RouteCalculationFinishedCommand.Execute(r);
             }
             return routes.Count > 0;
-        }
-
-        static string Bearing(double la1, double la2, double dl)
-        {
-            var deg = (Math.Atan2(Math.Sin(dl) * Math.Cos(la2), Math.Cos(la1) * Math.Sin(la2) - Math.Sin(la1) * Math.Cos(la2) * Math.Cos(dl)) * 180 / Math.PI + 360) % 360;
-            return new[] { "north", "north-east", "east", "south-east", "south", "south-west", "west", "north-west" }[(int)Math.Round(deg / 45) % 8];
         }
 
         public string Screen() => PhoneUi.Invoke(() =>
@@ -162,12 +151,11 @@ namespace DroidHost
                     return Split(shown, rest, s => s.E is Slider, (s, v) =>
                         double.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out var value) ? () => ((Slider)s.E).Value = value : (Action)null);
                 case "toggle":
-                    var t = shown.FirstOrDefault(s => (s.E is Switch || s.E is CheckBox || s.E is Checkbox) && Keys(s.E).Any(k => Same(k, rest)))
+                    var t = shown.FirstOrDefault(s => (s.E is Switch || s.E is Checkbox) && Keys(s.E).Any(k => Same(k, rest)))
                             ?? throw new ArgumentException("no switch or checkbox " + rest);
                     return () =>
                     {
                         if (t.E is Switch w) w.IsToggled = !w.IsToggled;
-                        else if (t.E is CheckBox c) c.IsChecked = !c.IsChecked;
                         else ((Checkbox)t.E).Checked = !((Checkbox)t.E).Checked;
                     };
                 case "select": return Select(shown, rest) ?? throw new ArgumentException("no list item " + rest);
@@ -195,8 +183,7 @@ namespace DroidHost
             for (Page p = app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage; p != null;)
             {
                 chain.Add(p);
-                p = p is NavigationPage n ? n.CurrentPage : p is FlyoutPage f ? (f.IsPresented ? f.Flyout : f.Detail)
-                    : p is MultiPage<Page> m ? m.CurrentPage : null;
+                p = p is NavigationPage n ? n.CurrentPage : p is FlyoutPage f ? (f.IsPresented ? f.Flyout : f.Detail) : null;
             }
             var popup = PopupNavigation.Instance.PopupStack.LastOrDefault();
             if (popup != null) chain.Add(popup);
@@ -233,15 +220,14 @@ namespace DroidHost
             list.Add(new Shown { E = lv, Line = ("List " + Name(lv)).TrimEnd() + " (" + count + "):" });
             for (var i = 0; i < items.Count; i++)
             {
-                var template = lv.ItemTemplate is DataTemplateSelector sel ? sel.SelectTemplate(items[i], lv) : lv.ItemTemplate;
-                var cell = template?.CreateContent() as Cell ?? lv.CreateDefaultCell(items[i]);
+                var cell = lv.ItemTemplate?.CreateContent() as Cell ?? lv.CreateDefaultCell(items[i]);
                 cell.BindingContext = items[i];
                 cell.Parent = lv;
                 var row = new Shown { E = cell, List = lv, Cell = cell, Index = i + 1 };
                 var inner = new List<Shown>();
                 if (cell is ViewCell vc) Walk(vc.View, inner, row);
                 var texts = cell is TextCell tc ? new[] { tc.Text, tc.Detail }.Where(x => !string.IsNullOrEmpty(x))
-                    : inner.Select(s => s.E is Label l ? LabelText(l) : Describe(s.E));
+                    : inner.Select(s => s.E is Label l ? l.Text : Describe(s.E));
                 row.Line = "  " + (i + 1) + ". " + string.Join(" | ", texts);
                 list.Add(row);
                 list.AddRange(inner);
@@ -283,7 +269,7 @@ namespace DroidHost
             string Named(string kind, string value) => (kind + " " + Name(e)).TrimEnd() + ": " + value;
             switch (e)
             {
-                case Label l: return string.IsNullOrEmpty(LabelText(l)) ? null : "Label" + Star(l) + ": " + LabelText(l);
+                case Label l: return string.IsNullOrEmpty(l.Text) ? null : "Label" + Star(l) + ": " + l.Text;
                 case Button b: return "Button [" + (string.IsNullOrEmpty(b.Text) ? File(b.ImageSource) : b.Text) + "]" + (b.IsEnabled ? "" : " (disabled)");
                 case ImageButton ib: return "Image* " + File(ib.Source);
                 case Image i: return i.Source == null ? null : "Image" + Star(i) + " " + File(i.Source);
@@ -291,24 +277,18 @@ namespace DroidHost
                 case Editor ed: return Named("Editor", ed.Text);
                 case SearchBar sb: return Named("SearchBar", sb.Text);
                 case Switch sw: return Named("Switch", sw.IsToggled ? "on" : "off");
-                case CheckBox cb: return Named("CheckBox", cb.IsChecked ? "on" : "off");
                 case Picker p: return Named("Picker", (p.SelectedIndex >= 0 && p.SelectedIndex < p.Items.Count ? p.Items[p.SelectedIndex] : "-") + " (" + string.Join(" | ", p.Items) + ")");
                 case DatePicker d: return Named("DatePicker", d.Date.ToString("yyyy-MM-dd"));
-                case TimePicker tp: return Named("TimePicker", tp.Time.ToString(@"hh\:mm"));
                 case Slider s: return Named("Slider", s.Value.ToString(CultureInfo.InvariantCulture) + " (" + s.Minimum + ".." + s.Maximum + ")");
-                case ActivityIndicator a: return a.IsRunning ? "Busy..." : null;
                 case Checkbox mc: return Named("Checkbox", mc.Checked ? "on" : "off");
                 case PlotView pv:
                     return ("Chart " + Name(pv)).TrimEnd() + ": " + pv.Model?.Title + string.Concat((pv.Model?.Series.OfType<PieSeries>() ?? Enumerable.Empty<PieSeries>())
                         .SelectMany(ps => ps.Slices).Select(sl => "\n  " + sl.Label + ": " + sl.Value.ToString(CultureInfo.InvariantCulture)));
-                case Map m: return ("Map " + Name(m)).TrimEnd() + ": " + m.Pins.Count + (m.Pins.Count == 1 ? " pin" : " pins") + string.Concat(m.Pins.Select(pin => "\n  Pin " + pin.Label + " (" + At(pin.Position) + ")"));
                 default: return null;
             }
         }
 
         static string At(Position p) => p.Latitude.ToString("0.######", CultureInfo.InvariantCulture) + ", " + p.Longitude.ToString("0.######", CultureInfo.InvariantCulture);
-
-        static string LabelText(Label l) => l.FormattedText != null ? l.FormattedText.ToString() : l.Text;
 
         // "*" marks what a touch reaches: the element or a layout around it has a tap gesture.
         static string Star(Element e) => Tappable(e) is View ? "*" : "";
@@ -322,7 +302,7 @@ namespace DroidHost
         }
 
         static string File(ImageSource source) =>
-            source is FileImageSource f ? f.File : source is UriImageSource u ? u.Uri?.ToString() : source == null ? "" : "(image)";
+            source is FileImageSource f ? f.File : source == null ? "" : "(image)";
 
         // x:Name (the XAML loader sets StyleId to it), else AutomationId, else the label just before the element (just after a check box or switch).
         static string Name(Element e)
@@ -334,7 +314,7 @@ namespace DroidHost
             if (e.Parent is Layout<View> layout)
             {
                 var i = layout.Children.IndexOf((View)e);
-                if ((e is Checkbox || e is Switch || e is CheckBox) && i + 1 < layout.Children.Count && layout.Children[i + 1] is Label a && !string.IsNullOrEmpty(a.Text)) return a.Text;
+                if ((e is Checkbox || e is Switch) && i + 1 < layout.Children.Count && layout.Children[i + 1] is Label a && !string.IsNullOrEmpty(a.Text)) return a.Text;
                 if (i > 0 && layout.Children[i - 1] is Label l && !string.IsNullOrEmpty(l.Text)) return l.Text;
             }
             return "";
@@ -346,7 +326,7 @@ namespace DroidHost
             yield return e.AutomationId;
             switch (e)
             {
-                case Label l: yield return LabelText(l); break;
+                case Label l: yield return l.Text; break;
                 case Button b: yield return b.Text; yield return File(b.ImageSource); break;
                 case Image i: yield return File(i.Source); yield return System.IO.Path.GetFileNameWithoutExtension(File(i.Source)); break;
                 case ImageButton ib: yield return File(ib.Source); yield return System.IO.Path.GetFileNameWithoutExtension(File(ib.Source)); break;
@@ -391,7 +371,7 @@ namespace DroidHost
         {
             var rows = shown.Where(s => s.E is Cell && s.Line != null).ToList();
             var row = int.TryParse(what, out var n) ? rows.FirstOrDefault(r => r.Index == n)
-                : rows.FirstOrDefault(r => shown.Any(s => s.Cell == r.Cell && s.E is Label l && Same(LabelText(l), what)))
+                : rows.FirstOrDefault(r => shown.Any(s => s.Cell == r.Cell && s.E is Label l && Same(l.Text, what)))
                   ?? rows.FirstOrDefault(r => r.Line.IndexOf(what, StringComparison.OrdinalIgnoreCase) >= 0);
             return row == null ? null : (Action)(() => row.List.NotifyRowTapped(row.Index - 1, row.Cell));
         }

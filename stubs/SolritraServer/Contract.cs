@@ -13,7 +13,6 @@ namespace SolritraServer
         [OperationContract] ComplaintResult GetComplaintByComplaintRefNo(UserInfo userInfo, ClientInfo clientInfo, string pComplaintRefNo);
         [OperationContract] ComplaintResult SaveComplaint(UserInfo userInfo, ClientInfo clientInfo, Complaint pComplaint, int user_Id);
         [OperationContract] ComplaintResult LinkToComplaint(UserInfo userInfo, ClientInfo clientInfo, Complaint pComplaint, ComplaintHistory complaintHistory);
-        [OperationContract] ComplaintViewListResult GetRecentComplaintViewList(UserInfo userInfo, ClientInfo clientInfo, int count);
         [OperationContract] ComplaintViewListResult GetComplaintViewListByDate(UserInfo userInfo, DateTime statDateTime, DateTime enDateTime, bool? IsShowClearedComplaint, ClientInfo clientInfo, string pComplaintRefNo);
         [OperationContract] FaultTypeResult GetNonSOLRITRAFaultType(UserInfo userInfo, ClientInfo clientInfo);
         [OperationContract] FaultResult SaveFaults(UserInfo userInfo, Fault faults, ClientInfo clientInfo, Complaint complaint, FaultHistory faultHistory);
@@ -21,9 +20,6 @@ namespace SolritraServer
         [OperationContract] ComplaintResult GetComplaintInfoByRefNo(string pComplaintRefNo, UserInfo userInfo, ClientInfo clientInfo);
         [OperationContract] FaultListResult GetFaultViewListByDate(UserInfo userInfo, bool isMyFault, DateTime statDateTime, DateTime enDateTime, bool? IsShowClearedFaults, ClientInfo clientInfo);
         [OperationContract] IntersectionListResult GetIntersectionList(UserInfo userInfo, ClientInfo clientInfo);
-        [OperationContract] SOLRITRAUserListResult GetSolritraUserList(UserInfo userInfo, ClientInfo clientInfo);
-        [OperationContract] FaultResult FaultUpdate(UserInfo userInfo, string intersectionId, byte faultTypeCode, int faultTypeId, bool isClear, Fault ofault, byte onlineStatusType, ClientInfo clientInfo, Complaint complaint, FaultHistory faultHistory);
-        [OperationContract] ContractorListResult GetContractorList(UserInfo userInfo, ClientInfo clientInfo);
         [OperationContract] NoOfFaultsInfoListResult GetFaultTrendChartList(UserInfo userInfo, byte chartOption, ClientInfo clientInfo);
         [OperationContract] NoOfComplaintsInfoResult GetComplaintTrendChartList(UserInfo userInfo, byte chartOption, ClientInfo clientInfo);
         [OperationContract] ComplaintViewListResult GetComplaintViewListByChart(UserInfo userInfo, byte chartOption, byte ComplaintStatus, ClientInfo clientInfo);
@@ -32,18 +28,12 @@ namespace SolritraServer
         [OperationContract] NoOfFaultsInfoResult GetFaultStatusTrendChartList(UserInfo userInfo, byte chartOption, ClientInfo clientInfo);
         [OperationContract] FaultListResult GetFaultStatusTrendByChart(UserInfo userInfo, byte chartOption, byte FaultStatus, ClientInfo clientInfo);
         [OperationContract] SOLRITRAUserResult ForgotPassword(string username, ClientInfo clientInfo);
-        [OperationContract] ComplaintViewListResult GetAllComplaintList(UserInfo userInfo, ClientInfo clientInfo);
-        [OperationContract] FaultListResult GetAllFaultList(UserInfo userInfo, ClientInfo clientInfo);
         [OperationContract] ReportResult GenerateReport(UserInfo userInfo, byte solriTraReports, ReportFilterParam reportFilterParam, ClientInfo clientInfo, string EmailId);
         [OperationContract] EnumResult GetEnumList(UserInfo userInfo, string enumName, ClientInfo clientInfo);
-        [OperationContract] ComplaintSheetViewListResult GetComplaintSheetViewList(UserInfo userInfo, ClientInfo clientInfo);
         [OperationContract] FaultListResult GetFaultViewList(UserInfo userInfo, bool isMyFault, bool? IsShowClearedFaults, ClientInfo clientInfo);
-        [OperationContract] ComplaintSheetViewListResult GetComplaintSheetViewListBySearch(UserInfo userInfo, DateTime StartDate, DateTime EndDate, byte? ComplaintStatusId, byte? SeverityType, ClientInfo clientInfo);
-        [OperationContract] GeocodeRootResult GetLatLng(string address);
         [OperationContract] ComplaintFaultInfoListResult GetRecentComplaints(UserInfo userInfo, ClientInfo clientInfo, FilterParamEntity filterParamEntity);
         [OperationContract] ComplaintListResult GetAllComplaints(UserInfo userInfo, ClientInfo clientInfo, FilterParamEntity filterParamEntity);
         [OperationContract] ComplaintListResult GetMyCreatedComplaints(UserInfo userInfo, ClientInfo clientInfo, FilterParamEntity filterParamEntity);
-        [OperationContract] FaultListResult GetRecentFaults(UserInfo userInfo, ClientInfo clientInfo, FilterParamEntity filterParamEntity);
         [OperationContract] FaultListResult GetAllFaults(UserInfo userInfo, ClientInfo clientInfo, FilterParamEntity filterParamEntity);
         [OperationContract] FaultListResult GetAssignedFaults(UserInfo userInfo, ClientInfo clientInfo, FilterParamEntity filterParamEntity);
         [OperationContract] ComplaintListResult GetAssignedComplaints(UserInfo userInfo, ClientInfo clientInfo, FilterParamEntity filterParamEntity);

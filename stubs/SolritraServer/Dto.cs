@@ -27,8 +27,8 @@ namespace SolritraServer
                 Id = u.Id, UserName = u.UserName, UserNameUpperCase = u.UserName?.ToUpper(), Name = u.Name, OfficeEmailId = u.Email, MobileNo = u.Mobile,
                 Password = withPassword ? u.Password : null, RoleType = u.Role, RoleTypes = u.Role, UserType = u.UserType,
                 RoleTypesDescription = s.Roles.FirstOrDefault(r => r.Id == u.Role)?.Name, IntersectionRights = u.AllIntersections, IsLocked = u.Locked,
-                IsNeverExpiry = true, ExpiryDate = DateTime.Today.AddYears(1), Client_Id = u.Client, RegisterId = u.RegisterId, DeviceType = u.DeviceType,
-                ServerDateTime = DateTime.Now, CreationTs = DateTime.Today, CreationUserId = "ROOT",
+                Client_Id = u.Client, RegisterId = u.RegisterId, DeviceType = u.DeviceType,
+                ServerDateTime = DateTime.Now,
                 RoleMapping = rights ?? new ObservableCollection<RoleRightsPagesInfo>(),
                 Contractor = c == null ? null : new TrackableCollectionOfContractoraVruZB1Z { Contractor(c) },
                 ChangeTracker = Tracker()
@@ -50,7 +50,7 @@ namespace SolritraServer
             return new Intersection
             {
                 Id = i.Id, IntersectionId = i.Code, Name = i.Name, Latitude = i.Lat, Longitude = i.Lng, Client_Id = 1,
-                FaultStatusType = (byte)(open?.Status ?? 0), OnlineStatusType = 1, ChangeTracker = Tracker()
+                FaultStatusType = (byte)(open?.Status ?? 0), ChangeTracker = Tracker()
             };
         }
 

@@ -115,19 +115,9 @@ namespace SolritraServer
             }
         }
 
-        public SOLRITRAUserListResult GetSolritraUserList(UserInfo userInfo, ClientInfo clientInfo)
-        {
-            lock (s) { var d = new Dto(s, false); return Ok(new SOLRITRAUserListResult { Result = new(s.Users.Select(u => d.User(u))) }); }
-        }
-
         public SOLRITRAUserListResult GetUserListByRoleId(UserInfo userInfo, int RoleId, ClientInfo clientInfo)
         {
             lock (s) { var d = new Dto(s, false); return Ok(new SOLRITRAUserListResult { Result = new(s.Users.Where(u => u.Role == RoleId && !u.Locked).Select(u => d.User(u))) }); }
-        }
-
-        public ContractorListResult GetContractorList(UserInfo userInfo, ClientInfo clientInfo)
-        {
-            lock (s) { var d = new Dto(s, false); return Ok(new ContractorListResult { Result = new(s.Contractors.Select(d.Contractor)) }); }
         }
 
         public IntersectionListResult GetIntersectionList(UserInfo userInfo, ClientInfo clientInfo)
@@ -149,18 +139,6 @@ namespace SolritraServer
                 foreach (var v in System.Enum.GetValues(t)) result[Convert.ToByte(v)] = v.ToString();
             return Ok(new EnumResult { Result = result });
         }
-
-        public GeocodeRootResult GetLatLng(string address)
-        {
-            lock (s)
-            {
-                var at = s.Geocode(address);
-                if (at == null) return Fail<GeocodeRootResult>("Address not found.", CRUDStatusType.NoRecordFound);
-                return Ok(new GeocodeRootResult { Result = new Location { Latitude = Num(at.Value.Lat), Longitude = Num(at.Value.Lng) } });
-            }
-        }
-
-        static double Num(string v) => double.TryParse(v, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var d) ? d : 0;
 
         // ---- complaints
 
@@ -317,44 +295,12 @@ namespace SolritraServer
             lock (s) return ComplaintList(Complaints(userInfo, filterParamEntity, (u, c) => u != null && (Store.Handler(c.Steps) == u.Id || s.Fault(c.Fault)?.Assignee == u.Id)));
         }
 
-        public ComplaintViewListResult GetRecentComplaintViewList(UserInfo userInfo, ClientInfo clientInfo, int count)
-        {
-            lock (s) return ComplaintViews(Complaints(userInfo, null, (u, c) => true).Take(count > 0 ? count : int.MaxValue));
-        }
-
-        public ComplaintViewListResult GetAllComplaintList(UserInfo userInfo, ClientInfo clientInfo)
-        {
-            lock (s) return ComplaintViews(Complaints(userInfo, null, (u, c) => true));
-        }
-
         public ComplaintViewListResult GetComplaintViewListByDate(UserInfo userInfo, DateTime statDateTime, DateTime enDateTime, bool? IsShowClearedComplaint, ClientInfo clientInfo, string pComplaintRefNo)
         {
             lock (s)
                 return ComplaintViews(Complaints(userInfo, null, (u, c) => c.Created >= statDateTime && c.Created <= enDateTime
                     && (IsShowClearedComplaint != false || c.Status is not (4 or 5))
                     && (string.IsNullOrWhiteSpace(pComplaintRefNo) || c.RefNo.Contains(pComplaintRefNo.Trim(), StringComparison.OrdinalIgnoreCase))));
-        }
-
-        ComplaintSheetViewListResult Sheet(IEnumerable<ComplaintRec> cs) => Ok(new ComplaintSheetViewListResult
-        {
-            Result = new(cs.Select(c => new ComplaintSheetView
-            {
-                Id = c.Id, ComplaintRefNo = c.RefNo, ComplaintStatus = Store.ComplaintStatusNames[c.Status], Description = c.Description, Location = c.Location,
-                FaultTypeInfoName = s.FaultType(c.FaultType)?.Name, SeverityType = s.Severity(c.FaultType), CreationTs = c.Created, CreationUserId = c.CreatedBy,
-                ChangeTracker = new ObjectChangeTracker { State = ObjectState.Unchanged }
-            }))
-        });
-
-        public ComplaintSheetViewListResult GetComplaintSheetViewList(UserInfo userInfo, ClientInfo clientInfo)
-        {
-            lock (s) return Sheet(Complaints(userInfo, null, (u, c) => true));
-        }
-
-        public ComplaintSheetViewListResult GetComplaintSheetViewListBySearch(UserInfo userInfo, DateTime StartDate, DateTime EndDate, byte? ComplaintStatusId, byte? SeverityType, ClientInfo clientInfo)
-        {
-            lock (s)
-                return Sheet(Complaints(userInfo, null, (u, c) => c.Created >= StartDate && c.Created <= EndDate
-                    && (ComplaintStatusId is null or 0 || c.Status == ComplaintStatusId) && (SeverityType is null or 0 || s.Severity(c.FaultType) == SeverityType)));
         }
 
         // ---- faults
@@ -439,29 +385,6 @@ namespace SolritraServer
                     + s.Intersection(f.Intersection)?.Name + " was assigned to you by " + (by?.Name ?? "SOLRITRA") + ".\r\nAction to be taken: " + f.AssignAction + "\r\n");
         }
 
-        public FaultResult FaultUpdate(UserInfo userInfo, string intersectionId, byte faultTypeCode, int faultTypeId, bool isClear, Fault ofault, byte onlineStatusType, ClientInfo clientInfo, Complaint complaint, FaultHistory faultHistory)
-        {
-            lock (s)
-            {
-                var inter = s.Intersections.FirstOrDefault(i => string.Equals(i.Code, intersectionId?.Trim(), StringComparison.OrdinalIgnoreCase) || i.Id.ToString() == intersectionId);
-                if (inter == null) return Fail<FaultResult>("Intersection " + intersectionId + " was not found.", CRUDStatusType.NoRecordFound);
-                var type = s.FaultType(faultTypeId) ?? s.FaultTypes.FirstOrDefault(t => t.Id == faultTypeCode);
-                if (type == null) return Fail<FaultResult>("Unknown fault type.");
-                var by = Caller(userInfo);
-                var open = s.Faults.FirstOrDefault(f => f.Intersection == inter.Id && f.FaultType == type.Id && f.Status != 4 && f.Status != 5);
-                if (isClear)
-                {
-                    if (open == null) return Fail<FaultResult>("No open " + type.Name + " fault at " + inter.Name + ".", CRUDStatusType.NoRecordFound);
-                    s.ResolveFault(open, by, faultHistory?.Description ?? "Cleared", DateTime.Now);
-                    return Ok(new FaultResult { Result = new Dto(s, true).Fault(open) }, CRUDStatusType.DataUpdatedSuccessfully);
-                }
-                if (open != null) return Ok(new FaultResult { Result = new Dto(s, true).Fault(open), AdditionalInfo = "Fault " + open.RefNo + " is already open." });
-                var comp = complaint == null ? null : complaint.Id > 0 ? s.Complaint(complaint.Id) : s.Complaint(complaint.ComplaintRefNo);
-                var nf = s.AddFault(new FaultRec { FaultType = type.Id, Intersection = inter.Id, Description = ofault?.Description ?? faultHistory?.Description ?? type.Name }, by, comp?.Fault == null ? comp : null, DateTime.Now);
-                return Ok(new FaultResult { Result = new Dto(s, true).Fault(nf) }, CRUDStatusType.DataSavedSuccessfully);
-            }
-        }
-
         public FaultListResult GetFaultViewList(UserInfo userInfo, bool isMyFault, bool? IsShowClearedFaults, ClientInfo clientInfo)
         {
             lock (s) return FaultList(Faults(userInfo, null, (u, f) => (!isMyFault || Mine(u, f)) && (IsShowClearedFaults != false || f.Status is not (4 or 5))));
@@ -475,16 +398,6 @@ namespace SolritraServer
         }
 
         static bool Mine(UserRec u, FaultRec f) => u != null && (f.Assignee == u.Id || f.Creator == u.Id);
-
-        public FaultListResult GetAllFaultList(UserInfo userInfo, ClientInfo clientInfo)
-        {
-            lock (s) return FaultList(Faults(userInfo, null, (u, f) => true));
-        }
-
-        public FaultListResult GetRecentFaults(UserInfo userInfo, ClientInfo clientInfo, FilterParamEntity filterParamEntity)
-        {
-            lock (s) return FaultList(Faults(userInfo, filterParamEntity, (u, f) => true));
-        }
 
         public FaultListResult GetAllFaults(UserInfo userInfo, ClientInfo clientInfo, FilterParamEntity filterParamEntity)
         {

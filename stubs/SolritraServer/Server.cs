@@ -108,8 +108,6 @@ namespace SolritraServer
             public Task StopAsync(CancellationToken cancellationToken) => Task.CompletedTask;
         }
 
-        public void Stop() => Dispose();
-
         public void Dispose()
         {
             web?.StopAsync().GetAwaiter().GetResult();

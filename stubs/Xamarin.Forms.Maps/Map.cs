@@ -1,8 +1,6 @@
 // Stand-in for Xamarin.Forms.Maps.Map (package Xamarin.Forms.Maps): the map view. It holds what a
-// renderer would draw; the phone host reads Pins and VisibleRegion to show it.
+// renderer would draw; the phone host reads VisibleRegion to show it.
 using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
 
 namespace Xamarin.Forms.Maps
 {
@@ -10,8 +8,6 @@ namespace Xamarin.Forms.Maps
     {
         public static readonly BindableProperty IsShowingUserProperty =
             BindableProperty.Create(nameof(IsShowingUser), typeof(bool), typeof(Map), false);
-        public static readonly BindableProperty MapTypeProperty =
-            BindableProperty.Create(nameof(MapType), typeof(MapType), typeof(Map), MapType.Street);
 
         MapSpan _visibleRegion;
 
@@ -27,14 +23,6 @@ namespace Xamarin.Forms.Maps
             get => (bool)GetValue(IsShowingUserProperty);
             set => SetValue(IsShowingUserProperty, value);
         }
-
-        public MapType MapType
-        {
-            get => (MapType)GetValue(MapTypeProperty);
-            set => SetValue(MapTypeProperty, value);
-        }
-
-        public IList<Pin> Pins { get; } = new ObservableCollection<Pin>();
 
         // The region on screen; the screen here has no frame of its own, so it shows exactly the
         // region last asked for.
@@ -55,12 +43,5 @@ namespace Xamarin.Forms.Maps
         {
             VisibleRegion = mapSpan ?? throw new ArgumentNullException(nameof(mapSpan));
         }
-    }
-
-    public enum MapType
-    {
-        Street,
-        Satellite,
-        Hybrid
     }
 }

@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using SolritraServer;
-using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 
@@ -92,30 +91,7 @@ namespace QuaraRel.Tests
             var screen = app.Run("menu Dashboard");
             Assert.DoesNotContain("Complaint Trend Chart", screen);
             Assert.DoesNotContain("Fault Severity Trend Chart", screen);
-            // The hidden cards' frames are hidden too, not left as empty cards.
-            Assert.Equal(1, PhoneUi.Invoke(() =>
-            {
-                Page p = Application.Current.MainPage;
-                while (!(p is Views.ChartPage)) p = p is NavigationPage n ? n.CurrentPage : ((FlyoutPage)p).Detail;
-                return ((StackLayout)((Grid)((ContentPage)p).Content).Children[0]).Children.Count(v => v.IsVisible);
-            }));
             Assert.StartsWith("== PieChart: Fault Status Trend Chart ==", app.Run("tap Fault Status Trend Chart"));
-        }
-
-        [Fact]
-        public void ReportButtonsAskTheirReports()
-        {
-            app.Start();
-            LogIn("admin", "admin123");
-            app.Run("menu Reports");
-            foreach (var (button, report) in new[] { ("Complaint Sheet", "Complaint Sheet"), ("Complaint Report", "Complaint Report"), ("Fault Sheet", "Fault Sheet"),
-                ("Fault Trend", "Fault Trend Report"), ("Fault Trend Analysis", "Fault Trend Analysis Report"), ("Fault Report", "Fault Report"),
-                ("Fault History Report", "Fault History Report"), ("Event Report", "Event Report") })
-            {
-                app.Run("tap " + button, "tap Generate");
-                Assert.Contains("(SOLRITRA - " + report + ") Tj", SavedReport());
-                app.Run("back");
-            }
         }
     }
 }

@@ -4,7 +4,7 @@ namespace QuaraRel.Overlays
 {
     /// <summary>
     /// A route from Source to Destination; the map's platform side calculates it and fills in
-    /// Bounds, Distance (metres), TravelTime (seconds) and Steps through IRouteFunctions.
+    /// Bounds, Distance (metres) and Steps through IRouteFunctions.
     /// </summary>
     public class TKRoute : TKOverlay, IRouteFunctions
     {
@@ -12,7 +12,7 @@ namespace QuaraRel.Overlays
         Position _source, _destination;
         float _lineWidth;
         MapSpan _bounds;
-        double _distance, _travelTime;
+        double _distance;
         TKRouteStep[] _steps;
         bool _isCalculated;
 
@@ -22,13 +22,12 @@ namespace QuaraRel.Overlays
         public float LineWidth { get { return _lineWidth; } set { SetField(ref _lineWidth, value); } }
         public MapSpan Bounds { get { return _bounds; } private set { SetField(ref _bounds, value); } }
         public double Distance { get { return _distance; } private set { SetField(ref _distance, value); } }
-        public double TravelTime { get { return _travelTime; } private set { SetField(ref _travelTime, value); } }
         public TKRouteStep[] Steps { get { return _steps; } private set { SetField(ref _steps, value); } }
         public bool IsCalculated { get { return _isCalculated; } private set { SetField(ref _isCalculated, value); } }
 
         void IRouteFunctions.SetBounds(MapSpan bounds) { Bounds = bounds; }
         void IRouteFunctions.SetSteps(TKRouteStep[] steps) { Steps = steps; }
-        void IRouteFunctions.SetTravelTime(double travelTime) { TravelTime = travelTime; }
+        void IRouteFunctions.SetTravelTime(double travelTime) { }
         void IRouteFunctions.SetDistance(double distance) { Distance = distance; }
         void IRouteFunctions.SetIsCalculated(bool calculated) { IsCalculated = calculated; }
     }
