@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Acr.UserDialogs;
 using DroidHost;
+using QuaraRel.Common;
 using SolritraServer;
 using Xunit;
 
@@ -12,8 +13,22 @@ namespace QuaraRel.Tests
     public class MapTests : IDisposable
     {
         readonly PhoneFixture app;
-        public MapTests(PhoneFixture app) { this.app = app; }
-        public void Dispose() => Phone.Gps("off");
+        // A server of their own, fresh from the seed, so that the counts below hold whatever other tests added.
+        readonly Server server = Server.Start(0, null, 0);
+
+        public MapTests(PhoneFixture app)
+        {
+            this.app = app;
+            server.Log = null;
+            Config.ServiceAddress = server.BaseAddress;
+        }
+
+        public void Dispose()
+        {
+            Phone.Gps("off");
+            Config.ServiceAddress = app.Server.BaseAddress;
+            server.Dispose();
+        }
 
         // Signed in as admin on Home, with the phone's GPS at Connaught Place (on the seeded intersection J001) or off.
         string Home(bool gps)
@@ -59,7 +74,7 @@ namespace QuaraRel.Tests
             Assert.Contains("Pin Fault Ref no : F0005 | Fault Type : Lamp Failure Detected [majorfaultpinsmall.png]", screen);
             Assert.StartsWith("== FaultListPage", app.Run("tap MenuIcon.png"));
             // Home's map: the filter's pickers are filled; Complaint Status "Closed" leaves the closed complaints.
-            var state = app.Server.State;
+            var state = server.State;
             var closed = new ComplaintRec { FaultType = 5, Description = "Done", Location = "Janpath", User = 6 };
             lock (state) state.CloseComplaint(state.AddComplaint(closed, DateTime.Now), null, "Done", DateTime.Now);
             screen = app.Run("menu Home", "tap MapIcon.png", "tap FilterIcon.png");
