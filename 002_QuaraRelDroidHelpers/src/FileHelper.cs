@@ -3,6 +3,7 @@ using System.IO;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.Widget;
+using AndroidX.Core.Content;
 using QuaraRel.Droid.Helpers;
 using QuaraRel.Helpers;
 using QuaraRel.Log;
@@ -99,7 +100,7 @@ namespace QuaraRel.Droid.Helpers
         {
             byte[] byteFile = System.IO.File.ReadAllBytes(filePath);
 
-            string root = Android.OS.Environment.ExternalStorageDirectory.ToString();
+            string root = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
 
             string mimeType = "";
             string extension = Path.GetExtension(filePath);
@@ -118,8 +119,10 @@ namespace QuaraRel.Droid.Helpers
                     break;
                 case ".jpg":
                 case ".jpeg":
-                case ".png":
                     mimeType = "image/jpeg";
+                    break;
+                case ".png":
+                    mimeType = "image/png";
                     break;
                 default:
                     mimeType = "*/*";
@@ -132,8 +135,8 @@ namespace QuaraRel.Droid.Helpers
             var dir = new Java.IO.File(rootName);
             dir.SetReadable(true);
             Intent viewIntent = new Intent(Intent.ActionView);
-            viewIntent.SetDataAndType(Android.Net.Uri.FromFile(dir),mimeType);
-            viewIntent.SetFlags(ActivityFlags.ClearWhenTaskReset | ActivityFlags.NewTask);
+            viewIntent.SetDataAndType(FileProvider.GetUriForFile(Forms.Context, Forms.Context.PackageName + ".fileprovider", dir), mimeType);
+            viewIntent.SetFlags(ActivityFlags.ClearWhenTaskReset | ActivityFlags.NewTask | ActivityFlags.GrantReadUriPermission);
 
             try
             {

@@ -1,5 +1,6 @@
 // Stands in for the Android API (Mono.Android) as far as QuaraRel's Android helpers call it: the app's context and
-// data folder, package info, build info, the GPS provider, shared preferences, intents, toasts and Java.IO files.
+// data folder, package info, build info, the GPS provider, shared preferences, intents, toasts and Java.IO files;
+// and AndroidX's FileProvider, which hands a viewer one of the app's files.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,26 +23,12 @@ namespace Android.OS
             public static readonly string BaseOs = System.Runtime.InteropServices.RuntimeInformation.OSDescription;
         }
     }
-
-    public static class Environment
-    {
-        // The phone's shared storage: a folder beside the app's data.
-        public static Java.IO.File ExternalStorageDirectory
-        {
-            get
-            {
-                var dir = Path.Combine(App.Application.Context.DataDir, "sdcard");
-                Directory.CreateDirectory(dir);
-                return new Java.IO.File(dir);
-            }
-        }
-    }
 }
 
 namespace Android.Content
 {
     [Flags]
-    public enum ActivityFlags { NewTask = 0x10000000, ClearWhenTaskReset = 0x80000, ClearTop = 0x4000000 }
+    public enum ActivityFlags { GrantReadUriPermission = 0x1, NewTask = 0x10000000, ClearWhenTaskReset = 0x80000, ClearTop = 0x4000000 }
 
     public class Context
     {
@@ -214,8 +201,19 @@ namespace Android.Net
     {
         readonly string text;
         Uri(string text) { this.text = text; }
-        public static Uri FromFile(Java.IO.File file) => new Uri(new System.Uri(file.AbsolutePath).AbsoluteUri);
+        public static Uri Parse(string uriString) => new Uri(uriString);
         public override string ToString() => text;
+    }
+}
+
+namespace AndroidX.Core.Content
+{
+    // Stands in for AndroidX's FileProvider: a content:// address for one of the app's own files; the file stays
+    // private and a viewer reads it only through the read grant of the intent that carries the address.
+    public class FileProvider
+    {
+        public static Android.Net.Uri GetUriForFile(Android.Content.Context context, string authority, Java.IO.File file) =>
+            Android.Net.Uri.Parse("content://" + authority + "/files/" + System.Uri.EscapeDataString(Path.GetFileName(file.AbsolutePath)));
     }
 }
 

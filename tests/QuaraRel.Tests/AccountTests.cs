@@ -38,11 +38,12 @@ namespace QuaraRel.Tests
         }
 
         // The remembered user's rows in the app's SQLite file and the IsRemember preference.
-        static int RememberedRows()
+        static UserModel[] Remembered()
         {
             var c = new SQLiteConnection(DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite));
-            try { return c.Table<UserModel>().Count(); } finally { c.Close(); }
+            try { return c.Table<UserModel>().ToArray(); } finally { c.Close(); }
         }
+        static int RememberedRows() => Remembered().Length;
         static bool IsRemember => DependencyService.Get<IFileHelper>().GetIsRemember();
 
         [Fact]
@@ -51,7 +52,7 @@ namespace QuaraRel.Tests
             app.Start();
             app.Run("tap Login", "toggle RememberMe", "type UserName staff", "type Password staff123", "tap Login");
             Assert.True(IsRemember);
-            Assert.Equal(1, RememberedRows());
+            Assert.Equal(("STAFF", null), (Remembered().Single().UserIdName, Remembered().Single().Password));
             app.Start();
             var screen = app.Phone.Screen();
             Assert.StartsWith("== Home:", screen);

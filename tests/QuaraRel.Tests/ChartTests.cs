@@ -39,6 +39,11 @@ namespace QuaraRel.Tests
             lock (s)
                 foreach (var g in s.Complaints.GroupBy(c => c.Status))
                     Assert.Contains("\n  " + Store.ComplaintStatusNames[g.Key] + ": " + g.Count() + "\n", screen);
+            // Back from the dashboard opens a fresh menu on Home in place of the one holding it.
+            Assert.StartsWith("== ChartPage", app.Run("back"));
+            var depth = Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.Count;
+            Assert.StartsWith("== Home:", app.Run("back", "menu Dashboard", "back"));
+            Assert.Equal(depth, Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.Count);
         }
 
         [Fact]
@@ -68,7 +73,7 @@ namespace QuaraRel.Tests
             var screen = PhoneUi.Screen;
             PhoneUi.Screen = shown;
             try { app.Run("tap Generate"); } finally { PhoneUi.Screen = screen; }
-            Assert.Matches(@"\[Open\] android.intent.action.VIEW file://\S+/FaultReport_\d+\.pdf \(application/pdf\)", shown.ToString());
+            Assert.Matches(@"\[Open\] android.intent.action.VIEW content://QuaraRel.Droid.fileprovider/files/FaultReport_\d+\.pdf \(application/pdf\)", shown.ToString());
             var pdf = SavedReport();
             var s = app.Server.State;
             lock (s)

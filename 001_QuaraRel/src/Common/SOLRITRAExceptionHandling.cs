@@ -45,7 +45,7 @@ namespace QuaraRel.Common
             {
                 UserDialogLoading.ServerNotReachable();
             }
-            else if (iExMessage.Contains("Exception has thrown by the target of an invocation"))
+            else if (iExMessage.Contains("Exception has been thrown by the target of an invocation"))
             {
                 UserDialogLoading.ServerNotReachable();
             }

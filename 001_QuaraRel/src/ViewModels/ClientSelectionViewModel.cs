@@ -91,6 +91,7 @@ namespace QuaraRel.ViewModels
     
         private void Client_GetLicensePageControlsListCompleted(object sender, GetLicensePageControlsListCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             try
             {
               
@@ -115,6 +116,7 @@ namespace QuaraRel.ViewModels
        
         private void Client_GetClientListCompleted(object sender, GetClientListCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             try
             {
                 // The loading indicator is hidden before the result is read, so it is also cleared

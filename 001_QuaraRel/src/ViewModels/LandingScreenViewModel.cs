@@ -43,6 +43,7 @@ namespace QuaraRel.ViewModels
                 if (IsRemember)
                 {
                     var dbPath = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
+                    new SOLRITRADatabase(dbPath).CreateTable();
                     UserService _userService = new UserService(dbPath);
                     var userInfo = _userService.GetItemsAsync(new SQLite.SQLiteAsyncConnection(dbPath)).Result.ToList().FirstOrDefault();
                     if (userInfo != null)
@@ -71,10 +72,10 @@ namespace QuaraRel.ViewModels
                     var userInfo = _userService.GetItemsAsync(new SQLite.SQLiteAsyncConnection(dbPath)).Result.ToList().FirstOrDefault();
                     if (userInfo != null && userInfo.IsRememberPassword)
                     {
-                        UserInfo _user = new UserInfo();
-                        _user.UserId = userInfo.UserId;
-                        _user.Password = userInfo.Password;
-                        _user.UserType = userInfo.UserType;
+                        ViewModelBase.UserInfo = new UserInfo();
+                        ViewModelBase.UserInfo.UserId = userInfo.UserId;
+                        ViewModelBase.UserInfo.Password = userInfo.Password;
+                        ViewModelBase.UserInfo.UserType = userInfo.UserType;
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             Application.Current.MainPage.Navigation.PushAsync(new Views.MasterDetailPage());
@@ -91,6 +92,7 @@ namespace QuaraRel.ViewModels
 
         private void Client_GetLicensePageControlsListCompleted(object sender, GetLicensePageControlsListCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             try
             {
                 RoleMapping = e.Result.Result;

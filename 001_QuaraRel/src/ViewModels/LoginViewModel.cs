@@ -148,7 +148,6 @@ namespace QuaraRel.ViewModels
                 IsAllIntersection = UserInfo.IsAllIntersection,
                 SelectedUserId = Convert.ToInt32(UserInfo.Id),
                 UserId = UserInfo.Id.ToString(),
-                Password = UserInfo.Password,
                 UserDisplayName = UserInfo.UserDisplayName,
                 RoleTypes = UserInfo.RoleTypes,
                 UserType = UserInfo.UserType,
@@ -164,8 +163,8 @@ namespace QuaraRel.ViewModels
 
             try
             {
-                userService.SaveItemAsync(new SQLite.SQLiteAsyncConnection(localPath), user);
-                pageService.SaveItemAsync(new SQLite.SQLiteAsyncConnection(localPath), page);
+                userService.SaveItemAsync(new SQLite.SQLiteAsyncConnection(localPath), user).Wait();
+                pageService.SaveItemAsync(new SQLite.SQLiteAsyncConnection(localPath), page).Wait();
             }
             catch (Exception ex)
             {
@@ -372,6 +371,7 @@ namespace QuaraRel.ViewModels
 
         private void Client_CheckSolritraUserInfoCompleted(object sender, CheckSolritraUserInfoCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             using (UserDialogs.Instance.Loading(SOLRITRAResource.PleaseWait))
                 UserDialogs.Instance.HideLoading();
 

@@ -44,14 +44,15 @@ namespace QuaraRel.Views
             Acr.UserDialogs.UserDialogs.Instance.Loading("Please wait...");
             try
             {
-                // Navigation is queued on the main thread, so this handler returns before the new
-                // page is pushed.
+                // Navigation is queued on the main thread, so this handler returns before the menu
+                // holding this page is replaced by a fresh one.
                 Device.BeginInvokeOnMainThread(() => {
                     using (var progress_one = Acr.UserDialogs.UserDialogs.Instance.Loading("Please wait..."))
                     {
                         Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                     }
-                    Application.Current.MainPage.Navigation.PushAsync(new MasterDetailPage());
+                    Application.Current.MainPage.Navigation.InsertPageBefore(new MasterDetailPage(), (Page)Parent);
+                    Application.Current.MainPage.Navigation.PopAsync();
 
                 });
             }
@@ -65,8 +66,8 @@ namespace QuaraRel.Views
                 }
 
             }
-            // Returning true stops the default back pop, so the page is left only through the push
-            // above.
+            // Returning true stops the default back pop, so the page is left only through the
+            // replacement above.
             return true;
 
         }
