@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using Plugin.Connectivity;
+using QuaraRel.Common;
 using SolritraServer;
 using Xunit;
 
@@ -15,6 +17,17 @@ namespace QuaraRel.Tests
         {
             app.Start();
             return app.Run("tap Login", "type UserName " + user, "type Password " + password, "tap Login");
+        }
+
+        // Taps the line with the phone's server out of reach (a closed loopback port) and returns the screen after it.
+        string RunServerDown(string line)
+        {
+            try
+            {
+                Config.ServiceAddress = "http://127.0.0.1:1/SOLRITRA/Mobile/Service/MobileService/QuaraRelService";
+                return app.Run(line);
+            }
+            finally { Config.ServiceAddress = app.Server.BaseAddress; }
         }
 
         // A fault of this test's own at Mandi House, created by tcoord, then assigned to the contractor and resolved as asked.
@@ -63,7 +76,11 @@ namespace QuaraRel.Tests
             var f = Fault("J22 lamp out", assign: true);
             LogIn("contractor", "con123");
             Assert.Contains("Button [Resolve Fault]", app.Run("select " + f.RefNo));
-            var screen = app.Run("tap Resolve Fault", "type Resolution / action taken Lamp replaced", "tap SubmitIcon.png");
+            app.Run("tap Resolve Fault", "type Resolution / action taken Lamp replaced");
+            // A save that fails is shown, and Submit then tries again.
+            Assert.StartsWith("== ResolveFault:", RunServerDown("tap SubmitIcon.png"));
+            Assert.Equal(3, f.Status);
+            var screen = app.Run("tap SubmitIcon.png");
             Assert.Contains("Resolved | By Vikram Singh", screen);
             Assert.DoesNotContain("Resolve Fault", screen);
             Assert.Equal((4, "Lamp replaced"), (f.Status, f.Resolution));
@@ -75,7 +92,18 @@ namespace QuaraRel.Tests
             var f = Fault("J23 lamp out", assign: true, resolve: true);
             LogIn("clerk", "clerk123");
             Assert.Contains("Button [Approve Fault]", app.Run("select " + f.RefNo));
-            var screen = app.Run("tap Approve Fault", "type Approve Description Checked on site", "tap SubmitIcon.png");
+            app.Run("tap Approve Fault", "type Approve Description Checked on site");
+            // Offline, or with the server out of reach, nothing is saved and Submit then tries again.
+            try
+            {
+                CrossConnectivity.ForcedState = false;
+                Assert.StartsWith("== ApproveFault:", app.Run("tap SubmitIcon.png"));
+                Assert.EndsWith("[Alert] Warning: Please check your network connection.", app.Dialogs);
+            }
+            finally { CrossConnectivity.ForcedState = null; }
+            Assert.StartsWith("== ApproveFault:", RunServerDown("tap SubmitIcon.png"));
+            Assert.Equal(4, f.Status);
+            var screen = app.Run("tap SubmitIcon.png");
             Assert.Contains("Approved | By Suresh Kumar", screen);
             Assert.DoesNotContain("Approve Fault", screen);
             Assert.Equal((5, "Checked on site"), (f.Status, f.ApprovedComments));
@@ -176,13 +204,15 @@ namespace QuaraRel.Tests
             Assert.Equal(4, f.Status);
         }
 
-        // The server refuses to assign a fault resolved meanwhile; the refusal is shown and Submit still answers.
+        // A save that does not reach the server, and a fault resolved meanwhile that the server refuses to assign:
+        // each failure is shown and Submit still answers.
         [Fact]
         public void RefusedAssignLeavesSubmitWorking()
         {
             var f = Fault("Refused assign");
             LogIn("tcoord", "tc123");
             app.Run("select " + f.RefNo, "tap Assign Fault", "pick User Type Contractor", "pick --Select-- Imran Khan", "type Action to be taken Take over");
+            Assert.StartsWith("== AssignFault:", RunServerDown("tap SubmitIcon.png"));
             lock (app.Server.State) app.Server.State.ResolveFault(f, app.Server.State.UserByLogin("contractor"), "Done", DateTime.Now);
             app.Run("tap SubmitIcon.png");
             Assert.EndsWith("A resolved fault cannot be assigned.", app.Dialogs);

@@ -144,6 +144,7 @@ namespace QuaraRel.ViewModels
         /// </summary>
         private void Client_SaveFaultsCompleted(object sender, SaveFaultsCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             using (var dialog = UserDialogs.Instance.Loading("Please wait..."))
                 UserDialogs.Instance.HideLoading();
             try

@@ -163,6 +163,7 @@ namespace QuaraRel.ViewModels
 
         void Client_SaveFaultsCompleted(object sender, SaveFaultsCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             try
             {
                 using (var dialog = UserDialogs.Instance.Loading("Please wait..."))
@@ -226,7 +227,7 @@ namespace QuaraRel.ViewModels
 
         /// <summary>
         /// Fetches users for the selected role's key; the loading overlay shown here is closed in
-        /// LoadEntityList or the error path of GetUserList.
+        /// LoadEntityList or, for a null reply or an error, in GetUserList.
         /// </summary>
         private void LoadUsersByRole()
         {
@@ -246,6 +247,7 @@ namespace QuaraRel.ViewModels
 
         private void MobileContractClient_GetEnumListCompleted(object sender, GetEnumListCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             try
             {
                 UserDialogs.Instance.ShowLoading();
@@ -279,13 +281,17 @@ namespace QuaraRel.ViewModels
 
         private void GetUserList(object sender, GetUserListByRoleIdCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             try
             {
-                // A null reply leaves the user list untouched and, since LoadEntityList is not
-                // reached, the loading overlay open.
+                // A null reply leaves the user list untouched and only closes the loading overlay.
                 if (e != null && e.Result != null)
                 {
                     LoadEntityList(e.Result.Result);
+                }
+                else
+                {
+                    UserDialogs.Instance.HideLoading();
                 }
             }
             catch (Exception ex)

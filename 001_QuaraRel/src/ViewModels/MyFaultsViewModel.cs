@@ -64,8 +64,8 @@ namespace QuaraRel.ViewModels
         /// </summary>
         private void MyFaultListView()
         {
-            // The loading dialog stays up until the completed handler hides it; if starting the
-            // call throws, nothing here hides it.
+            // The loading dialog stays up until the completed handler hides it, or the catch below
+            // if starting the call throws.
             UserDialogs.Instance.Loading("Please wait...", null, default(string), true);
             try
             {
@@ -87,6 +87,10 @@ namespace QuaraRel.ViewModels
             catch (Exception ex)
             {
                 LogException.ExceptionMessage(ex);
+                using (UserDialogs.Instance.Loading(SOLRITRAResource.PleaseWait, null, null, true))
+                {
+                    UserDialogs.Instance.HideLoading();
+                }
                 UserDialogs.Instance.Alert((ex.InnerException != null) ? ex.InnerException.Message : ex.Message, "Message", "Ok");
             }
         }
@@ -96,6 +100,7 @@ namespace QuaraRel.ViewModels
         /// </summary>
         private void Client_GetFaultViewListCompleted(object sender, GetFaultViewListCompletedEventArgs e)
         {
+            ((SOLRITRAServiceReference.MobileContractClient)sender).CloseAsync();
             // Opening and disposing a loading scope, then hiding, makes sure the dialog shown by
             // the request is closed before results are handled.
             using (UserDialogs.Instance.Loading(SOLRITRAResource.PleaseWait, null, null, true))
@@ -224,9 +229,7 @@ namespace QuaraRel.ViewModels
                     // detail page as soon as an item is chosen.
                     Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(string.Empty, string.Empty, SelectedFaultItem.Id, Constant.MyFaults, "Fault - " + SelectedFaultItem._faultPrefixId, true));
                 }
-                // The notification names SelectedComplaintViewItem, not this property, so bindings
-                // to SelectedFaultItem are not told of the change.
-                OnPropertyChanged("SelectedComplaintViewItem");
+                OnPropertyChanged("SelectedFaultItem");
             }
 
         }

@@ -123,9 +123,10 @@ namespace QuaraRel.ViewModels
 
         private void Client_SaveFaultsCompleted(object sender, SaveFaultsCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             // Runs when the service call completes; the loading indicator is hidden on every path
             // below.
-            UserDialogs.Instance.Loading("Please wait...");
+            UserDialogs.Instance.ShowLoading("Please wait...");
             try
             {
                 // Both the reply and its inner result must be present to count as a successful

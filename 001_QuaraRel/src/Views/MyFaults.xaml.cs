@@ -34,11 +34,14 @@ namespace QuaraRel.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            // A handler is added on every appearance, so after several visits the selection is
-            // cleared once per stacked handler.
-            MyFaultList.ItemSelected += (sender, e) => {
-                ((ListView)sender).SelectedItem = null;
-            };
+            // The handler is taken off before it is added, so repeated visits keep a single one.
+            MyFaultList.ItemSelected -= MyFaultList_ItemSelected;
+            MyFaultList.ItemSelected += MyFaultList_ItemSelected;
+        }
+
+        private void MyFaultList_ItemSelected(object sender, SelectedItemChangedEventArgs e)
+        {
+            ((ListView)sender).SelectedItem = null;
         }
 
         private async void BackConfirmation()

@@ -13,9 +13,11 @@ namespace QuaraRel.Views
 
 		public ResolveFault(Complaint selectedComplaint)
 		{
+			InitializeComponent();
 			this.selectedComplaint = selectedComplaint;
 
 			ToolbarItems.Add(new ToolbarItem { Icon = "ralnonologo.png" });
+			BindingContext = new ResolveFaultViewModel(selectedComplaint, null);
 		}
 
 		public ResolveFault(Complaint selectedComplaint, Fault faultEntity)
