@@ -41,16 +41,12 @@ namespace QuaraRel.Views
             {
                 // Setting SelectedItem back to null removes the highlight so the same row can be
                 // tapped again. Through the binding, this also resets the view model's selected
-                // item to null.
-                ComplaintView.ItemSelected += (sender, e) =>
-                {
-                    ((ListView)sender).SelectedItem = null;
-                };
+                // item to null. The handler is taken off before it is added, so repeated visits keep a single one.
+                ComplaintView.ItemSelected -= List_ItemSelected;
+                ComplaintView.ItemSelected += List_ItemSelected;
 
-                ViewSearchList.ItemSelected += (sender, e) =>
-                {
-                    ((ListView)sender).SelectedItem = null;
-                };
+                ViewSearchList.ItemSelected -= List_ItemSelected;
+                ViewSearchList.ItemSelected += List_ItemSelected;
                
             }
             catch (Exception ex)
@@ -59,6 +55,11 @@ namespace QuaraRel.Views
                 // Shows the inner exception's message when there is one, for 2000 ms.
                 UserDialogs.Instance.ShowError(ex.InnerException != null ? ex.InnerException.Message : ex.Message, 2000);
             }
+        }
+
+        private void List_ItemSelected(object sender, SelectedItemChangedEventArgs e)
+        {
+            ((ListView)sender).SelectedItem = null;
         }
     }
 }
