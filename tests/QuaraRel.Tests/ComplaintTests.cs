@@ -136,6 +136,15 @@ namespace QuaraRel.Tests
         public void J16_Detail()
         {
             var c = NewComplaint("Detail with a photo", photo: true);
+            // A complaint and a fault with no timeline yet.
+            var bare = NewComplaint("Complaint with no timeline");
+            FaultRec f;
+            lock (app.Server.State)
+            {
+                f = app.Server.State.AddFault(new FaultRec { FaultType = 8, Intersection = 1, Description = "Fault with no timeline" }, app.Server.State.User(1), null, DateTime.Now);
+                bare.Steps.Clear();
+                f.Steps.Clear();
+            }
             LogIn();
             var screen = app.Run("select " + c.RefNo);
             Assert.StartsWith("== ComplaintFaultDetail: Complaint - " + c.RefNo, screen);
@@ -145,6 +154,14 @@ namespace QuaraRel.Tests
             Assert.StartsWith("== ImageList", app.Run("tap Photos"));
             Assert.StartsWith("== PopupImage", app.Run("tap (image)"));
             Assert.StartsWith("== ComplaintFaultDetail", app.Run("back", "back"));
+            var shown = app.Dialogs.Length;
+            screen = app.Run("back", "select " + bare.RefNo);
+            Assert.Contains("Label: Complaint with no timeline", screen);
+            Assert.Contains("Button [Close Complaint]", screen);
+            screen = app.Run("back", "select " + f.RefNo);
+            Assert.Contains("Label: Fault with no timeline", screen);
+            Assert.Contains("Button [Forward]", screen);
+            Assert.DoesNotContain("[Alert]", app.Dialogs.Substring(shown));
         }
 
         [Fact]
@@ -155,7 +172,16 @@ namespace QuaraRel.Tests
             app.Run("select " + c.RefNo, "tap Close Complaint", "tap SubmitIcon.png");
             Assert.EndsWith("[Alert] Warning: Description is required for closing complaint", app.Dialogs);
             Assert.Equal(1, c.Status);
-            var screen = app.Run("type Close description Lamp replaced", "tap SubmitIcon.png");
+            // Server down: the error shows, the loader closes and the same tap closes it once the server is back.
+            try
+            {
+                QuaraRel.Common.Config.ServiceAddress = "http://127.0.0.1:1/SOLRITRA/Mobile/Service/MobileService/QuaraRelService";
+                app.Run("type Close description Lamp replaced", "tap SubmitIcon.png");
+            }
+            finally { QuaraRel.Common.Config.ServiceAddress = app.Server.BaseAddress; }
+            Assert.Null(((Acr.UserDialogs.PhoneDialogs)Acr.UserDialogs.UserDialogs.Instance).LoadingTitle);
+            Assert.Equal(1, c.Status);
+            var screen = app.Run("tap SubmitIcon.png");
             Assert.Equal((5, "Lamp replaced"), (c.Status, c.CloseDescription));
             Assert.StartsWith("== ComplaintFaultDetail: Complaint - " + c.RefNo, screen);
             Assert.Contains("C | Closed | By Asha Verma", screen);

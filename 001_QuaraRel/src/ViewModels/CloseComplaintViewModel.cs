@@ -69,6 +69,8 @@ namespace QuaraRel.ViewModels
                     {
 
                         LogException.ExceptionMessage(e);
+                        UserDialogs.Instance.HideLoading();
+                        CanExecute = true;
                         UserDialogs.Instance.Alert(e.InnerException != null ? e.InnerException.Message : e.Message, "Message", "Ok");
                     }
                 });
@@ -85,12 +87,12 @@ namespace QuaraRel.ViewModels
 
         private void Client_SaveComplaintCompleted(object sender, SaveComplaintCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             try
             {
                 Complaint result = e.Result.Result;
                 UserDialogs.Instance.HideLoading();
-                // A null result hides the loading indicator but shows nothing, and CanExecute
-                // stays false, so the command stays blocked.
+                // A null result shows the service's message and lets the user try again.
                 if (result != null)
                 {
                     Device.BeginInvokeOnMainThread(() =>
@@ -102,9 +104,16 @@ namespace QuaraRel.ViewModels
                     UserDialogs.Instance.AlertAsync("Complaint closed successfully","Message","Ok");
 
                 }
+                else
+                {
+                    CanExecute = true;
+                    UserDialogs.Instance.AlertAsync(e.Result.AdditionalInfo,"Warning","Ok");
+                }
             }
             catch (Exception ex)
             {
+                UserDialogs.Instance.HideLoading();
+                CanExecute = true;
                 // The inner exception message is shown first because service faults are often
                 // wrapped.
                 UserDialogs.Instance.Alert(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Message", "Ok");
