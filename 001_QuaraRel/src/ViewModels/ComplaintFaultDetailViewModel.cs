@@ -1263,9 +1263,10 @@ namespace QuaraRel.ViewModels
             }
             if (SelectedComplaint != null)
             {
-                // This call depends on SelectedComplaint.ComplaintAttachment being non-null.
-                // Unlike the fault branch above, it has no null check.
-                ComplaintAttachment = SelectedComplaint.ComplaintAttachment.ToList();
+                if (SelectedComplaint.ComplaintAttachment != null)
+                {
+                    ComplaintAttachment = SelectedComplaint.ComplaintAttachment.ToList();
+                }
                 ComplaintAttachmentVisibility = true;
             }
             if (Application.Current.MainPage.Navigation.NavigationStack[Application.Current.MainPage.Navigation.NavigationStack.Count - 1].GetType() != typeof(ImageList))
@@ -1451,6 +1452,7 @@ namespace QuaraRel.ViewModels
         /// </summary>
         private void GetFaultDetails(object sender, GetFaultInfoByIdCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             try
             {
                 if (e != null && e.Result != null)
@@ -1533,6 +1535,7 @@ namespace QuaraRel.ViewModels
         /// </summary>
         private void GetComplaintDetails(object sender, GetComplaintInfoByRefNoCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             try
             {
                 if (e != null && e.Result != null)

@@ -747,8 +747,7 @@ namespace QuaraRel.ViewModels
 
         }
         /// <summary>
-        /// Used to reopen home with a filter already set; it skips creating Search and Clear, so
-        /// those commands stay null on this instance.
+        /// Used to reopen home with a filter already set.
         /// </summary>
         public HomeViewModel(FilterParamEntity FilterParamEntity)
         {
@@ -765,6 +764,8 @@ namespace QuaraRel.ViewModels
             // replaces null when results are not empty.
             SearchFilterParamEntity = FilterParamEntity;
             Load();
+            Search = new Command(ExecuteSearchCommand);
+            Clear = new Command(ClearCommand);
             FilterComplaintStatus();
             GetLogComList();
             SeverityType();
@@ -876,6 +877,7 @@ namespace QuaraRel.ViewModels
         /// </summary>
         private void Client_GetNonSOLRITRAFaultTypeCompleted(object sender, GetNonSOLRITRAFaultTypeCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             try
             {
                 LstFaultType = e.Result.Result.ToList();
@@ -1056,6 +1058,7 @@ namespace QuaraRel.ViewModels
         #region Service Call GetRecentComplaints
         private void GetRecentComplaints(object sender, GetRecentComplaintsCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
 
             try
             {
@@ -1141,8 +1144,8 @@ namespace QuaraRel.ViewModels
 
                 UserDialogs.Instance.ShowLoading("Please Wait");
 
-                // A new client per call with a fresh handler; handlers are never detached, each
-                // client only raises its own completion once.
+                // A new client per call with a fresh handler; each client raises its own completion
+                // once and is closed there.
                 MobileContractClient client = new MobileContractClient();
                 client.GetRecentComplaintsCompleted += new EventHandler<GetRecentComplaintsCompletedEventArgs>(GetRecentComplaints);
                 // SearchFilterParamEntity is sent as it stands, so filter values must be written

@@ -45,6 +45,7 @@ namespace QuaraRel.ViewModels
 
         private void Client_GetUnresolvedComplaintsRefNoCompleted(object sender, GetUnresolvedComplaintsRefNoCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             using (UserDialogs.Instance.Loading(SOLRITRAResource.PleaseWait))
             {
                 UserDialogs.Instance.HideLoading();
@@ -112,6 +113,7 @@ namespace QuaraRel.ViewModels
 
         private void Client_LinkToComplaintCompleted(object sender, LinkToComplaintCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             UserDialogs.Instance.HideLoading();
             try
             {

@@ -173,11 +173,12 @@ namespace QuaraRel.ViewModels
             UserDialogs.Instance.Loading("Please wait...");
             BtnCreateFault = new Command(CmdCreateFault);
             BtnCloseComplaint = new Command(CmdCloseComplaint);
-
+            BtnLinkComplaint = new Command(CmdLinkComplaint);
             BtnAssign = new Command(CmdAssign);
             BtnStockReq = new Command(CmdStockReq);
             BtnResolve = new Command(CmdResolve);
             BtnApprove = new Command(CmdApprove);
+            BtnUnResolve = new Command(CmdUnResolve);
             var client = new SOLRITRAServiceReference.MobileContractClient();
             // An empty or null reference still goes to the service, because the test passes
             // whenever the value differs from "1".
@@ -361,6 +362,7 @@ namespace QuaraRel.ViewModels
         /// </summary>
         private void Client_GetComplaintByComplaintRefNoCompleted(object sender, GetComplaintByComplaintRefNoCompletedEventArgs e)
         {
+            ((SOLRITRAServiceReference.MobileContractClient)sender).CloseAsync();
             try
             {
                 // Opening a second overlay and disposing it, then calling HideLoading, closes the
@@ -422,7 +424,7 @@ namespace QuaraRel.ViewModels
                         EditDescription = myvar.Fault.FaultTypeInfo.Description;
                         // Only the first workflow entry supplies the assignee and the assigner.
                         // Later entries are ignored.
-                        if (myvar.Fault.FaultWorkFlow.FirstOrDefault() != null)
+                        if (myvar.Fault.FaultWorkFlow != null && myvar.Fault.FaultWorkFlow.FirstOrDefault() != null)
                         {
                             FaultAssignedName = myvar.Fault.FaultWorkFlow.FirstOrDefault().FaultAssignedName;
                             AssignedByLabel = myvar.Fault.FaultWorkFlow.FirstOrDefault().CreationUserId;

@@ -45,6 +45,7 @@ namespace QuaraRel.ViewModels
          
         private void Client_GetComplaintByComplaintRefNoCompleted(object sender, GetComplaintByComplaintRefNoCompletedEventArgs e)
         {
+            ((MobileContractClient)sender).CloseAsync();
             // Opens a loading dialog and then hides it, which also dismisses the wait shown before
             // the call.
             using (var loader = UserDialogs.Instance.Loading(Resources.SOLRITRAResource.PleaseWait))

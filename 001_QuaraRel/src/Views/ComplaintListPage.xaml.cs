@@ -31,6 +31,7 @@ namespace QuaraRel.Views
         {
             InitializeComponent();
             this.complaintsViewModel = complaintsViewModel;
+            PageName = complaintsViewModel.PageName;
             this.BindingContext = complaintsViewModel;
             this.ToolbarItems.Add(new ToolbarItem { Icon = "ralnonologo.png", });
         }
@@ -66,19 +67,22 @@ namespace QuaraRel.Views
           
             try
             {
-                // OnAppearing runs on every return to this page, so each visit adds another
-                // handler; clearing SelectedItem inside it raises ItemSelected again with a null
+                // OnAppearing runs on every return to this page, so the handler is removed before it
+                // is added; clearing SelectedItem inside it raises ItemSelected again with a null
                 // item.
-                ComplaintList.ItemSelected += (sender, e) =>
-                {
-                    ((ListView)sender).SelectedItem = null;
-                };
+                ComplaintList.ItemSelected -= ClearSelection;
+                ComplaintList.ItemSelected += ClearSelection;
             }
             catch (Exception ex)
             {
                 LogException.ExceptionMessage(ex);
                 UserDialogs.Instance.ShowError(ex.InnerException != null ? ex.InnerException.Message : ex.Message, 2000);
             }
+        }
+
+        void ClearSelection(object sender, SelectedItemChangedEventArgs e)
+        {
+            ((ListView)sender).SelectedItem = null;
         }
 
         protected override void OnDisappearing()

@@ -36,15 +36,18 @@ namespace QuaraRel.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            // Subscribed on every OnAppearing and never removed, so returning to the page adds
-            // another handler.
-            ViewComplaintList.ItemSelected += (sender, e) =>
-             {
-                 var list = (ListView)sender;
-                 // Clearing the selection lets the same row be tapped again; this also pushes null
-                 // into SelectedComplaintViewItem.
-                 list.SelectedItem = null;
-             };
+            // Subscribed on every OnAppearing, so the handler is removed first and returning to
+            // the page keeps one.
+            ViewComplaintList.ItemSelected -= ClearSelection;
+            ViewComplaintList.ItemSelected += ClearSelection;
+        }
+
+        void ClearSelection(object sender, SelectedItemChangedEventArgs e)
+        {
+            var list = (ListView)sender;
+            // Clearing the selection lets the same row be tapped again; this also pushes null
+            // into SelectedComplaintViewItem.
+            list.SelectedItem = null;
         }
 
         async void BackConfirmation()
