@@ -1563,9 +1563,12 @@ namespace QuaraRel.ViewModels
                     }
                     if (SelectedComplaint != null)
                     {
-                        // This call depends on ComplaintAttachment being non-null. Assigning the
-                        // list through the property also updates AttachmentComplaintVisibility.
-                        ComplaintAttachment = SelectedComplaint.ComplaintAttachment.ToList();
+                        // Assigning the list through the property also updates
+                        // AttachmentComplaintVisibility.
+                        if (SelectedComplaint.ComplaintAttachment != null)
+                        {
+                            ComplaintAttachment = SelectedComplaint.ComplaintAttachment.ToList();
+                        }
                         ReferenceNumber = SelectedComplaint.ComplaintRefNo;
                         Description = SelectedComplaint.Description;
                         // The complaint's linked fault becomes SelectedFault. The fault rules in

@@ -447,10 +447,11 @@ namespace QuaraRel.ViewModels
                     // A null location becomes an empty string so the label never binds to null.
                     Location = (!string.IsNullOrEmpty(myvar.Location)) ? myvar.Location : string.Empty;
                     Description = myvar.Description;
-                    // ComplaintAttachment is enumerated twice without a null test. A null
-                    // collection ends in the catch block.
-                    ComplaintAttachment = myvar.ComplaintAttachment.ToList();
-                    ComplaintImages = myvar.ComplaintAttachment.Select(S => S.File).ToList();
+                    if (myvar.ComplaintAttachment != null)
+                    {
+                        ComplaintAttachment = myvar.ComplaintAttachment.ToList();
+                        ComplaintImages = myvar.ComplaintAttachment.Select(S => S.File).ToList();
+                    }
                     // IsNoImage becomes true only when at least one attachment file exists. It is
                     // never reset to false here.
                     if (ComplaintImages != null && ComplaintImages.Count > 0)
