@@ -73,11 +73,27 @@ namespace QuaraRel.Tests
             Assert.Contains("Map: 3 pins", screen);
             Assert.Contains("Pin Fault Ref no : F0005 | Fault Type : Lamp Failure Detected [majorfaultpinsmall.png]", screen);
             Assert.StartsWith("== FaultListPage", app.Run("tap MenuIcon.png"));
-            // Home's map: the filter's pickers are filled; Complaint Status "Closed" leaves the closed complaints.
+            // Assigned Faults' map: a search the server does not answer closes its loading and says so.
             var state = server.State;
+            lock (state) state.AssignFault(state.Faults.First(f => f.RefNo == "F0004"), state.UserByLogin("tcoord"), state.UserByLogin("admin").Id, "Check", false, false, DateTime.Now);
+            app.Run("menu Assigned Faults", "tap MapIcon.png", "tap FilterIcon.png");
+            try
+            {
+                Config.ServiceAddress = "http://127.0.0.1:1/SOLRITRA/Mobile/Service/MobileService/QuaraRelService";
+                app.Run("tap Search");
+            }
+            finally { Config.ServiceAddress = server.BaseAddress; }
+            Assert.False(Loading);
+            Assert.StartsWith("[Alert]", app.Dialogs.Split('\n').Last());
+            app.Run("tap MenuIcon.png");
+            // Home's map spans its records by number (Kochi's 9.93 is the lowest latitude); the filter's pickers are
+            // filled; Complaint Status "Closed" leaves the closed complaints.
             var closed = new ComplaintRec { FaultType = 5, Description = "Done", Location = "Janpath", User = 6 };
-            lock (state) state.CloseComplaint(state.AddComplaint(closed, DateTime.Now), null, "Done", DateTime.Now);
-            screen = app.Run("menu Home", "tap MapIcon.png", "tap FilterIcon.png");
+            var far = new ComplaintRec { FaultType = 1, Description = "Signals dark", Location = "MG Road, Kochi", Lat = "9.9312", Lng = "76.2673", User = 6 };
+            lock (state) { state.CloseComplaint(state.AddComplaint(closed, DateTime.Now), null, "Done", DateTime.Now); state.AddComplaint(far, DateTime.Now); }
+            screen = app.Run("menu Home", "tap MapIcon.png");
+            Assert.Contains("region 19.2815, 76.76305 ", screen);
+            screen = app.Run("tap FilterIcon.png");
             Assert.Contains("Picker Fault Type: - (Signal Not Working | ", screen);
             Assert.Contains("Picker Fault Status: - (New | Opened | ", screen);
             screen = app.Run("pick Complaint Status Closed", "tap Search");

@@ -1213,16 +1213,30 @@ namespace QuaraRel.ViewModels
 
         private void GetAssignedFaultList(object sender, GetAssignedFaultsCompletedEventArgs e)
         {
-            // This handler has no try/catch, so an exception inside LoadEntityListfault is not
-            // turned into an alert here.
-            if (e != null && e.Result != null)
-                LoadEntityListfault(e.Result.Result);
+            try
+            {
+                if (e != null && e.Result != null)
+                    LoadEntityListfault(e.Result.Result);
+            }
+            catch (Exception ex)
+            {
+                UserDialogs.Instance.HideLoading();
+                UserDialogs.Instance.Alert(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Message", "Ok");
+            }
         }
 
         private void GetMyCreateFaultList(object sender, GetMyCreatedFaultsCompletedEventArgs e)
         {
-            if (e != null && e.Result != null)
-                LoadEntityListfault(e.Result.Result);
+            try
+            {
+                if (e != null && e.Result != null)
+                    LoadEntityListfault(e.Result.Result);
+            }
+            catch (Exception ex)
+            {
+                UserDialogs.Instance.HideLoading();
+                UserDialogs.Instance.Alert(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Message", "Ok");
+            }
         }
 
         private void LoadEntityList(ObservableCollection<Complaint> result)
@@ -1694,9 +1708,10 @@ namespace QuaraRel.ViewModels
                                 // r.Distance is divided by 1000 to give kilometres. Any comma
                                 // decimal separator is turned into a dot so the cut below works in
                                 // every culture. For example, 12345 m becomes "12.345", and
-                                // keeping up to one character past the dot gives "12.3".
+                                // keeping up to one character past the dot gives "12.3"; a whole
+                                // number has no dot and is kept as it is.
                                 string distance = (r.Distance / 1000).ToString().Replace(',', '.');
-                                distance = distance.Substring(0, distance.IndexOf('.') + 2);
+                                distance = distance.IndexOf('.') < 0 ? distance : distance.Substring(0, distance.IndexOf('.') + 2);
                                 await UserDialogs.Instance.AlertAsync("C.Ref.No : " + item.CompRefNo + "\nC.Status : " + item.FaultType + "\nDistance : " + distance + " KM \n ");
                             }
                         }
@@ -1989,7 +2004,7 @@ namespace QuaraRel.ViewModels
                 var locator = CrossGeolocator.Current;
                 locator.DesiredAccuracy = 100;
 
-                TimeSpan timespan = TimeSpan.FromTicks(10_000);
+                TimeSpan timespan = TimeSpan.FromMilliseconds(10000);
                 var positions = await locator.GetPositionAsync(timeout: timespan);
                 var lat = positions.Latitude;
                 var lng = positions.Longitude;

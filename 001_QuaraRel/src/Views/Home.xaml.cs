@@ -312,7 +312,8 @@ namespace QuaraRel.Views
                         // Assigns a new collection built from the current pins, so bindings on the
                         // Pins property itself see a new instance. In-place edits of the old
                         // collection only raise item changes.
-                        ViewMap.Pins = new ObservableCollection<TKCustomMapPin>(ViewMap.Pins);
+                        if (ViewMap != null)
+                            ViewMap.Pins = new ObservableCollection<TKCustomMapPin>(ViewMap.Pins);
                         // Loading returns a disposable dialog. The using block opens it and
                         // disposes it straight away, and HideLoading also dismisses any loading
                         // dialog still showing from earlier in this handler.
@@ -443,7 +444,8 @@ namespace QuaraRel.Views
                                 }
                             }
                         }
-                        ViewMap.Pins = new ObservableCollection<TKCustomMapPin>(ViewMap.Pins);
+                        if (ViewMap != null)
+                            ViewMap.Pins = new ObservableCollection<TKCustomMapPin>(ViewMap.Pins);
                         using (UserDialogs.Instance.Loading("Please wait..."))
                         {
                             UserDialogs.Instance.HideLoading();
@@ -583,7 +585,8 @@ namespace QuaraRel.Views
                         {
                             UserDialogs.Instance.HideLoading();
                         }
-                        ViewMap.Pins = new ObservableCollection<TKCustomMapPin>(ViewMap.Pins);
+                        if (ViewMap != null)
+                            ViewMap.Pins = new ObservableCollection<TKCustomMapPin>(ViewMap.Pins);
                     }
                     catch (Exception ex)
                     {
@@ -623,6 +626,8 @@ namespace QuaraRel.Views
                 try
                 {
                     MapViewViewModel ViewMaps = BindingContext as MapViewViewModel;
+                    if (ViewMaps == null)
+                        return;
                     if (imgselRoute != null)
                     {
                         // Source must be a FileImageSource for this comparison. Any other source
@@ -671,6 +676,7 @@ namespace QuaraRel.Views
                         // Replaces the Routes collection as a whole, in the same way pins are
                         // reassigned after filtering.
                         ViewMaps.Routes = new ObservableCollection<TKRoute>(lstRoutePoints);
+                        UserDialogs.Instance.HideLoading();
                    
                     }
                     else
@@ -712,7 +718,8 @@ namespace QuaraRel.Views
                 MapViewViewModel ViewMaps = BindingContext as MapViewViewModel;
                 // Route drawing is left to the view model when GPS is on. No connectivity check is
                 // made here.
-                ViewMaps.RouteMap();
+                if (ViewMaps != null)
+                    ViewMaps.RouteMap();
             }
             else
             {

@@ -102,10 +102,9 @@ namespace QuaraRel.Views.Contractor
                 }
             }
             // The fault is checked first. When both a complaint and a fault are given, the fault
-            // pin is drawn, while the list entry above came from the complaint. When only a fault
-            // is given, this block reads Intersection and FaultTypeInfo without the null checks
-            // used above.
-            if (_selectedFault != null)
+            // pin is drawn, while the list entry above came from the complaint. A fault or
+            // complaint lacking what its list entry above needs gets no pin either.
+            if (_selectedFault != null && _selectedFault.FaultTypeInfo != null && _selectedFault.Intersection != null)
             {
                 var pin = new TKCustomMapPin
                 {
@@ -122,7 +121,7 @@ namespace QuaraRel.Views.Contractor
                     objSelected.Pins.Add(pin);
                 }
             }
-            else if (_selectedComplaint != null)
+            else if (_selectedComplaint != null && _selectedComplaint.FaultTypeInfo != null)
             {
                 var pin = new TKCustomMapPin
                 {
@@ -237,10 +236,9 @@ namespace QuaraRel.Views.Contractor
                     {
                         foreach (Fault item in faultsViewModel.LstFaults)
                         {
-                            // Intersection is dereferenced here before the null checks inside the
-                            // initializer, so a fault with no Intersection throws. The outer catch
-                            // turns that into an alert.
-                            if (item.Intersection.Latitude != null && item.Intersection.Longitude != null)
+                            // A fault with no Intersection, or no coordinates, is left off the
+                            // map.
+                            if (item.Intersection != null && item.Intersection.Latitude != null && item.Intersection.Longitude != null)
                             {
                                 LstMapView.Add(new MapViewCustomClass
                                 {
@@ -340,10 +338,10 @@ namespace QuaraRel.Views.Contractor
             {
                 // When no coordinates were collected, a fixed fallback box is used, so the map
                 // still gets a non-empty region.
-                string minLat = latitudes != null && latitudes.Count > 0 ? latitudes.Min() : "-29.858680";
-                string maxLat = latitudes != null && latitudes.Count > 0 ? latitudes.Max() : "-29.752955";
-                string minLon = longitudes != null && longitudes.Count > 0 ? longitudes.Min() : "31.021840";
-                string maxLon = longitudes != null && longitudes.Count > 0 ? longitudes.Max() : "31.037810";
+                string minLat = latitudes != null && latitudes.Count > 0 ? latitudes.OrderBy(DecimalCulture1).First() : "-29.858680";
+                string maxLat = latitudes != null && latitudes.Count > 0 ? latitudes.OrderBy(DecimalCulture1).Last() : "-29.752955";
+                string minLon = longitudes != null && longitudes.Count > 0 ? longitudes.OrderBy(DecimalCulture1).First() : "31.021840";
+                string maxLon = longitudes != null && longitudes.Count > 0 ? longitudes.OrderBy(DecimalCulture1).Last() : "31.037810";
                 // An empty string becomes 0. Text that can't be parsed also becomes 0, through
                 // DecimalCulture1.
                 double dminlat = !string.IsNullOrEmpty(minLat) ? DecimalCulture1(minLat) : 0;
@@ -466,8 +464,9 @@ namespace QuaraRel.Views.Contractor
                             UserDialogs.Instance.ShowLoading();
                             UserDialogs.Instance.HideLoading();
                             objVM.Routes.Clear();
-                            // This return exits before the Task.Delay, so ListViewImage stays
-                            // disabled after routes are switched off.
+                            // This return exits before the Task.Delay, so ListViewImage is
+                            // enabled again here.
+                            ListViewImage.IsEnabled = true;
                             return;
                         }
                     }
@@ -1004,7 +1003,8 @@ namespace QuaraRel.Views.Contractor
                 {
                     if (isGpsEnabled)
                     {
-                        System.Threading.Tasks.Task.Delay(5000);
+                        backFromRoute = false;
+                        System.Threading.Tasks.Task.Delay(5000).ContinueWith(a => ShowHideLiveRoute(btnShowRoute, null));
                     }
                 }
             }
@@ -1022,7 +1022,7 @@ namespace QuaraRel.Views.Contractor
         {
             var locator = CrossGeolocator.Current;
             locator.DesiredAccuracy = 100;
-            TimeSpan ts = TimeSpan.FromTicks(10000);
+            TimeSpan ts = TimeSpan.FromMilliseconds(10000);
             MapViewViewModel mpView = BindingContext as MapViewViewModel;
             var position = await locator.GetPositionAsync(ts);
             var pin1 = new TKCustomMapPin
