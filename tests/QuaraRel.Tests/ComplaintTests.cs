@@ -173,12 +173,7 @@ namespace QuaraRel.Tests
             Assert.EndsWith("[Alert] Warning: Description is required for closing complaint", app.Dialogs);
             Assert.Equal(1, c.Status);
             // Server down: the error shows, the loader closes and the same tap closes it once the server is back.
-            try
-            {
-                QuaraRel.Common.Config.ServiceAddress = "http://127.0.0.1:1/SOLRITRA/Mobile/Service/MobileService/QuaraRelService";
-                app.Run("type Close description Lamp replaced", "tap SubmitIcon.png");
-            }
-            finally { QuaraRel.Common.Config.ServiceAddress = app.Server.BaseAddress; }
+            app.RunServerDown("type Close description Lamp replaced", "tap SubmitIcon.png");
             Assert.Null(((Acr.UserDialogs.PhoneDialogs)Acr.UserDialogs.UserDialogs.Instance).LoadingTitle);
             Assert.Equal(1, c.Status);
             var screen = app.Run("tap SubmitIcon.png");

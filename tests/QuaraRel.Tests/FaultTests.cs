@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Plugin.Connectivity;
-using QuaraRel.Common;
 using SolritraServer;
 using Xunit;
 
@@ -17,17 +16,6 @@ namespace QuaraRel.Tests
         {
             app.Start();
             return app.Run("tap Login", "type UserName " + user, "type Password " + password, "tap Login");
-        }
-
-        // Taps the line with the phone's server out of reach (a closed loopback port) and returns the screen after it.
-        string RunServerDown(string line)
-        {
-            try
-            {
-                Config.ServiceAddress = "http://127.0.0.1:1/SOLRITRA/Mobile/Service/MobileService/QuaraRelService";
-                return app.Run(line);
-            }
-            finally { Config.ServiceAddress = app.Server.BaseAddress; }
         }
 
         // A fault of this test's own at Mandi House, created by tcoord, then assigned to the contractor and resolved as asked.
@@ -78,7 +66,7 @@ namespace QuaraRel.Tests
             Assert.Contains("Button [Resolve Fault]", app.Run("select " + f.RefNo));
             app.Run("tap Resolve Fault", "type Resolution / action taken Lamp replaced");
             // A save that fails is shown, and Submit then tries again.
-            Assert.StartsWith("== ResolveFault:", RunServerDown("tap SubmitIcon.png"));
+            Assert.StartsWith("== ResolveFault:", app.RunServerDown("tap SubmitIcon.png"));
             Assert.Equal(3, f.Status);
             var screen = app.Run("tap SubmitIcon.png");
             Assert.Contains("Resolved | By Vikram Singh", screen);
@@ -101,7 +89,7 @@ namespace QuaraRel.Tests
                 Assert.EndsWith("[Alert] Warning: Please check your network connection.", app.Dialogs);
             }
             finally { CrossConnectivity.ForcedState = null; }
-            Assert.StartsWith("== ApproveFault:", RunServerDown("tap SubmitIcon.png"));
+            Assert.StartsWith("== ApproveFault:", app.RunServerDown("tap SubmitIcon.png"));
             Assert.Equal(4, f.Status);
             var screen = app.Run("tap SubmitIcon.png");
             Assert.Contains("Approved | By Suresh Kumar", screen);
@@ -212,7 +200,7 @@ namespace QuaraRel.Tests
             var f = Fault("Refused assign");
             LogIn("tcoord", "tc123");
             app.Run("select " + f.RefNo, "tap Assign Fault", "pick User Type Contractor", "pick --Select-- Imran Khan", "type Action to be taken Take over");
-            Assert.StartsWith("== AssignFault:", RunServerDown("tap SubmitIcon.png"));
+            Assert.StartsWith("== AssignFault:", app.RunServerDown("tap SubmitIcon.png"));
             lock (app.Server.State) app.Server.State.ResolveFault(f, app.Server.State.UserByLogin("contractor"), "Done", DateTime.Now);
             app.Run("tap SubmitIcon.png");
             Assert.EndsWith("A resolved fault cannot be assigned.", app.Dialogs);

@@ -77,12 +77,7 @@ namespace QuaraRel.Tests
             var state = server.State;
             lock (state) state.AssignFault(state.Faults.First(f => f.RefNo == "F0004"), state.UserByLogin("tcoord"), state.UserByLogin("admin").Id, "Check", false, false, DateTime.Now);
             app.Run("menu Assigned Faults", "tap MapIcon.png", "tap FilterIcon.png");
-            try
-            {
-                Config.ServiceAddress = "http://127.0.0.1:1/SOLRITRA/Mobile/Service/MobileService/QuaraRelService";
-                app.Run("tap Search");
-            }
-            finally { Config.ServiceAddress = server.BaseAddress; }
+            app.RunServerDown("tap Search");
             Assert.False(Loading);
             Assert.StartsWith("[Alert]", app.Dialogs.Split('\n').Last());
             app.Run("tap MenuIcon.png");

@@ -41,6 +41,18 @@ namespace QuaraRel.Tests
             return Phone.Screen();
         }
 
+        // Types the lines with the server out of reach (a closed loopback port), then points the phone back at its server.
+        public string RunServerDown(params string[] lines)
+        {
+            var address = Config.ServiceAddress;
+            try
+            {
+                Config.ServiceAddress = "http://127.0.0.1:1/SOLRITRA/Mobile/Service/MobileService/QuaraRelService";
+                return Run(lines);
+            }
+            finally { Config.ServiceAddress = address; }
+        }
+
         // The dialogs shown so far, one a line.
         public string Dialogs => string.Join("\n", ((Acr.UserDialogs.PhoneDialogs)Acr.UserDialogs.UserDialogs.Instance).Shown);
 
