@@ -95,6 +95,10 @@ namespace QuaraRel.Tests
             Assert.Contains("Pin Comp ref no : " + closed.RefNo + " ", screen);
             Assert.All(Regex.Matches(screen, @"Pin Comp ref no : (C\d+)"), m => Assert.Equal(5, state.Complaint(m.Groups[1].Value).Status));
             app.Run("tap MenuIcon.png");
+            // All Complaints' map: a complaint whose coordinates are empty text stays out of the region.
+            var blank = new ComplaintRec { FaultType = 1, Description = "No place", Location = "Janpath", User = 6 };
+            lock (state) { state.AddComplaint(blank, DateTime.Now); blank.Lat = blank.Lng = ""; }
+            Assert.Contains("region 19.2815, 76.7628 ", app.Run("menu All Complaints", "tap MapIcon.png"));
         }
 
         [Fact]

@@ -61,7 +61,7 @@ namespace QuaraRel.ViewModels
                 {
                     try
                     {
-                        UserDialogs.Instance.Loading("Please wait...");
+                        UserDialogs.Instance.ShowLoading("Please wait...");
 
                         #region validations
 

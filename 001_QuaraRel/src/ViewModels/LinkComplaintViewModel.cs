@@ -29,7 +29,7 @@ namespace QuaraRel.ViewModels
             RefNumber = ReferenceNumber;
             this.selectedComplaint = selectedComplaint;
             BtnLinkComplaint = new Command(LinkCommand);            
-            UserDialogs.Instance.Loading(SOLRITRAResource.PleaseWait);
+            UserDialogs.Instance.ShowLoading(SOLRITRAResource.PleaseWait);
             try
             {
                 MobileContractClient _client = new MobileContractClient();
@@ -71,7 +71,7 @@ namespace QuaraRel.ViewModels
                 {
                     if (LinkComplaintNumber != RefNumber)
                     {
-                        UserDialogs.Instance.Loading(SOLRITRAResource.PleaseWait);
+                        UserDialogs.Instance.ShowLoading(SOLRITRAResource.PleaseWait);
                         MobileContractClient _client = new MobileContractClient();
                         _client.LinkToComplaintCompleted += Client_LinkToComplaintCompleted;
                         ComplaintHistory _complaintHistory = new ComplaintHistory()

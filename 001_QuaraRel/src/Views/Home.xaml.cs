@@ -168,7 +168,7 @@ namespace QuaraRel.Views
             // The loading dialog is opened here but not closed in this method.
             if (GpsStatusCheck.IsGpsEnabled())
             {
-                UserDialogs.Instance.Loading("Please wait...");
+                UserDialogs.Instance.ShowLoading("Please wait...");
             }
         }
 
@@ -649,7 +649,7 @@ namespace QuaraRel.Views
                     // result matches &&.
                     if (CrossConnectivity.Current.IsConnected &GpsEnabled)
                     {
-                        UserDialogs.Instance.Loading("Please wait...");
+                        UserDialogs.Instance.ShowLoading("Please wait...");
                         var Mlocations = ViewMaps.MapViewList;
                         var locator = CrossGeolocator.Current;
                         locator.DesiredAccuracy = 100;

@@ -338,12 +338,12 @@ namespace QuaraRel.Views.Contractor
             {
                 // When no coordinates were collected, a fixed fallback box is used, so the map
                 // still gets a non-empty region.
-                string minLat = latitudes != null && latitudes.Count > 0 ? latitudes.OrderBy(DecimalCulture1).First() : "-29.858680";
-                string maxLat = latitudes != null && latitudes.Count > 0 ? latitudes.OrderBy(DecimalCulture1).Last() : "-29.752955";
-                string minLon = longitudes != null && longitudes.Count > 0 ? longitudes.OrderBy(DecimalCulture1).First() : "31.021840";
-                string maxLon = longitudes != null && longitudes.Count > 0 ? longitudes.OrderBy(DecimalCulture1).Last() : "31.037810";
-                // An empty string becomes 0. Text that can't be parsed also becomes 0, through
-                // DecimalCulture1.
+                string minLat = latitudes != null && latitudes.Count > 0 ? latitudes.Where(c => !string.IsNullOrEmpty(c)).OrderBy(DecimalCulture1).FirstOrDefault() : "-29.858680";
+                string maxLat = latitudes != null && latitudes.Count > 0 ? latitudes.Where(c => !string.IsNullOrEmpty(c)).OrderBy(DecimalCulture1).LastOrDefault() : "-29.752955";
+                string minLon = longitudes != null && longitudes.Count > 0 ? longitudes.Where(c => !string.IsNullOrEmpty(c)).OrderBy(DecimalCulture1).FirstOrDefault() : "31.021840";
+                string maxLon = longitudes != null && longitudes.Count > 0 ? longitudes.Where(c => !string.IsNullOrEmpty(c)).OrderBy(DecimalCulture1).LastOrDefault() : "31.037810";
+                // Empty coordinates are left out of the box; with none left, or text that can't be
+                // parsed, the value becomes 0, through DecimalCulture1.
                 double dminlat = !string.IsNullOrEmpty(minLat) ? DecimalCulture1(minLat) : 0;
                 double dmaxlat = !string.IsNullOrEmpty(maxLat) ? DecimalCulture1(maxLat) : 0;
                 double dminlon = !string.IsNullOrEmpty(minLon) ? DecimalCulture1(minLon) : 0;
