@@ -29,9 +29,9 @@ namespace QuaraRel.Droid.Helpers
             }
         }
 
-        public void SendEmailException(string mailUserName, string mailPassword, string mailSmtp, string mailFromAddress, string mailToAddress, string mailCcAddress, string SendMessage)
+        public void SendEmailException(string mailUserName, string mailPassword, string mailSmtp, string mailFromAddress, string mailToAddress, string mailCcAddress, string message)
         {
-            using (var mail = Message(mailFromAddress, mailToAddress, mailCcAddress, "QuaraRel exception", SendMessage))
+            using (var mail = Message(mailFromAddress, mailToAddress, mailCcAddress, "QuaraRel exception", message))
                 Send(mail, mailUserName, mailPassword, mailSmtp);
         }
 

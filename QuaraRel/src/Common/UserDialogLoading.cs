@@ -45,39 +45,39 @@ namespace QuaraRel.Common
         /// <summary>
         /// Example: "Email" shows "Email can't be empty."
         /// </summary>
-        public static void EntryValidationMessage(string objName)
+        public static void EntryValidationMessage(string fieldName)
         {
-            UserDialogs.Instance.AlertAsync(objName + " can't be empty.", "Warning","Ok");
+            UserDialogs.Instance.AlertAsync(fieldName + " can't be empty.", "Warning","Ok");
         }
 
         /// <summary>
         /// Example: "Severity" shows "Please select Severity."
         /// </summary>
-        public static void PickerValidationMessage(string objName)
+        public static void PickerValidationMessage(string fieldName)
         {
-            UserDialogs.Instance.AlertAsync("Please select " + objName + ".", "Warning","Ok");
+            UserDialogs.Instance.AlertAsync("Please select " + fieldName + ".", "Warning","Ok");
         }
 
         /// <summary>
         /// Shows the given text as a warning without changing it.
         /// </summary>
-        public static void ExceptionMessage(string objName)
+        public static void ExceptionMessage(string message)
         {
-            UserDialogs.Instance.AlertAsync(objName, "Warning","Ok");
+            UserDialogs.Instance.AlertAsync(message, "Warning","Ok");
 
         }
 
-        public static void Message(string objName)
+        public static void Message(string message)
         {
-            UserDialogs.Instance.AlertAsync(objName, "Message", "Ok");
+            UserDialogs.Instance.AlertAsync(message, "Message", "Ok");
 
         }
 
         public static void test()
         {
-            var tes = new WebView();
+            var webView = new WebView();
             
-            tes.Source = new Uri("../CustomAlert/OopsHtml.html");
+            webView.Source = new Uri("../CustomAlert/OopsHtml.html");
         }
        
 

@@ -13,9 +13,9 @@ namespace QuaraRel.Converter
         {
             switch (value == null ? 0 : System.Convert.ToInt32(value))
             {
-                case 1: return ImageSource.FromFile("criticalfaultpinsmall.png");
-                case 2: return ImageSource.FromFile("majorfaultpinsmall.png");
-                case 3: return ImageSource.FromFile("minorfaultpinsmall.png");
+                case (int)Enum.SeverityType.Critical: return ImageSource.FromFile("criticalfaultpinsmall.png");
+                case (int)Enum.SeverityType.Major: return ImageSource.FromFile("majorfaultpinsmall.png");
+                case (int)Enum.SeverityType.Minor: return ImageSource.FromFile("minorfaultpinsmall.png");
                 default: return null;
             }
         }

@@ -13,9 +13,9 @@ namespace QuaraRel.Converter
         {
             switch (value == null ? 0 : System.Convert.ToInt32(value))
             {
-                case 1: return ImageSource.FromFile("criticalcomplaintpinsmall.png");
-                case 2: return ImageSource.FromFile("majorcomplaintpinsmall.png");
-                case 3: return ImageSource.FromFile("minorcomplaintpinsmall.png");
+                case (int)Enum.SeverityType.Critical: return ImageSource.FromFile("criticalcomplaintpinsmall.png");
+                case (int)Enum.SeverityType.Major: return ImageSource.FromFile("majorcomplaintpinsmall.png");
+                case (int)Enum.SeverityType.Minor: return ImageSource.FromFile("minorcomplaintpinsmall.png");
                 default: return null;
             }
         }

@@ -20,6 +20,6 @@ namespace QuaraRel.Helpers
             string mailFromAddress,
             string mailToAddress,
             string mailCcAddress,
-            string SendMessage);
+            string message);
     }
 }

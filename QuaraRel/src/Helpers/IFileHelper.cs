@@ -19,7 +19,7 @@ namespace QuaraRel.Helpers
         bool IsGPSEnabled { get; }
         bool GetIsRemember();
 
-        void SetIsRemember(bool val);
+        void SetIsRemember(bool isRemember);
         string GetMobileDeviceId();
 
         /// <summary>

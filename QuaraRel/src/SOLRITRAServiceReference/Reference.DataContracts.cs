@@ -1,4 +1,4 @@
-// Data contracts of the SOLRITRA service that the generated reference names but does not hold.
+// Data contracts of the SOLRITRA service: complaints, faults and users, the parameter types of its calls (UserInfo, ClientInfo, filters) and the results of its operations.
 namespace QuaraRel.SOLRITRAServiceReference {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
