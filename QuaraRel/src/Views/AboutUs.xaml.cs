@@ -61,8 +61,8 @@ namespace QuaraRel.Views
                 {
                     DependencyService.Get<IFileHelper>().SetIsRemember(false);
                     var path = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
-                    var useritem = new Services.UserService(path);
-                    await useritem.DeleteItemsAsync(new SQLite.SQLiteAsyncConnection(path, true));
+                    var userService = new Services.UserService(path);
+                    await userService.DeleteItemsAsync(new SQLite.SQLiteAsyncConnection(path, true));
 
                     // The await above may resume off the UI thread, and MainPage must be set on
                     // it.
@@ -75,20 +75,17 @@ namespace QuaraRel.Views
                     return;
                 }
 
-                bool answer = await DisplayAlert("", "Are you sure,you want to exit?", "Ok", "Cancel");
+                if (await DisplayAlert("", "Are you sure,you want to exit?", "Ok", "Cancel"))
                 {
-                    if (answer)
-                    {
-                        DependencyService.Get<IFileHelper>().SetIsRemember(false);
-                        var path = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
-                        var useritem = new Services.UserService(path);
-                        await useritem.DeleteItemsAsync(new SQLite.SQLiteAsyncConnection(path, true));
+                    DependencyService.Get<IFileHelper>().SetIsRemember(false);
+                    var path = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
+                    var userService = new Services.UserService(path);
+                    await userService.DeleteItemsAsync(new SQLite.SQLiteAsyncConnection(path, true));
 
-                        Device.BeginInvokeOnMainThread(async () =>
-                        {
-                            Application.Current.MainPage = new NavigationPage(new Login());
-                        });
-                    }
+                    Device.BeginInvokeOnMainThread(async () =>
+                    {
+                        Application.Current.MainPage = new NavigationPage(new Login());
+                    });
                 }
             }
 	        catch (Exception ex)

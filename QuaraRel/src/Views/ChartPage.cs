@@ -47,7 +47,7 @@ namespace QuaraRel.Views
                 // Navigation is queued on the main thread, so this handler returns before the menu
                 // holding this page is replaced by a fresh one.
                 Device.BeginInvokeOnMainThread(() => {
-                    using (var progress_one = Acr.UserDialogs.UserDialogs.Instance.Loading("Please wait..."))
+                    using (Acr.UserDialogs.UserDialogs.Instance.Loading("Please wait..."))
                     {
                         Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                     }
@@ -60,7 +60,7 @@ namespace QuaraRel.Views
             {
                 LogException.ExceptionMessage(e);
 
-                using (var progress_one = Acr.UserDialogs.UserDialogs.Instance.Loading("Please wait..."))
+                using (Acr.UserDialogs.UserDialogs.Instance.Loading("Please wait..."))
                 {
                     Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                 }

@@ -15,7 +15,7 @@ namespace QuaraRel.Views
 	public partial class CreateFault : ContentPage
     {
         /// <summary>
-        /// Never assigned in the code shown; the second constructor passes its argument straight to
+        /// Never assigned; the second constructor passes its argument straight to
         /// the view model instead of storing it here.
         /// </summary>
         QuaraRel.SOLRITRAServiceReference.Complaint selectedComplaint;

@@ -176,10 +176,9 @@ namespace QuaraRel.Views
             }
             else
             {
-                bool isOkClicked = false;
                 // Any answer other than "Okay", including Cancel or dismissing the sheet, opens
                 // the map without GPS.
-                isOkClicked = await UserDialogs.Instance.ActionSheetAsync("We recommend enabling GPS for Map.", "Cancel", "Okay") == "Okay" ? true : false;                            
+                bool isOkClicked = await UserDialogs.Instance.ActionSheetAsync("We recommend enabling GPS for Map.", "Cancel", "Okay") == "Okay";
 
                 if (isOkClicked)
                 {

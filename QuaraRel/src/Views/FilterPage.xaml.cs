@@ -25,27 +25,27 @@ namespace QuaraRel.Views
             try
             {
                 InitializeComponent();
-                var obj = viewModel as HomeViewModel;
+                var homeVM = viewModel as HomeViewModel;
                 var mapVM = viewModel as MapViewViewModel;
-                var comp = viewModel as ComplaintsViewModel;
-                var fault = viewModel as FaultsViewModel;
+                var complaintsVM = viewModel as ComplaintsViewModel;
+                var faultsVM = viewModel as FaultsViewModel;
                 this.ToolbarItems.Add(new ToolbarItem
                 {
                     Icon = "ralnonologo.png"
                 });
-                if (comp != null)
+                if (complaintsVM != null)
                 {
                     listFilter.IsVisible = true;
                     MapFilter.IsVisible = false;
                     ChangeCompFaultType.Text = "Complaint Type";
-                    BindingContext = comp;
+                    BindingContext = complaintsVM;
                 }
-                if (fault != null)
+                if (faultsVM != null)
                 {
                     listFilter.IsVisible = true;
                     MapFilter.IsVisible = false;
                     ChangeCompFaultType.Text = "Fault Type";
-                    BindingContext = fault;
+                    BindingContext = faultsVM;
                 }
                 if (mapVM != null)
                 {
@@ -143,12 +143,12 @@ namespace QuaraRel.Views
                 }
                 // HomeViewModel is checked last, so its list filter and "Type" label win over any
                 // earlier match.
-                if (obj != null)
+                if (homeVM != null)
                 {
                     listFilter.IsVisible = true;
                     MapFilter.IsVisible = false;
                     ChangeCompFaultType.Text = "Type";
-                    BindingContext = obj;
+                    BindingContext = homeVM;
                 }
             }
             catch (System.Exception ex)

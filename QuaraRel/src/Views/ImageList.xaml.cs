@@ -45,8 +45,7 @@ namespace QuaraRel.Views
             if (value == null)
                 return null;
 
-            byte[] imageAsBytes = (byte[])value;
-            return ImageSource.FromStream(() => new System.IO.MemoryStream(imageAsBytes));
+            return ImageSource.FromStream(() => new System.IO.MemoryStream(value));
         }
 
 
@@ -65,20 +64,20 @@ namespace QuaraRel.Views
                 // the layout as it is.
                 if (e != null && e.PropertyName == "FlowItemsSource")
                 {
-                    List<ComplaintAttachment> lstAll = (flowListView.FlowItemsSource as List<ComplaintAttachment>);
-                    if (lstAll != null && lstAll.Count > 0)
+                    List<ComplaintAttachment> attachments = (flowListView.FlowItemsSource as List<ComplaintAttachment>);
+                    if (attachments != null && attachments.Count > 0)
                     {
                         // This removes the FlowListView too, so afterwards the stack holds only
                         // these images, one per attachment, in list order. The tap handler depends
                         // on that order.
                         stackComplaintImages.Children.Clear();
-                        foreach (ComplaintAttachment objComplaint in lstAll)
+                        foreach (ComplaintAttachment attachment in attachments)
                         {
                             Image img = new Image();
                             TapGestureRecognizer recog = new TapGestureRecognizer();
                             recog.Tapped += TapGestureRecognizer_Tapped;
                             img.GestureRecognizers.Add(recog);
-                            img.Source = ConvertByteArrayToImage(objComplaint.File);
+                            img.Source = ConvertByteArrayToImage(attachment.File);
                             img.WidthRequest = 125;
                             img.HeightRequest = 125;
                             img.HorizontalOptions = LayoutOptions.StartAndExpand;
@@ -141,10 +140,10 @@ namespace QuaraRel.Views
                         // attachment in order. A tapped image that is not a direct child of the
                         // stack gives -1 and is ignored.
                         int imgindex = stackComplaintImages.Children.IndexOf(img);
-                        List<ComplaintAttachment> lstAll = (flowListView.FlowItemsSource as List<ComplaintAttachment>);
-                        if (lstAll != null && lstAll.Count > 0 && imgindex >= 0)
+                        List<ComplaintAttachment> attachments = (flowListView.FlowItemsSource as List<ComplaintAttachment>);
+                        if (attachments != null && attachments.Count > 0 && imgindex >= 0)
                         {
-                            PopupPage popup = new PopupImage(lstAll[imgindex].File);
+                            PopupPage popup = new PopupImage(attachments[imgindex].File);
                             // Once the enlarged image closes, this page's opacity is set back to
                             // 1.
                             popup.Disappearing += PopupImage_Disappearing;

@@ -45,12 +45,12 @@ namespace QuaraRel.Views
                     ReferenceListView.IsVisible = true;
                     // Matches ignore case and keep only the display text; Distinct drops repeated
                     // texts, so two open complaints sharing a reference number show as one entry.
-                    var filteredLocations = new ObservableCollection<KeyValuePair<byte, String>>((
+                    var matchingReferences = new ObservableCollection<KeyValuePair<byte, String>>((
                        (BindingContext as LinkComplaintViewModel).LstUnresolvedComplaints).ToList())
                    .Where(c => c.Value.ToLower().Contains(keyword.ToLower()))
                    .Select(i => i.Value).Distinct();
 
-                    ReferenceListView.ItemsSource = filteredLocations.ToList<string>();
+                    ReferenceListView.ItemsSource = matchingReferences.ToList<string>();
                 }
                 else
                     ReferenceListView.IsVisible = false;

@@ -39,13 +39,12 @@ namespace QuaraRel.Views
             {
                 if (ViewModelBase.UserInfo != null && ViewModelBase.UserInfo.Id != null && ViewModelBase.UserInfo.Id != 0)
                 {
-                    bool Logout = await DisplayAlert(string.Empty, "Are you sure,you want to exit?", "Ok", "Cancel");
-                    if (Logout)
+                    if (await DisplayAlert(string.Empty, "Are you sure,you want to exit?", "Ok", "Cancel"))
                     {
                         DependencyService.Get<IFileHelper>().SetIsRemember(false);
-                        string dbName = DependencyService.Get<IFileHelper>().GetLocalFilePath(QuaraRel.Resources.SOLRITRAResource.RMSSQLite);
-                        UserService service = new UserService(dbName);
-                        SQLiteAsyncConnection con = new SQLiteAsyncConnection(dbName, true);
+                        string dbPath = DependencyService.Get<IFileHelper>().GetLocalFilePath(QuaraRel.Resources.SOLRITRAResource.RMSSQLite);
+                        UserService service = new UserService(dbPath);
+                        SQLiteAsyncConnection con = new SQLiteAsyncConnection(dbPath, true);
                         await service.DeleteItemsAsync(con);
                         // The pop is posted to the main thread because the database await before
                         // it may resume on another thread.
@@ -59,9 +58,9 @@ namespace QuaraRel.Views
                 else
                 {
                     DependencyService.Get<IFileHelper>().SetIsRemember(false);
-                    string dbName = DependencyService.Get<IFileHelper>().GetLocalFilePath(QuaraRel.Resources.SOLRITRAResource.RMSSQLite);
-                    UserService service = new UserService(dbName);
-                    SQLiteAsyncConnection con = new SQLiteAsyncConnection(dbName, true);
+                    string dbPath = DependencyService.Get<IFileHelper>().GetLocalFilePath(QuaraRel.Resources.SOLRITRAResource.RMSSQLite);
+                    UserService service = new UserService(dbPath);
+                    SQLiteAsyncConnection con = new SQLiteAsyncConnection(dbPath, true);
                     await service.DeleteItemsAsync(con);
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -83,8 +82,7 @@ namespace QuaraRel.Views
             {
                 return null;
             }
-            byte[] imageBytes = value;
-            return ImageSource.FromStream(() => new MemoryStream(imageBytes));
+            return ImageSource.FromStream(() => new MemoryStream(value));
         }
 
         /// <summary>
@@ -112,7 +110,7 @@ namespace QuaraRel.Views
                     stackComplaintImages.Children.Clear();
                     foreach(ComplaintAttachment complaintattachment in lstComplaintImages)
                     {
-                        Grid g = new Grid();
+                        Grid imageGrid = new Grid();
                         Image img = new Image();
                         img.Source = ConvertByteArrayToImage(complaintattachment.File);
                         // A fixed 250 by 250 size with Aspect.Fill stretches every photo to a
@@ -124,7 +122,7 @@ namespace QuaraRel.Views
                         img.Aspect = Aspect.Fill;
                         Grid.SetColumn(img, 0);
                         Grid.SetRow(img, 0);
-                        g.Children.Add(img);
+                        imageGrid.Children.Add(img);
                         Button btn = new Button
                         {
                             HorizontalOptions = LayoutOptions.End,
@@ -138,8 +136,8 @@ namespace QuaraRel.Views
                         btn.Clicked += Button_Clicked;
                         Grid.SetColumn(btn, 0);
                         Grid.SetRow(btn, 0);
-                        g.Children.Add(btn);
-                        stackComplaintImages.Children.Add(g);
+                        imageGrid.Children.Add(btn);
+                        stackComplaintImages.Children.Add(imageGrid);
                     }
                 }
             }

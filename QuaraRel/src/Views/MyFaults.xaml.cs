@@ -69,8 +69,7 @@ namespace QuaraRel.Views
                 }
                 else
                 {
-                    var res = await DisplayAlert("", "Are you sure,you want to exit?", "Ok", "Cancel");
-                    if (res)
+                    if (await DisplayAlert("", "Are you sure,you want to exit?", "Ok", "Cancel"))
                     {
                         DependencyService.Get<IFileHelper>().SetIsRemember(false);
                         string path = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);

@@ -25,12 +25,12 @@ namespace QuaraRel.Views
             }
         }
 
-        public PopupImage(ImageSource stream)
+        public PopupImage(ImageSource imageSource)
         {
             try
             {
                 InitializeComponent();
-                PreviewImage.Source = stream;
+                PreviewImage.Source = imageSource;
             }
             catch (Exception)
             {
@@ -45,8 +45,7 @@ namespace QuaraRel.Views
             // failing.
             if (value == null) return null;
 
-            byte[] bytes = (byte[])value;
-            return ImageSource.FromStream(() => new MemoryStream(bytes));
+            return ImageSource.FromStream(() => new MemoryStream(value));
         }
 
         private void PopupImage_Disappearing(object sender, EventArgs e)

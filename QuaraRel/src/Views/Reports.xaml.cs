@@ -60,8 +60,8 @@ namespace QuaraRel.Views
                     var fileHelper = DependencyService.Get<IFileHelper>();
                     fileHelper.SetIsRemember(false);
                     string localFilePath = fileHelper.GetLocalFilePath(SOLRITRAResource.RMSSQLite);
-                    UserService usrTable = new UserService(localFilePath);
-                    await usrTable.DeleteItemsAsync(new SQLiteAsyncConnection(localFilePath));
+                    UserService userService = new UserService(localFilePath);
+                    await userService.DeleteItemsAsync(new SQLiteAsyncConnection(localFilePath));
 
                     // Return to the root page on the main thread.
                     Device.BeginInvokeOnMainThread(async () =>
@@ -72,15 +72,14 @@ namespace QuaraRel.Views
                 else
                 {
                     // Choosing Cancel keeps the user on this page with the login intact.
-                    var result = await DisplayAlert("", "Are you sure,you want to exit?", "Ok", "Cancel");
-                    if (result)
+                    if (await DisplayAlert("", "Are you sure,you want to exit?", "Ok", "Cancel"))
                     {
                         //Clear the local user settings for tracking the history of the current logged in user
                         var fileHelper = DependencyService.Get<IFileHelper>();
                         fileHelper.SetIsRemember(false);
                         string localFilePath = fileHelper.GetLocalFilePath(SOLRITRAResource.RMSSQLite);
-                        UserService usrTable = new UserService(localFilePath);
-                        await usrTable.DeleteItemsAsync(new SQLiteAsyncConnection(localFilePath));
+                        UserService userService = new UserService(localFilePath);
+                        await userService.DeleteItemsAsync(new SQLiteAsyncConnection(localFilePath));
 
                         Device.BeginInvokeOnMainThread(async () =>
                         {

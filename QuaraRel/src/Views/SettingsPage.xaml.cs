@@ -46,11 +46,11 @@ namespace QuaraRel.Views
                     App.CultureCode = string.Empty;
                 }
               
-                SettingsPage homePage = new SettingsPage();
+                SettingsPage settingsPage = new SettingsPage();
                 // The replacement page is inserted below this one before popping, so the back
                 // stack keeps the same depth and the user lands on a fresh page whose XAML
                 // resources load in the new culture.
-                this.Navigation.InsertPageBefore(homePage, this);
+                this.Navigation.InsertPageBefore(settingsPage, this);
                 this.Navigation.PopAsync();
             }
             catch (Exception ex)

@@ -9,7 +9,7 @@ namespace QuaraRel.Views
     public StockRequired()
     {
       InitializeComponent();
-      this.ToolbarItems.Add(new ToolbarItem { Icon = (FileImageSource)"ralnonologo.png" });
+      this.ToolbarItems.Add(new ToolbarItem { Icon = "ralnonologo.png" });
       // The XAML bindings to StockItems, Quantity, Comments and Save resolve against this view
       // model.
       this.BindingContext = new ViewModels.StockRequiredViewModel();

@@ -44,9 +44,9 @@ namespace QuaraRel.Views
                         // off.
                         DependencyService.Get<IFileHelper>().SetIsRemember(false);
                         var dbPath = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
-                        UserService dbUser = new UserService(dbPath);
+                        UserService userService = new UserService(dbPath);
                         var db = new SQLiteAsyncConnection(dbPath, true);
-                        await dbUser.DeleteItemsAsync(db);
+                        await userService.DeleteItemsAsync(db);
                         // Reached only after deletion succeeds; a failure goes to the catch and
                         // the page stays.
                         Device.BeginInvokeOnMainThread(async () => await Xamarin.Forms.Application.Current.MainPage.Navigation.PopToRootAsync());
@@ -56,9 +56,9 @@ namespace QuaraRel.Views
                 {
                     DependencyService.Get<IFileHelper>().SetIsRemember(false);
                     var dbPath = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
-                    UserService dbUser = new UserService(dbPath);
+                    UserService userService = new UserService(dbPath);
                     var db = new SQLiteAsyncConnection(dbPath, true);
-                    await dbUser.DeleteItemsAsync(db);
+                    await userService.DeleteItemsAsync(db);
                     Device.BeginInvokeOnMainThread(async () => await Xamarin.Forms.Application.Current.MainPage.Navigation.PopToRootAsync());
                 }
             }

@@ -10,14 +10,14 @@ namespace QuaraRel.Views
     public partial class ViewComplaint : ContentPage
     {
         /// <summary>
-        /// Page is passed straight to ViewComplaintViewModel; this view does not read it.
+        /// pageName is passed straight to ViewComplaintViewModel; this view does not read it.
         /// </summary>
-        public ViewComplaint(string Page)
+        public ViewComplaint(string pageName)
         {
             InitializeComponent();
             Title = "View Complaints";
-            BindingContext = new ViewComplaintViewModel( Page);
-            ToolbarItems.Add(new ToolbarItem() { Icon = (FileImageSource)"ralnonologo.png" });
+            BindingContext = new ViewComplaintViewModel(pageName);
+            ToolbarItems.Add(new ToolbarItem() { Icon = "ralnonologo.png" });
         }
 
         /// <summary>
@@ -44,10 +44,9 @@ namespace QuaraRel.Views
 
         void ClearSelection(object sender, SelectedItemChangedEventArgs e)
         {
-            var list = (ListView)sender;
             // Clearing the selection lets the same row be tapped again; this also pushes null
             // into SelectedComplaintViewItem.
-            list.SelectedItem = null;
+            ((ListView)sender).SelectedItem = null;
         }
 
         async void BackConfirmation()
