@@ -31,9 +31,7 @@ namespace QuaraRel.ViewModels
 
             SendLog = new Command(LogExecution);
 
-            string version = DependencyService.Get<IFileHelper>().GetAppVersionCodeName();
-
-            AppVersion = version;
+            AppVersion = DependencyService.Get<IFileHelper>().GetAppVersionCodeName();
         }
 
         private void LogExecution()

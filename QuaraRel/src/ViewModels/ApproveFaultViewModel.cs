@@ -67,7 +67,7 @@ namespace QuaraRel.ViewModels
                                 // Opening a loading dialog and hiding it straight away closes any
                                 // loading overlay still on screen, including the one shown just
                                 // above.
-                                using (var dialog = UserDialogs.Instance.Loading("Please wait..."))
+                                using (UserDialogs.Instance.Loading("Please wait..."))
                                     UserDialogs.Instance.HideLoading();
                                 CanExecute = true;
 
@@ -79,7 +79,7 @@ namespace QuaraRel.ViewModels
                             try
                             {
                                 MobileContractClient client = new MobileContractClient();
-                                client.SaveFaultsCompleted += new EventHandler<SaveFaultsCompletedEventArgs>(Client_SaveFaultsCompleted);
+                                client.SaveFaultsCompleted += Client_SaveFaultsCompleted;
                                 Fault faultEntitySave = faultEntity != null ? faultEntity : new Fault();
 
                                 // The save always needs at least one workflow entry, because index
@@ -104,14 +104,14 @@ namespace QuaraRel.ViewModels
                                 // The history row ties the approving user to the fault and records
                                 // the approved status; UserInfo.Id must have a value or .Value
                                 // throws.
-                                FaultHistory faultHistory = new FaultHistory() { StatusType = 1, User_Id = UserInfo.Id.Value, Fault_Id = faultEntitySave.Id, Description = EditApprovalDescription, FaultStatusType = (byte)FaultStatus.Approved };
+                                FaultHistory faultHistory = new FaultHistory() { StatusType = (byte)FaultHistoryStatuses.NoAction, User_Id = UserInfo.Id.Value, Fault_Id = faultEntitySave.Id, Description = EditApprovalDescription, FaultStatusType = (byte)FaultStatus.Approved };
 
                                 client.SaveFaultsAsync(UserInfo, faultEntitySave, ClientInfo, selectedComplaint, faultHistory);
                             }
                             catch (Exception ex)
                             {
                                 LogException.ExceptionMessage(ex);
-                                using (var dialog = UserDialogs.Instance.Loading("Please wait..."))
+                                using (UserDialogs.Instance.Loading("Please wait..."))
                                     UserDialogs.Instance.HideLoading();
                                 CanExecute = true;
                                 UserDialogLoading.ExceptionMessage(ex.Message);
@@ -145,7 +145,7 @@ namespace QuaraRel.ViewModels
         private void Client_SaveFaultsCompleted(object sender, SaveFaultsCompletedEventArgs e)
         {
             ((MobileContractClient)sender).CloseAsync();
-            using (var dialog = UserDialogs.Instance.Loading("Please wait..."))
+            using (UserDialogs.Instance.Loading("Please wait..."))
                 UserDialogs.Instance.HideLoading();
             try
             {

@@ -57,7 +57,7 @@ namespace QuaraRel.ViewModels
                             UserDialogs.Instance.ShowLoading(null);
                             // Status 5 is written to the complaint object before sending, so the
                             // passed-in instance is changed even if the save fails.
-                            selectedComplaint.ComplaintStatus_Id = 5;
+                            selectedComplaint.ComplaintStatus_Id = (int)Enum.ComplaintStatusType.Closed;
                             selectedComplaint.CloseDescription = CloseComplaintDescription;
 
                             MobileContractClient client = new MobileContractClient();

@@ -185,7 +185,7 @@ namespace QuaraRel.ViewModels
         {
             try
             {
-                if (CrossConnectivity.Current.IsConnected == true)
+                if (CrossConnectivity.Current.IsConnected)
                 {
                     UserDialogs.Instance.ShowLoading(SOLRITRAResource.PleaseWait);
                     MobileContractClient client = new MobileContractClient();

@@ -66,8 +66,7 @@ namespace QuaraRel.ViewModels
                 else
                 {
                     var dbPath = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
-                    SOLRITRADatabase _db = new SOLRITRADatabase(dbPath);
-                    _db.CreateTable();
+                    new SOLRITRADatabase(dbPath).CreateTable();
                     UserService _userService = new UserService(dbPath);
                     var userInfo = _userService.GetItemsAsync(new SQLite.SQLiteAsyncConnection(dbPath)).Result.ToList().FirstOrDefault();
                     if (userInfo != null && userInfo.IsRememberPassword)

@@ -80,7 +80,7 @@ namespace QuaraRel.ViewModels
                             Description = selectedComplaint.Description,
                             StatusType = 1,
                             User_Id = UserInfo.Id.Value,
-                            ComplaintStatusType = 6
+                            ComplaintStatusType = (byte)Enum.ComplaintStatusType.Linked
                         };
                         selectedComplaint.ParentCompRefNo = LinkComplaintNumber.Split('-')[0].Trim();
                         _client.LinkToComplaintAsync(UserInfo, ClientInfo, selectedComplaint, _complaintHistory);

@@ -56,17 +56,17 @@ namespace QuaraRel.ViewModels
 
         public MyFaultsViewModel()
         {
-            MyFaultListView();
+            LoadMyFaults();
         }
 
         /// <summary>
         /// Call the service to get fault items 
         /// </summary>
-        private void MyFaultListView()
+        private void LoadMyFaults()
         {
             // The loading dialog stays up until the completed handler hides it, or the catch below
             // if starting the call throws.
-            UserDialogs.Instance.Loading("Please wait...", null, default(string), true);
+            UserDialogs.Instance.Loading("Please wait...", null, null, true);
             try
             {
                 SOLRITRAServiceReference.MobileContractClient mobileService = new SOLRITRAServiceReference.MobileContractClient();
@@ -111,35 +111,34 @@ namespace QuaraRel.ViewModels
             {
                 // A failed call surfaces when Result is read; the exception then goes to the catch
                 // below and is reported as an alert.
-                ObservableCollection<SOLRITRAServiceReference.Fault> _collFaultsTracker = e.Result.Result;
+                ObservableCollection<SOLRITRAServiceReference.Fault> faults = e.Result.Result;
 
-                //maping
-                foreach (var item in _collFaultsTracker)
+                foreach (var item in faults)
                 {
                     // Throws if a fault has no FaultTypeInfo, which aborts the whole mapping
                     // through the catch.
-                    item._faultInformation = item.FaultTypeInfo.Name;//mapping3 Direct mapping
-                    if (_collFaultsTracker != null)//mapping2
+                    item._faultInformation = item.FaultTypeInfo.Name;
+                    if (faults != null)
                     {
                         // Status codes 1 to 5 map to display labels; any other code leaves
                         // _faultClear as the service sent it.
-                        if (item.FaultStatusType == 1)
+                        if (item.FaultStatusType == (short)Enum.FaultStatusType.New)
                         {
                             item._faultClear = "New";
                         }
-                        else if (item.FaultStatusType == 2)
+                        else if (item.FaultStatusType == (short)Enum.FaultStatusType.Opened)
                         {
                             item._faultClear = "Opened";
                         }
-                        else if (item.FaultStatusType == 3)
+                        else if (item.FaultStatusType == (short)Enum.FaultStatusType.Assigned)
                         {
                             item._faultClear = "Assigned";
                         }
-                        else if (item.FaultStatusType == 4)
+                        else if (item.FaultStatusType == (short)Enum.FaultStatusType.Resolved)
                         {
                             item._faultClear = "Resolved";
                         }
-                        else if (item.FaultStatusType == 5)
+                        else if (item.FaultStatusType == (short)Enum.FaultStatusType.Approved)
                         {
                             item._faultClear = "Approved";
                         }
@@ -148,9 +147,9 @@ namespace QuaraRel.ViewModels
 
                 // Items merge into the existing list rather than replacing it, skipping any whose
                 // _faultPrefixId is already present, so repeated loads add no duplicates.
-                if (_collFaultsTracker != null && _collFaultsTracker.Count() > 0)
+                if (faults != null && faults.Count() > 0)
                 {
-                    foreach (var item in _collFaultsTracker)
+                    foreach (var item in faults)
                     {
                         if (MyFaultsList == null)
                         {
@@ -167,7 +166,7 @@ namespace QuaraRel.ViewModels
                 }
                 // The two flags are always set as opposites, switching between the fault list and
                 // the empty message.
-                if (_collFaultsTracker.Count > 0)
+                if (faults.Count > 0)
                 {
                     IsFaultAssignedVisible = true;
                     IsNOFaultAssignedVisible = false;
@@ -203,7 +202,7 @@ namespace QuaraRel.ViewModels
                 _toggleClearedFault = value;
                 OnPropertyChanged("ToggleClearedFault");
                 MyFaultsList = null;
-                MyFaultListView();
+                LoadMyFaults();
             }
         }
         public DateTime EndDate

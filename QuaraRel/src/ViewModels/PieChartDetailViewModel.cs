@@ -86,13 +86,13 @@ namespace QuaraRel.ViewModels
                 {
                     // Status 6 opens the detail with the parent complaint reference as the first
                     // argument; every other status passes the complaint's own reference twice.
-                    if (_selectedComplaintViewItem != null && _selectedComplaintViewItem.ComplaintStatus_Id == 6)
+                    if (_selectedComplaintViewItem != null && _selectedComplaintViewItem.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Linked)
                     {
                         // PushAsync is not awaited, so the catch below only sees errors raised
                         // before the push starts, not failures inside the navigation.
                         Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(_selectedComplaintViewItem.ParentCompRefNo, _selectedComplaintViewItem.ComplaintRefNo, 0, Common.Constant.Home, "Complaint - " + _selectedComplaintViewItem.ComplaintRefNo, MapViewVisibility));
                     }
-                    else if (_selectedComplaintViewItem != null && _selectedComplaintViewItem.ComplaintStatus_Id != 6)
+                    else if (_selectedComplaintViewItem != null && _selectedComplaintViewItem.ComplaintStatus_Id != (int)Enum.ComplaintStatusType.Linked)
                     {
                         Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(_selectedComplaintViewItem.ComplaintRefNo, _selectedComplaintViewItem.ComplaintRefNo, 0, Common.Constant.Home, "Complaint - " + _selectedComplaintViewItem.ComplaintRefNo, MapViewVisibility));
                     }

@@ -7,7 +7,7 @@ using QuaraRel.SOLRITRAServiceReference;
 using QuaraRel.ViewModels.Base;
 using QuaraRel.Views;
 using Xamarin.Forms;
-using Debug = QuaraRel.Log.LogException;
+using QuaraRel.Log;
 
 namespace QuaraRel.ViewModels
 {
@@ -129,7 +129,7 @@ namespace QuaraRel.ViewModels
             {
                 // Any failure while reading the role mapping is logged and shown to the user, and
                 // whichever flags were already set stay set.
-                Debug.ExceptionMessage(ex);
+                LogException.ExceptionMessage(ex);
                 // The inner exception's message is preferred because it usually carries the
                 // underlying cause.
                 UserDialogs.Instance.Alert(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Message", "Ok");

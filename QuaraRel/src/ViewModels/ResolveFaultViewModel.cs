@@ -7,7 +7,7 @@ using QuaraRel.Common;
 using QuaraRel.SOLRITRAServiceReference;
 using QuaraRel.ViewModels.Base;
 using Xamarin.Forms;
-using Debug = QuaraRel.Log.LogException;
+using QuaraRel.Log;
 
 namespace QuaraRel.ViewModels
 {
@@ -110,7 +110,7 @@ namespace QuaraRel.ViewModels
                        {
                            UserDialogs.Instance.HideLoading();
                            CanExecute = true;
-                           Debug.ExceptionMessage(ex);
+                           LogException.ExceptionMessage(ex);
                            UserDialogs.Instance.Alert(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Message", "Ok");
                        }
                    });
@@ -153,7 +153,7 @@ namespace QuaraRel.ViewModels
             {
                 UserDialogs.Instance.HideLoading();
                 CanExecute = true;
-                Debug.ExceptionMessage(ex);
+                LogException.ExceptionMessage(ex);
                 UserDialogs.Instance.Alert(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Message", "Ok");
             }
         }

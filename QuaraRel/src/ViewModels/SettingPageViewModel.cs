@@ -3,7 +3,7 @@ using Acr.UserDialogs;
 using QuaraRel.ViewModels.Base;
 using QuaraRel.Views;
 using Xamarin.Forms;
-using Debug = QuaraRel.Log.LogException;
+using QuaraRel.Log;
 
 namespace QuaraRel.ViewModels
 {
@@ -29,7 +29,7 @@ namespace QuaraRel.ViewModels
                 _selectedLanguage = value;
                 // The locale changes before the change notification, so the new language is
                 // applied as soon as the value is set.
-                ObtainLanguage();
+                ApplyLanguage();
                 OnPropertyChanged(nameof(SelectedLanguage));
             }
         }
@@ -37,7 +37,7 @@ namespace QuaraRel.ViewModels
         /// <summary>
         /// Method to set application's language.
         /// </summary>
-        private void ObtainLanguage()
+        private void ApplyLanguage()
         {
             try
             {
@@ -56,7 +56,7 @@ namespace QuaraRel.ViewModels
 
                 Device.BeginInvokeOnMainThread(() =>
                     {
-                        using (var loading = UserDialogs.Instance.Loading("Please wait..."))
+                        using (UserDialogs.Instance.Loading("Please wait..."))
                         {
                             UserDialogs.Instance.HideLoading();
                         }
@@ -67,7 +67,7 @@ namespace QuaraRel.ViewModels
             }
             catch (Exception ex)
             {
-                Debug.ExceptionMessage(ex);
+                LogException.ExceptionMessage(ex);
                 UserDialogs.Instance.Alert(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Message", "Ok");
             }
         }

@@ -48,7 +48,7 @@ namespace QuaraRel.ViewModels
             ((MobileContractClient)sender).CloseAsync();
             // Opens a loading dialog and then hides it, which also dismisses the wait shown before
             // the call.
-            using (var loader = UserDialogs.Instance.Loading(Resources.SOLRITRAResource.PleaseWait))
+            using (UserDialogs.Instance.Loading(Resources.SOLRITRAResource.PleaseWait))
             {
                 UserDialogs.Instance.HideLoading();
             }
@@ -58,7 +58,7 @@ namespace QuaraRel.ViewModels
                 // else is reported as an invalid reference.
                 if (e.Result != null && e.Result.Result != null)
                 {
-                    ResultAsync();
+                    OpenComplaintDisplay();
                 }
                 else
                 {
@@ -72,7 +72,7 @@ namespace QuaraRel.ViewModels
             
         }
 
-        private void ResultAsync()
+        private void OpenComplaintDisplay()
         {
             // The completed event may be raised off the UI thread, so navigation is marshalled to
             // the main thread.

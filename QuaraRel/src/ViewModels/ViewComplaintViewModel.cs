@@ -28,9 +28,9 @@ namespace QuaraRel.ViewModels
 
         public ICommand Search { get; private set; }
 
-        public ViewComplaintViewModel(string Page)
+        public ViewComplaintViewModel(string pageName)
         {
-            PageName = Page;
+            PageName = pageName;
             Search = new Command(SearchCommand);
         }
 
@@ -41,7 +41,7 @@ namespace QuaraRel.ViewModels
         {
             try
             {
-                if (CrossConnectivity.Current.IsConnected == true)
+                if (CrossConnectivity.Current.IsConnected)
                 {
                     UserDialogs.Instance.ShowLoading(SOLRITRAResource.PleaseWait);
                     var client = new MobileContractClient();
@@ -161,7 +161,7 @@ namespace QuaraRel.ViewModels
                     var stack = Application.Current.MainPage.Navigation.NavigationStack;
                     if (stack[stack.Count - 1].GetType() != typeof(ComplaintFaultDetail))
                     {
-                        Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(value.ComplaintStatus_Id == 6 ? value.ParentCompRefNo : value.ComplaintRefNo, value.ComplaintRefNo, 0, PageName, "Complaint - " + value.ComplaintRefNo, true));
+                        Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(value.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Linked ? value.ParentCompRefNo : value.ComplaintRefNo, value.ComplaintRefNo, 0, PageName, "Complaint - " + value.ComplaintRefNo, true));
                     }
                 }
                 OnPropertyChanged("SelectedComplaintViewItem");
