@@ -588,8 +588,8 @@ namespace QuaraRel.ViewModels
                 locator.DesiredAccuracy = 100;
 
                 TimeSpan timespan = TimeSpan.FromMilliseconds(10000);
-                var positions = await locator.GetPositionAsync(timeout: timespan);
-                _CurentLoc = positions;
+                var position = await locator.GetPositionAsync(timeout: timespan);
+                _CurentLoc = position;
             }
             catch (Exception ex)
             {
@@ -605,8 +605,8 @@ namespace QuaraRel.ViewModels
                 locator.DesiredAccuracy = 100;
 
                 TimeSpan timespan = TimeSpan.FromMilliseconds(10000);
-                var positions = await locator.GetPositionAsync(timeout: timespan);
-                _CurentLoc = positions;
+                var position = await locator.GetPositionAsync(timeout: timespan);
+                _CurentLoc = position;
 
                 // GetPositionAsync can return null. A default Position is stored instead, so
                 // readers can always dereference _CurentLoc.
@@ -624,20 +624,20 @@ namespace QuaraRel.ViewModels
         }
 
 
-        public int SetMinAsync()
+        public int GetMinDistance()
         {
             // Any loading indicator still open is closed before distances are computed.
             UserDialogs.Instance.HideLoading();
             if (MapViewList != null && MapViewList.Count > 0)
             {
-                var sortLatLong = new List<MapViewCustomClass>();
+                var mapItems = new List<MapViewCustomClass>();
                 foreach (var item in MapViewList)
                 {
-                    sortLatLong.Add(item);
+                    mapItems.Add(item);
                 }
                 var lstDistance = new List<int>();
 
-                foreach (var item in sortLatLong)
+                foreach (var item in mapItems)
                 {
                     // Distances are measured from _CurentLoc. If no fix has arrived yet, this is a
                     // default Position, so the result is the distance from latitude 0, longitude
@@ -645,7 +645,7 @@ namespace QuaraRel.ViewModels
                     var distance = Views.Contractor.MapView.GeoCodeCalc.CalcDistance(_CurentLoc.Latitude, _CurentLoc.Longitude, item.Latitude, item.Longitude, Views.Contractor.MapView.GeoCodeCalcMeasurement.Kilometers);
                     lstDistance.Add((int)distance);
                 }
-                using (var dialog = UserDialogs.Instance.Loading("Please wait...", null, null, true))
+                using (UserDialogs.Instance.Loading("Please wait...", null, null, true))
                 {
                     UserDialogs.Instance.HideLoading();
                 }
@@ -653,7 +653,7 @@ namespace QuaraRel.ViewModels
                 // km and 4.5 km give 0 and 4, so the minimum is 0.
                 return lstDistance.Count > 0 ? lstDistance.Min() : 0;
             }
-            using (var dialog = UserDialogs.Instance.Loading("Please wait...", null, null, true))
+            using (UserDialogs.Instance.Loading("Please wait...", null, null, true))
             {
                 UserDialogs.Instance.HideLoading();
             }
@@ -661,7 +661,7 @@ namespace QuaraRel.ViewModels
             return 0;
         }
 
-        public int SetMaxAsync()
+        public int GetMaxDistance()
         {
             // LocationAwaitAsync is not awaited, so _CurentLoc may still be null when it is read
             // below.
@@ -673,19 +673,19 @@ namespace QuaraRel.ViewModels
             if (MapViewList != null && MapViewList.Count > 0)
             {
 
-                var sortLatLong = new List<MapViewCustomClass>();
+                var mapItems = new List<MapViewCustomClass>();
                 foreach (var item in MapViewList)
                 {
-                    sortLatLong.Add(item);
+                    mapItems.Add(item);
                 }
                 var lstDistance = new List<int>();
 
-                foreach (var item in sortLatLong)
+                foreach (var item in mapItems)
                 {
                     var distance = Views.Contractor.MapView.GeoCodeCalc.CalcDistance(_CurentLoc.Latitude, _CurentLoc.Longitude, item.Latitude, item.Longitude, Views.Contractor.MapView.GeoCodeCalcMeasurement.Kilometers);
                     lstDistance.Add((int)distance);
                 }
-                using (var dialog = UserDialogs.Instance.Loading("Please wait...", null, null, true))
+                using (UserDialogs.Instance.Loading("Please wait...", null, null, true))
                 {
                     UserDialogs.Instance.HideLoading();
                 }
@@ -694,7 +694,7 @@ namespace QuaraRel.ViewModels
                 // 3.2, 7.9 and 12.6 km truncate to 3, 7 and 12, giving a maximum of 13.
                 return lstDistance.Count > 0 ? lstDistance.Max() + 1 : 100;
             }
-            using (var dialog = UserDialogs.Instance.Loading("Please wait...", null, null, true))
+            using (UserDialogs.Instance.Loading("Please wait...", null, null, true))
             {
                 UserDialogs.Instance.HideLoading();
             }
@@ -704,25 +704,25 @@ namespace QuaraRel.ViewModels
             return 0;
         }
 
-        private async Task MapRouteAsync(List<MapViewCustomClass> custClass)
+        private async Task MapRouteAsync(List<MapViewCustomClass> mapItems)
         {
             UserDialogLoading.PleaseWait();
             try
             {
 
                 var locator = CrossGeolocator.Current;
-                _lstCustomMapClass = custClass;
+                _lstCustomMapClass = mapItems;
                 locator.DesiredAccuracy = 100;
 
                 TimeSpan timespan = TimeSpan.FromMilliseconds(10000);
-                var positions = await locator.GetPositionAsync(timeout: timespan);
+                var position = await locator.GetPositionAsync(timeout: timespan);
                 // The map centre is written to the backing field without raising MapCenter, so the
                 // bound map does not move on this change.
-                _mapCenter = DecimalCulture.DecimalCultureConvertLatLng(positions.Latitude, positions.Longitude);
+                _mapCenter = DecimalCulture.DecimalCultureConvertLatLng(position.Latitude, position.Longitude);
 
-                TKCustomMapPin pins = new TKCustomMapPin
+                TKCustomMapPin currentLocationPin = new TKCustomMapPin
                 {
-                    Position = DecimalCulture.DecimalCultureConvertLatLng(positions.Latitude, positions.Longitude),
+                    Position = DecimalCulture.DecimalCultureConvertLatLng(position.Latitude, position.Longitude),
                     Title = "You are here",
                     ShowCallout = true,
                     Anchor = new Point(0.7, 0.6),
@@ -733,37 +733,37 @@ namespace QuaraRel.ViewModels
 
                 // The "You are here" pin is added before the item pins, so it is always the first
                 // entry in Pins.
-                Pins.Add(pins);
+                Pins.Add(currentLocationPin);
 
 
-                foreach (var i in custClass)
+                foreach (var item in mapItems)
                 {
                     // A "C" prefix marks a complaint. A null CompRefNo throws here and is caught
                     // below, which also closes the loading dialog.
-                    if (i.CompRefNo.StartsWith("C"))
+                    if (item.CompRefNo.StartsWith("C"))
                     {
                         if (!IsHideComplaint)
                         {
                             TKCustomMapPin pin = new TKCustomMapPin
                             {
-                                Position = DecimalCulture.DecimalCultureConvertLatLng(i.Latitude, i.Longitude),
-                                Title = string.Format("Comp ref no : {0}", i.CompRefNo),
-                                Subtitle = string.Format("Address : {0}", i.Address),
+                                Position = DecimalCulture.DecimalCultureConvertLatLng(item.Latitude, item.Longitude),
+                                Title = string.Format("Comp ref no : {0}", item.CompRefNo),
+                                Subtitle = string.Format("Address : {0}", item.Address),
                                 Anchor = new Point(0.55, 0.8),
                                 ShowCallout = true,
                                 IsDraggable = false,
-                                Image = i.SeverityType == 3 ? "minorcomplaintpinsmall.png" : i.SeverityType == 2 ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
+                                Image = item.SeverityType == (int)Enum.SeverityType.Minor ? "minorcomplaintpinsmall.png" : item.SeverityType == (int)Enum.SeverityType.Major ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
                             };
 
                             // A pin is added only when the switch for its severity is on.
                             // Severities outside 1 to 3 are never added in this method.
-                            if (IsCritical && i.SeverityType == 1)
+                            if (IsCritical && item.SeverityType == (int)Enum.SeverityType.Critical)
                                 Pins.Add(pin);
 
-                            if (IsMajor && i.SeverityType == 2)
+                            if (IsMajor && item.SeverityType == (int)Enum.SeverityType.Major)
                                 Pins.Add(pin);
 
-                            if (IsMinor && i.SeverityType == 3)
+                            if (IsMinor && item.SeverityType == (int)Enum.SeverityType.Minor)
                                 Pins.Add(pin);
                         }
                     }
@@ -773,21 +773,21 @@ namespace QuaraRel.ViewModels
                         {
                             TKCustomMapPin pin = new TKCustomMapPin
                             {
-                                Position = DecimalCulture.DecimalCultureConvertLatLng(i.Latitude, i.Longitude),
-                                Title = string.Format("Fault Ref no : {0}", i.CompRefNo),
-                                Subtitle = string.Format("Fault Type : {0}", i.FaultType),
+                                Position = DecimalCulture.DecimalCultureConvertLatLng(item.Latitude, item.Longitude),
+                                Title = string.Format("Fault Ref no : {0}", item.CompRefNo),
+                                Subtitle = string.Format("Fault Type : {0}", item.FaultType),
                                 Anchor = new Point(0.55, 0.8),
                                 ShowCallout = true,
                                 IsDraggable = false,
-                                Image = i.SeverityType == 3 ? "minorfaultpinsmall.png" : i.SeverityType == 2 ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
+                                Image = item.SeverityType == (int)Enum.SeverityType.Minor ? "minorfaultpinsmall.png" : item.SeverityType == (int)Enum.SeverityType.Major ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
                             };
-                            if (IsCritical && i.SeverityType == 1)
+                            if (IsCritical && item.SeverityType == (int)Enum.SeverityType.Critical)
                                 Pins.Add(pin);
 
-                            if (IsMajor && i.SeverityType == 2)
+                            if (IsMajor && item.SeverityType == (int)Enum.SeverityType.Major)
                                 Pins.Add(pin);
 
-                            if (IsMinor && i.SeverityType == 3)
+                            if (IsMinor && item.SeverityType == (int)Enum.SeverityType.Minor)
                                 Pins.Add(pin);
                         }
                     }
@@ -795,14 +795,14 @@ namespace QuaraRel.ViewModels
 
                 // An empty Loading dialog is opened and disposed only to run HideLoading. This
                 // closes the PleaseWait indicator on both the success path and the failure path.
-                using (var dialog = UserDialogs.Instance.Loading("Please wait...", null, null, true))
+                using (UserDialogs.Instance.Loading("Please wait...", null, null, true))
                 {
                     UserDialogs.Instance.HideLoading();
                 }
             }
             catch (Exception ex)
             {
-                using (var dialog = UserDialogs.Instance.Loading("Please wait...", null, null, true))
+                using (UserDialogs.Instance.Loading("Please wait...", null, null, true))
                 {
                     UserDialogs.Instance.HideLoading();
                 }
@@ -813,27 +813,27 @@ namespace QuaraRel.ViewModels
         /// This builds pins without a location fix and without the severity or hide switches, so
         /// every item in the list gets a pin.
         /// </summary>
-        private async Task MapRouteAsyncOnlyPins(List<MapViewCustomClass> custClass)
+        private async Task MapRouteAsyncOnlyPins(List<MapViewCustomClass> mapItems)
         {
             UserDialogLoading.PleaseWait();
             try
             {
 
-                _lstCustomMapClass = custClass;
+                _lstCustomMapClass = mapItems;
 
-                foreach (MapViewCustomClass i in custClass)
+                foreach (MapViewCustomClass item in mapItems)
                 {
-                    if (i.CompRefNo.StartsWith("C"))
+                    if (item.CompRefNo.StartsWith("C"))
                     {
                         TKCustomMapPin pin = new TKCustomMapPin
                         {
-                            Position = DecimalCulture.DecimalCultureConvertLatLng(i.Latitude, i.Longitude),
-                            Title = string.Format("Comp ref no : {0}", i.CompRefNo),
-                            Subtitle = string.Format("Address : {0}", i.Address),
+                            Position = DecimalCulture.DecimalCultureConvertLatLng(item.Latitude, item.Longitude),
+                            Title = string.Format("Comp ref no : {0}", item.CompRefNo),
+                            Subtitle = string.Format("Address : {0}", item.Address),
                             ShowCallout = true,
                             IsDraggable = false,
                             Anchor = new Point(0.55, 0.8),
-                            Image = i.SeverityType == 1 ? "criticalcomplaintpinsmall.png" : i.SeverityType == 2 ? "majorcomplaintpinsmall.png" : "minorcomplaintpinsmall.png"
+                            Image = item.SeverityType == (int)Enum.SeverityType.Critical ? "criticalcomplaintpinsmall.png" : item.SeverityType == (int)Enum.SeverityType.Major ? "majorcomplaintpinsmall.png" : "minorcomplaintpinsmall.png"
                         };
 
                         Pins.Add(pin);
@@ -844,27 +844,27 @@ namespace QuaraRel.ViewModels
                     {
                         TKCustomMapPin pin = new TKCustomMapPin
                         {
-                            Position = DecimalCulture.DecimalCultureConvertLatLng(i.Latitude, i.Longitude),
-                            Title = string.Format("Fault Ref no : {0}", i.CompRefNo),
-                            Subtitle = string.Format("Fault Type : {0}", i.FaultType),
+                            Position = DecimalCulture.DecimalCultureConvertLatLng(item.Latitude, item.Longitude),
+                            Title = string.Format("Fault Ref no : {0}", item.CompRefNo),
+                            Subtitle = string.Format("Fault Type : {0}", item.FaultType),
                             ShowCallout = true,
                             IsDraggable = false,
                             Anchor = new Point(0.55, 0.8),
-                            Image = i.SeverityType == 3 ? "minorfaultpinsmall.png" : i.SeverityType == 2 ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
+                            Image = item.SeverityType == (int)Enum.SeverityType.Minor ? "minorfaultpinsmall.png" : item.SeverityType == (int)Enum.SeverityType.Major ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
                         };
 
                         Pins.Add(pin);
                     }
 
                 }
-                using (var dialog = UserDialogs.Instance.Loading("Please wait...", null, null, true))
+                using (UserDialogs.Instance.Loading("Please wait...", null, null, true))
                 {
                     UserDialogs.Instance.HideLoading();
                 }
             }
             catch (Exception ex)
             {
-                using (var dialog = UserDialogs.Instance.Loading("Please wait...", null, null, true))
+                using (UserDialogs.Instance.Loading("Please wait...", null, null, true))
                 {
                     UserDialogs.Instance.HideLoading();
                 }
@@ -902,20 +902,20 @@ namespace QuaraRel.ViewModels
                 ClearMap = new Command(ClearFilterMap);
                 BtnCriticalCommand = new Command(BtnExecuteCriticalCommand);
 
-                var gpsStatus = GpsStatusCheck.IsGpsEnabled();
+                var isGpsEnabled = GpsStatusCheck.IsGpsEnabled();
                 // The collections are created here; the page adds the pins, so they are drawn once.
                 Pins = new ObservableCollection<TKCustomMapPin>();
                 _circles = new ObservableCollection<TKCircle>();
                 Routes = new ObservableCollection<TKRoute>();
                 MapViewList = _lstCustomMapClass = mapViewList;
-                if (gpsStatus)
+                if (isGpsEnabled)
                 {
                   // LocationAsync is not awaited; it takes the fix the distance filter measures from.
                   LocationAsync();
                 }
                 else
                 {
-                    using (var dialog = UserDialogs.Instance.Loading("Please wait...", null, null, true))
+                    using (UserDialogs.Instance.Loading("Please wait...", null, null, true))
                     {
                         UserDialogs.Instance.HideLoading();
                     }
@@ -1017,32 +1017,32 @@ namespace QuaraRel.ViewModels
                 // The IsCritical, IsMajor and IsMinor switches are checked after the distance and
                 // popup filters. An item is dropped if its severity's switch is off. Severity 0 is
                 // never dropped here.
-                foreach (var i in filteredList)
+                foreach (var item in filteredList)
                 {
-                    if (!IsCritical && i.SeverityType == 1)
+                    if (!IsCritical && item.SeverityType == (int)Enum.SeverityType.Critical)
                         continue;
 
-                    if (!IsMajor && i.SeverityType == 2)
+                    if (!IsMajor && item.SeverityType == (int)Enum.SeverityType.Major)
                         continue;
 
-                    if (!IsMinor && i.SeverityType == 3)
+                    if (!IsMinor && item.SeverityType == (int)Enum.SeverityType.Minor)
                         continue;
 
                     // Reference numbers starting with "C" are complaints and all others are
                     // faults. The two hide flags are mutually exclusive, as their setters enforce.
-                    if (i.CompRefNo.StartsWith("C"))
+                    if (item.CompRefNo.StartsWith("C"))
                     {
                         if (!IsHideComplaint)
                         {
                             TKCustomMapPin pin = new TKCustomMapPin
                             {
-                                Position = DecimalCulture.DecimalCultureConvertLatLng(i.Latitude, i.Longitude),
-                                Title = string.Format("Comp ref no : {0}", i.CompRefNo),
-                                Subtitle = string.Format("Address : {0}", i.Address),
+                                Position = DecimalCulture.DecimalCultureConvertLatLng(item.Latitude, item.Longitude),
+                                Title = string.Format("Comp ref no : {0}", item.CompRefNo),
+                                Subtitle = string.Format("Address : {0}", item.Address),
                                 ShowCallout = true,
                                 IsDraggable = false,
                                 Anchor = new Point(0.55, 0.8),
-                                Image = i.SeverityType == 3 ? "minorcomplaintpinsmall.png" : i.SeverityType == 2 ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
+                                Image = item.SeverityType == (int)Enum.SeverityType.Minor ? "minorcomplaintpinsmall.png" : item.SeverityType == (int)Enum.SeverityType.Major ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
                             };
 
                             Pins.Add(pin);
@@ -1052,13 +1052,13 @@ namespace QuaraRel.ViewModels
                     {
                         TKCustomMapPin pin = new TKCustomMapPin
                         {
-                            Position = DecimalCulture.DecimalCultureConvertLatLng(i.Latitude, i.Longitude),
-                            Title = string.Format("Fault Ref no : {0}", i.CompRefNo),
-                            Subtitle = string.Format("Fault Type : {0}", i.FaultType),
+                            Position = DecimalCulture.DecimalCultureConvertLatLng(item.Latitude, item.Longitude),
+                            Title = string.Format("Fault Ref no : {0}", item.CompRefNo),
+                            Subtitle = string.Format("Fault Type : {0}", item.FaultType),
                             ShowCallout = true,
                             IsDraggable = false,
                             Anchor = new Point(0.55, 0.8),
-                            Image = i.SeverityType == 3 ? "minorfaultpinsmall.png" : i.SeverityType == 2 ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
+                            Image = item.SeverityType == (int)Enum.SeverityType.Minor ? "minorfaultpinsmall.png" : item.SeverityType == (int)Enum.SeverityType.Major ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
                         };
 
                         Pins.Add(pin);
@@ -1256,7 +1256,7 @@ namespace QuaraRel.ViewModels
                     // The severity name is mapped to a code: "None" is 0, "Critical" is 1, "Major"
                     // is 2, and any other name is 3. The image is chosen from that code, and codes
                     // 0 and 1 both show the critical image.
-                    severity = item.SeverityTypeName == "None" ? 0 : item.SeverityTypeName == "Critical" ? 1 : item.SeverityTypeName == "Major" ? 2 : 3;
+                    severity = item.SeverityTypeName == "None" ? (int)Enum.SeverityType.None : item.SeverityTypeName == "Critical" ? (int)Enum.SeverityType.Critical : item.SeverityTypeName == "Major" ? (int)Enum.SeverityType.Major : (int)Enum.SeverityType.Minor;
                     TKCustomMapPin pin = new TKCustomMapPin
                     {
                         Position = DecimalCulture.DecimalCultureConvertLatLng(item.Latitude, item.Longitude),
@@ -1264,7 +1264,7 @@ namespace QuaraRel.ViewModels
                         Subtitle = string.Format("Address : {0}", item.Location),
                         ShowCallout = true,
                         IsDraggable = false,
-                        Image = severity == 3 ? "minorcomplaintpinsmall.png" : severity == 2 ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
+                        Image = severity == (int)Enum.SeverityType.Minor ? "minorcomplaintpinsmall.png" : severity == (int)Enum.SeverityType.Major ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
                     };
 
                     Pins.Add(pin);
@@ -1278,7 +1278,7 @@ namespace QuaraRel.ViewModels
                         Subtitle = string.Format("Fault Type : {0}", item.Location),
                         ShowCallout = true,
                         IsDraggable = false,
-                        Image = severity == 3 ? "minorfaultpinsmall.png" : severity == 2 ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
+                        Image = severity == (int)Enum.SeverityType.Minor ? "minorfaultpinsmall.png" : severity == (int)Enum.SeverityType.Major ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
                     };
 
                     Pins.Add(pin);
@@ -1307,7 +1307,7 @@ namespace QuaraRel.ViewModels
                         Subtitle = string.Format("Address : {0}", item.Location),
                         ShowCallout = true,
                         IsDraggable = false,
-                        Image = severity == 3 ? "minorcomplaintpinsmall.png" : severity == 2 ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
+                        Image = severity == (int)Enum.SeverityType.Minor ? "minorcomplaintpinsmall.png" : severity == (int)Enum.SeverityType.Major ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
                     };
 
                     Pins.Add(pin);
@@ -1321,7 +1321,7 @@ namespace QuaraRel.ViewModels
                         Subtitle = string.Format("Fault Type : {0}", item.Type),
                         ShowCallout = true,
                         IsDraggable = false,
-                        Image = severity == 3 ? "minorfaultpinsmall.png" : severity == 2 ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
+                        Image = severity == (int)Enum.SeverityType.Minor ? "minorfaultpinsmall.png" : severity == (int)Enum.SeverityType.Major ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
                     };
 
                     Pins.Add(pin);
@@ -1345,7 +1345,7 @@ namespace QuaraRel.ViewModels
                     Subtitle = string.Format("Fault Type : {0}", item.FaultTypeInfo.Name),
                     ShowCallout = true,
                     IsDraggable = false,
-                    Image = item.FaultTypeInfo.SeverityType == 3 ? "minorfaultpinsmall.png" : item.FaultTypeInfo.SeverityType == 2 ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
+                    Image = item.FaultTypeInfo.SeverityType == (byte)Enum.SeverityType.Minor ? "minorfaultpinsmall.png" : item.FaultTypeInfo.SeverityType == (byte)Enum.SeverityType.Major ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
                 };
 
                 Pins.Add(pin);
@@ -1606,7 +1606,7 @@ namespace QuaraRel.ViewModels
         {
             get
             {
-                return new Command<Position>((Position positon) =>
+                return new Command<Position>((Position position) =>
                     {
                         
                     });
@@ -1848,7 +1848,6 @@ namespace QuaraRel.ViewModels
                     Lines = new ObservableCollection<TKPolyline>();
                     // The new Lines collection must exist before lines are added, because _lines
                     // starts as null.
-                    ;
 
                     var line = new TKPolyline
                     {
@@ -1959,21 +1958,20 @@ namespace QuaraRel.ViewModels
 
         public async void ExecuteFilterCommandAsync()
         {
-            var gpsStatusCheck = GpsStatusCheck.IsGpsEnabled();
+            var isGpsEnabled = GpsStatusCheck.IsGpsEnabled();
             // On the All Complaints and All Faults map pages, the filter popup needs GPS because
             // it filters by distance. Without GPS, the user is offered a way to enable it instead
             // of the popup.
-            if (PageName == "MapView(All Complaints)" || PageName == "MapView(All Faults)")
+            if (PageName == Common.Constant.MapViewAllComplaints || PageName == Common.Constant.MapViewAllFaults)
             {
-                if (gpsStatusCheck)
+                if (isGpsEnabled)
                     await Application.Current.MainPage.Navigation.PushPopupAsync(new FilterPage(this));
                 else
                 {
                     var answer = await UserDialogs.Instance.ActionSheetAsync("We recommend enabling GPS to filter.", "Cancel", "Okay");
                     if (answer == "Okay")
                     {
-                        Helpers.IFileHelper _locator = DependencyService.Get<Helpers.IFileHelper>();
-                        _locator.EnableGps();
+                        DependencyService.Get<Helpers.IFileHelper>().EnableGps();
                     }
                 }
             }
@@ -2005,11 +2003,9 @@ namespace QuaraRel.ViewModels
                 locator.DesiredAccuracy = 100;
 
                 TimeSpan timespan = TimeSpan.FromMilliseconds(10000);
-                var positions = await locator.GetPositionAsync(timeout: timespan);
-                var lat = positions.Latitude;
-                var lng = positions.Longitude;
+                var position = await locator.GetPositionAsync(timeout: timespan);
                 // The centre is set on the backing field only, so no MapCenter change is raised.
-                _mapCenter = new Position(lat, lng);
+                _mapCenter = new Position(position.Latitude, position.Longitude);
                 
             }
             catch (Exception ex)

@@ -93,8 +93,8 @@ namespace QuaraRel.Views
                                     {
                                         // The computed range is stored on the view model, so a
                                         // later open after a search can restore it.
-                                        int valMax = mapVM.SliderMaximum = mapVM.SetMaxAsync();
-                                        int valMin = mapVM.SliderMinimum = mapVM.SetMinAsync();
+                                        int valMax = mapVM.SliderMaximum = mapVM.GetMaxDistance();
+                                        int valMin = mapVM.SliderMinimum = mapVM.GetMinDistance();
                                         hundred.Text = valMax + " KM";
                                         zero.Text = valMin + " KM";
                                         lblSliderValue.Text = "Distance : " + valMax + " KM";

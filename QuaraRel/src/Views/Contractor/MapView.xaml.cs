@@ -49,8 +49,8 @@ namespace QuaraRel.Views.Contractor
                     CompRefNo = _selectedComplaint.ComplaintRefNo,
                     FaultType = _selectedComplaint.FaultTypeInfo.Name,
                     Address = _selectedComplaint.Location,
-                    Latitude = DecimalCulture1(_selectedComplaint.Latitude),
-                    Longitude = DecimalCulture1(_selectedComplaint.Longitude),
+                    Latitude = ParseCoordinate(_selectedComplaint.Latitude),
+                    Longitude = ParseCoordinate(_selectedComplaint.Longitude),
                 });
                 // The raw strings are kept for CreateView, which takes the min and max of these
                 // lists to size the map.
@@ -65,8 +65,8 @@ namespace QuaraRel.Views.Contractor
                     SeverityType = _selectedFault.FaultTypeInfo.SeverityType,
                     CompRefNo = _selectedFault._faultPrefixId,
                     FaultType = _selectedFault.FaultTypeInfo.Name,
-                    Latitude = DecimalCulture1(_selectedFault.Intersection.Latitude),
-                    Longitude = DecimalCulture1(_selectedFault.Intersection.Longitude),
+                    Latitude = ParseCoordinate(_selectedFault.Intersection.Latitude),
+                    Longitude = ParseCoordinate(_selectedFault.Intersection.Longitude),
                 });
                 latitudes.Add(_selectedFault.Intersection.Latitude);
                 longitudes.Add(_selectedFault.Intersection.Longitude);
@@ -79,15 +79,15 @@ namespace QuaraRel.Views.Contractor
             // value.
             string pageType = PageName == Constant.Home ? Constant.MapViewRecentComplaints : PageName == Constant.AllComplaints ? Constant.MapViewAllComplaints : PageName == Constant.MyComplaints ? Constant.MapViewMyComplaints : PageName == Constant.AllFaults ? Constant.MapViewAllFaults : PageName == Constant.MyFaults ? Constant.MapViewMyFaults : PageName == Constant.AssignedFaults ? Constant.MapViewAssignedFaults : PageName;
             BindingContext = new MapViewViewModel(LstMapView, pageType);
-            MapViewViewModel objSelected = BindingContext as MapViewViewModel;
+            MapViewViewModel mapViewModel = BindingContext as MapViewViewModel;
             bool isGpsEnabled = GpsStatusCheck.IsGpsEnabled();
             // CurLocation is non-zero only if CreateView obtained a fix. Otherwise no "You are
             // here" pin is created. This branch also replaces Pins with an empty collection before
             // adding the position pin.
             if (isGpsEnabled && CurLocation.Latitude != 0 && CurLocation.Longitude != 0)
             {
-                objSelected.Pins = new ObservableCollection<TKCustomMapPin>();
-                var pin1 = new TKCustomMapPin
+                mapViewModel.Pins = new ObservableCollection<TKCustomMapPin>();
+                var currentLocationPin = new TKCustomMapPin
                 {
                     Position = DecimalCulture.DecimalCultureConvertLatLng(CurLocation.Latitude, CurLocation.Longitude),
                     Title = "You are here",
@@ -96,9 +96,9 @@ namespace QuaraRel.Views.Contractor
                     IsDraggable = false,
                     Image = "manimage.png"
                 };
-                if (!objSelected.Pins.Any(i => i == pin1))
+                if (!mapViewModel.Pins.Any(i => i == currentLocationPin))
                 {
-                    objSelected.Pins.Add(pin1);
+                    mapViewModel.Pins.Add(currentLocationPin);
                 }
             }
             // The fault is checked first. When both a complaint and a fault are given, the fault
@@ -114,11 +114,11 @@ namespace QuaraRel.Views.Contractor
                     ShowCallout = true,
                     IsDraggable = false,
                     Anchor = new Xamarin.Forms.Point(0.55, 0.8),
-                    Image = _selectedFault.FaultTypeInfo.SeverityType == 3 ? "minorfaultpinsmall.png" : _selectedFault.FaultTypeInfo.SeverityType == 2 ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png",
+                    Image = _selectedFault.FaultTypeInfo.SeverityType == (byte)Enum.SeverityType.Minor ? "minorfaultpinsmall.png" : _selectedFault.FaultTypeInfo.SeverityType == (byte)Enum.SeverityType.Major ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png",
                 };
-                if (!objSelected.Pins.Any(i => i == pin))
+                if (!mapViewModel.Pins.Any(i => i == pin))
                 {
-                    objSelected.Pins.Add(pin);
+                    mapViewModel.Pins.Add(pin);
                 }
             }
             else if (_selectedComplaint != null && _selectedComplaint.FaultTypeInfo != null)
@@ -131,16 +131,16 @@ namespace QuaraRel.Views.Contractor
                     ShowCallout = true,
                     IsDraggable = false,
                     Anchor = new Xamarin.Forms.Point(0.55, 0.8),
-                    Image = _selectedComplaint.FaultTypeInfo.SeverityType == 3 ? "minorcomplaintpinsmall.png" : _selectedComplaint.FaultTypeInfo.SeverityType == 2 ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
+                    Image = _selectedComplaint.FaultTypeInfo.SeverityType == (byte)Enum.SeverityType.Minor ? "minorcomplaintpinsmall.png" : _selectedComplaint.FaultTypeInfo.SeverityType == (byte)Enum.SeverityType.Major ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
                 };
-                if (!objSelected.Pins.Any(i => i == pin))
+                if (!mapViewModel.Pins.Any(i => i == pin))
                 {
-                    objSelected.Pins.Add(pin);
+                    mapViewModel.Pins.Add(pin);
                 }
             }
             // The pins are re-wrapped in a new collection, so the map's CustomPins binding is
             // handed a fresh instance after all the additions.
-            objSelected.Pins = new ObservableCollection<TKCustomMapPin>(objSelected.Pins);
+            mapViewModel.Pins = new ObservableCollection<TKCustomMapPin>(mapViewModel.Pins);
             btnShowTraffic.IsVisible = true;
             btnShowRoute.IsVisible = false;
             ListViewImage.IsVisible = false;
@@ -165,7 +165,7 @@ namespace QuaraRel.Views.Contractor
 
                 this.ToolbarItems.Add(new ToolbarItem
                 {
-                    Icon = (FileImageSource)"ralnonologo.png",
+                    Icon = "ralnonologo.png",
                 });
 
                 // If no known view-model type matches, all four fields stay null. The map then
@@ -202,8 +202,8 @@ namespace QuaraRel.Views.Contractor
                                 CompRefNo = item.RefNo,
                                 FaultType = item.Type,
                                 Address = item.Location,
-                                Latitude = !string.IsNullOrEmpty(item.Latitude) ? DecimalCulture1(item.Latitude) : 0,
-                                Longitude = !string.IsNullOrEmpty(item.Longitude) ? DecimalCulture1(item.Longitude) : 0,
+                                Latitude = !string.IsNullOrEmpty(item.Latitude) ? ParseCoordinate(item.Latitude) : 0,
+                                Longitude = !string.IsNullOrEmpty(item.Longitude) ? ParseCoordinate(item.Longitude) : 0,
                             });
                             latitudes.Add(item.Latitude);
                             longitudes.Add(item.Longitude);
@@ -223,8 +223,8 @@ namespace QuaraRel.Views.Contractor
                                 CompRefNo = item.ComplaintRefNo,
                                 FaultType = item.FaultTypeInfo.Name,
                                 Address = item.Location,
-                                Latitude = !string.IsNullOrEmpty(item.Latitude) ? DecimalCulture1(item.Latitude) : 0,
-                                Longitude = !string.IsNullOrEmpty(item.Longitude) ? DecimalCulture1(item.Longitude) : 0,
+                                Latitude = !string.IsNullOrEmpty(item.Latitude) ? ParseCoordinate(item.Latitude) : 0,
+                                Longitude = !string.IsNullOrEmpty(item.Longitude) ? ParseCoordinate(item.Longitude) : 0,
                             });
                             latitudes.Add(item.Latitude);
                             longitudes.Add(item.Longitude);
@@ -246,8 +246,8 @@ namespace QuaraRel.Views.Contractor
                                     SeverityType = item.FaultTypeInfo.SeverityType,
                                     CompRefNo = item._faultPrefixId,
                                     FaultType = item.FaultTypeInfo.Name,
-                                    Latitude = item.Intersection != null && !string.IsNullOrEmpty(item.Intersection.Latitude) ? DecimalCulture1(item.Intersection.Latitude) : 0,
-                                    Longitude = item.Intersection != null && !string.IsNullOrEmpty(item.Intersection.Longitude) ? DecimalCulture1(item.Intersection.Longitude) : 0,
+                                    Latitude = item.Intersection != null && !string.IsNullOrEmpty(item.Intersection.Latitude) ? ParseCoordinate(item.Intersection.Latitude) : 0,
+                                    Longitude = item.Intersection != null && !string.IsNullOrEmpty(item.Intersection.Longitude) ? ParseCoordinate(item.Intersection.Longitude) : 0,
                                 });
                                 latitudes.Add(item.Intersection.Latitude);
                                 longitudes.Add(item.Intersection.Longitude);
@@ -259,12 +259,12 @@ namespace QuaraRel.Views.Contractor
                     CreateView();
                     string pageType = PageName == Constant.Home ? Constant.MapViewRecentComplaints : PageName == Constant.AllComplaints ? Constant.MapViewAllComplaints : PageName == Constant.MyComplaints ? Constant.MapViewMyComplaints : PageName == Constant.AllFaults ? Constant.MapViewAllFaults : PageName == Constant.MyFaults ? Constant.MapViewMyFaults : PageName == Constant.AssignedFaults ? Constant.MapViewAssignedFaults : PageName;
                     BindingContext = new MapViewViewModel(LstMapView, pageType);
-                    MapViewViewModel objSelected = BindingContext as MapViewViewModel;
+                    MapViewViewModel mapViewModel = BindingContext as MapViewViewModel;
                     bool isGpsEnabled = GpsStatusCheck.IsGpsEnabled();
                     if (isGpsEnabled && CurLocation.Latitude != 0 && CurLocation.Longitude != 0)
                     {
-                        objSelected.Pins = new ObservableCollection<TKCustomMapPin>();
-                        var pin1 = new TKCustomMapPin
+                        mapViewModel.Pins = new ObservableCollection<TKCustomMapPin>();
+                        var currentLocationPin = new TKCustomMapPin
                         {
                             Position = DecimalCulture.DecimalCultureConvertLatLng(CurLocation.Latitude, CurLocation.Longitude),
                             Title = "You are here",
@@ -273,9 +273,9 @@ namespace QuaraRel.Views.Contractor
                             IsDraggable = false,
                             Image = "manimage.png"
                         };
-                        if (!objSelected.Pins.Any(i => i == pin1))
+                        if (!mapViewModel.Pins.Any(i => i == currentLocationPin))
                         {
-                            objSelected.Pins.Add(pin1);
+                            mapViewModel.Pins.Add(currentLocationPin);
                         }
                     }
                     foreach (var item in LstMapView)
@@ -293,11 +293,11 @@ namespace QuaraRel.Views.Contractor
                                 ShowCallout = true,
                                 IsDraggable = false,
                                 Anchor = new Xamarin.Forms.Point(0.55, 0.8),
-                                Image = item.SeverityType == 3 ? "minorcomplaintpinsmall.png" : item.SeverityType == 2 ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
+                                Image = item.SeverityType == (int)Enum.SeverityType.Minor ? "minorcomplaintpinsmall.png" : item.SeverityType == (int)Enum.SeverityType.Major ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
                             };
-                            if (!objSelected.Pins.Any(i => i == pin))
+                            if (!mapViewModel.Pins.Any(i => i == pin))
                             {
-                                objSelected.Pins.Add(pin);
+                                mapViewModel.Pins.Add(pin);
                             }
                         }
                         else
@@ -310,17 +310,17 @@ namespace QuaraRel.Views.Contractor
                                 ShowCallout = true,
                                 IsDraggable = false,
                                 Anchor = new Xamarin.Forms.Point(0.55, 0.8),
-                                Image = item.SeverityType == 3 ? "minorfaultpinsmall.png" : item.SeverityType == 2 ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
+                                Image = item.SeverityType == (int)Enum.SeverityType.Minor ? "minorfaultpinsmall.png" : item.SeverityType == (int)Enum.SeverityType.Major ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
                             };
-                            if (!objSelected.Pins.Any(i => i == pin))
+                            if (!mapViewModel.Pins.Any(i => i == pin))
                             {
-                                objSelected.Pins.Add(pin);
+                                mapViewModel.Pins.Add(pin);
                             }
                         }
                     }
                     // Same as in the other constructor. A new instance is assigned after the pins
                     // are built.
-                    objSelected.Pins = new ObservableCollection<TKCustomMapPin>(objSelected.Pins);
+                    mapViewModel.Pins = new ObservableCollection<TKCustomMapPin>(mapViewModel.Pins);
                 Title = "Map View";
             }
             catch (Exception ex)
@@ -338,16 +338,16 @@ namespace QuaraRel.Views.Contractor
             {
                 // When no coordinates were collected, a fixed fallback box is used, so the map
                 // still gets a non-empty region.
-                string minLat = latitudes != null && latitudes.Count > 0 ? latitudes.Where(c => !string.IsNullOrEmpty(c)).OrderBy(DecimalCulture1).FirstOrDefault() : "-29.858680";
-                string maxLat = latitudes != null && latitudes.Count > 0 ? latitudes.Where(c => !string.IsNullOrEmpty(c)).OrderBy(DecimalCulture1).LastOrDefault() : "-29.752955";
-                string minLon = longitudes != null && longitudes.Count > 0 ? longitudes.Where(c => !string.IsNullOrEmpty(c)).OrderBy(DecimalCulture1).FirstOrDefault() : "31.021840";
-                string maxLon = longitudes != null && longitudes.Count > 0 ? longitudes.Where(c => !string.IsNullOrEmpty(c)).OrderBy(DecimalCulture1).LastOrDefault() : "31.037810";
+                string minLat = latitudes != null && latitudes.Count > 0 ? latitudes.Where(c => !string.IsNullOrEmpty(c)).OrderBy(ParseCoordinate).FirstOrDefault() : "-29.858680";
+                string maxLat = latitudes != null && latitudes.Count > 0 ? latitudes.Where(c => !string.IsNullOrEmpty(c)).OrderBy(ParseCoordinate).LastOrDefault() : "-29.752955";
+                string minLon = longitudes != null && longitudes.Count > 0 ? longitudes.Where(c => !string.IsNullOrEmpty(c)).OrderBy(ParseCoordinate).FirstOrDefault() : "31.021840";
+                string maxLon = longitudes != null && longitudes.Count > 0 ? longitudes.Where(c => !string.IsNullOrEmpty(c)).OrderBy(ParseCoordinate).LastOrDefault() : "31.037810";
                 // Empty coordinates are left out of the box; with none left, or text that can't be
-                // parsed, the value becomes 0, through DecimalCulture1.
-                double dminlat = !string.IsNullOrEmpty(minLat) ? DecimalCulture1(minLat) : 0;
-                double dmaxlat = !string.IsNullOrEmpty(maxLat) ? DecimalCulture1(maxLat) : 0;
-                double dminlon = !string.IsNullOrEmpty(minLon) ? DecimalCulture1(minLon) : 0;
-                double dmaxlon = !string.IsNullOrEmpty(maxLon) ? DecimalCulture1(maxLon) : 0;
+                // parsed, the value becomes 0, through ParseCoordinate.
+                double dminlat = !string.IsNullOrEmpty(minLat) ? ParseCoordinate(minLat) : 0;
+                double dmaxlat = !string.IsNullOrEmpty(maxLat) ? ParseCoordinate(maxLat) : 0;
+                double dminlon = !string.IsNullOrEmpty(minLon) ? ParseCoordinate(minLon) : 0;
+                double dmaxlon = !string.IsNullOrEmpty(maxLon) ? ParseCoordinate(maxLon) : 0;
                 // The map centre is the midpoint of the bounding box. With the fallback values,
                 // (-29.858680 + -29.752955) / 2 = -29.8058175 and (31.021840 + 31.037810) / 2 =
                 // 31.029825.
@@ -372,8 +372,6 @@ namespace QuaraRel.Views.Contractor
                         var position = Task.Run(async () => await locator.GetPositionAsync(ts)).Result;
                         if (position != null)
                         {
-                            double Lat = position.Latitude;
-                            double Lng = position.Longitude;
                             CurLocation = position;
                         }
                     }
@@ -507,16 +505,16 @@ namespace QuaraRel.Views.Contractor
                             }
                         }
                     }
-                    catch (Exception message)
+                    catch (Exception ex)
                     {
                         UserDialogs.Instance.HideLoading();
-                        LogException.ExceptionMessage(message);
+                        LogException.ExceptionMessage(ex);
                     }
                 }
-                catch (Exception ee)
+                catch (Exception ex)
                 {
                     UserDialogs.Instance.HideLoading();
-                    LogException.ExceptionMessage(ee);
+                    LogException.ExceptionMessage(ex);
                 }
                 // ListViewImage stays disabled for two seconds after the work, so repeated taps
                 // don't start overlapping route loads.
@@ -530,7 +528,7 @@ namespace QuaraRel.Views.Contractor
             try
             {
                 objVM.Routes.Clear();
-                var _routes = new ObservableCollection<TKRoute>();
+                var routes = new ObservableCollection<TKRoute>();
                 if (objVM.Pins == null)
                 {
                     objVM.Pins = new ObservableCollection<TKCustomMapPin>();
@@ -571,16 +569,16 @@ namespace QuaraRel.Views.Contractor
                 objVM.Pins = new ObservableCollection<TKCustomMapPin>(objVM.Pins.Distinct().ToList());
                 for (int i = 0; i < objVM.Pins.Count; i++)
                 {
-                    TKCustomMapPin pins = objVM.Pins[i];
+                    TKCustomMapPin pin = objVM.Pins[i];
                     
                     // A pin gets a route only when both its latitude and its longitude differ from
                     // the current location. This excludes the user's own pin. It also excludes any
                     // pin that shares exactly one coordinate with the user.
-                    if (CurLocation.Latitude != pins.Position.Latitude && CurLocation.Longitude != pins.Position.Longitude)
+                    if (CurLocation.Latitude != pin.Position.Latitude && CurLocation.Longitude != pin.Position.Longitude)
                     {
                         Color curColor = Color.Gray;
 
-                        if (pins.Image is FileImageSource fileImageSource && !string.IsNullOrEmpty(fileImageSource.File))
+                        if (pin.Image is FileImageSource fileImageSource && !string.IsNullOrEmpty(fileImageSource.File))
                         {
                             // The route colour comes from the pin image file name: minor is
                             // yellow, major is orange, critical is red. Any other name gets
@@ -591,19 +589,19 @@ namespace QuaraRel.Views.Contractor
                             {
                                 TravelMode = TKRouteTravelMode.Driving,
                                 Source = DecimalCulture.DecimalCultureConvertLatLng(CurLocation.Latitude, CurLocation.Longitude),
-                                Destination = DecimalCulture.DecimalCultureConvertLatLng(pins.Position.Latitude, pins.Position.Longitude),
+                                Destination = DecimalCulture.DecimalCultureConvertLatLng(pin.Position.Latitude, pin.Position.Longitude),
                                 Color = curColor,
                                 LineWidth = 15f,
                             };
-                            if (!_routes.Any(z => z == route))
+                            if (!routes.Any(z => z == route))
                             {
-                                _routes.Add(route);
+                                routes.Add(route);
                             }
                         }
                     }
                     // The Routes collection is replaced on every pass of the loop. The value left
-                    // after the last pass holds every route collected in _routes.
-                    objVM.Routes = new ObservableCollection<TKRoute>(_routes);
+                    // after the last pass holds every route collected in routes.
+                    objVM.Routes = new ObservableCollection<TKRoute>(routes);
                 }
                 // The loading dialog is hidden here only when no route was produced.
                 if (objVM.Routes.Count == 0)
@@ -614,10 +612,10 @@ namespace QuaraRel.Views.Contractor
             catch (Exception ex)
             {
                 UserDialogs.Instance.HideLoading();
-                MapViewViewModel obj = BindingContext as MapViewViewModel;
-                if (obj != null)
+                MapViewViewModel mapViewModel = BindingContext as MapViewViewModel;
+                if (mapViewModel != null)
                 {
-                    if (obj.Routes != null && obj.Routes.Count > 0)
+                    if (mapViewModel.Routes != null && mapViewModel.Routes.Count > 0)
                     {
                         btnShowRoute.Source = "ShowRouteIcon.png";
                     }
@@ -703,21 +701,20 @@ namespace QuaraRel.Views.Contractor
             try
             {
                 Color blue = Color.FromHex("#25A0DB");
-                Color grey = Color.FromHex("#9e9e9e");
-                MapViewViewModel objMapView = BindingContext as MapViewViewModel;
+                MapViewViewModel mapViewModel = BindingContext as MapViewViewModel;
                 UserDialogs.Instance.HideLoading();
-                if (objMapView != null && objMapView.MapViewList != null && objMapView.MapViewList.Count > 0)
+                if (mapViewModel != null && mapViewModel.MapViewList != null && mapViewModel.MapViewList.Count > 0)
                 {
                     // Pins and routes are rebuilt from scratch on each filter change. The route
                     // overlay is therefore dropped, which is why the click handlers reset the
                     // route icon to grey.
-                    objMapView.Pins.Clear();
-                    objMapView.Routes.Clear();
+                    mapViewModel.Pins.Clear();
+                    mapViewModel.Routes.Clear();
                     if (GpsStatusCheck.IsGpsEnabled())
                     {
                         // The position pin is added whenever GPS is on, even when CurLocation is
                         // still 0,0.
-                        var pin1 = new TKCustomMapPin
+                        var currentLocationPin = new TKCustomMapPin
                         {
                             Position = DecimalCulture.DecimalCultureConvertLatLng(CurLocation.Latitude, CurLocation.Longitude),
                             Title = "You are here",
@@ -726,9 +723,9 @@ namespace QuaraRel.Views.Contractor
                             IsDraggable = false,
                             Image = "manimage.png"
                         };
-                        if (!objMapView.Pins.Any(i => i == pin1))
+                        if (!mapViewModel.Pins.Any(i => i == currentLocationPin))
                         {
-                            objMapView.Pins.Add(pin1);
+                            mapViewModel.Pins.Add(currentLocationPin);
                         }
                     }
                     List<MapViewCustomClass> lstFilteredRadius = new List<MapViewCustomClass>();
@@ -736,45 +733,45 @@ namespace QuaraRel.Views.Contractor
                     // is used. For example, "25,3" gives 25. An empty value gives 0, so only items
                     // with Radius <= 0 pass the filter below. A non-numeric first part throws, and
                     // the catch turns that into an alert.
-                    int radiusSliderValue = !string.IsNullOrEmpty(objMapView.SliderValue) ? Convert.ToInt32(objMapView.SliderValue.Split(',')[0]) : 0;
+                    int radiusSliderValue = !string.IsNullOrEmpty(mapViewModel.SliderValue) ? Convert.ToInt32(mapViewModel.SliderValue.Split(',')[0]) : 0;
                     //if all 3 buttons are pressed
                     if (criticalButton != null && criticalButton.BackgroundColor == blue && majorButton != null && majorButton.BackgroundColor == blue && minorButton != null && minorButton.BackgroundColor == blue)
                     {
                         // The IsCritical, IsMajor and IsMinor flags mirror the buttons. In the
                         // else branch below, a flag becomes true only if at least one item of that
                         // severity exists.
-                        objMapView.IsCritical = objMapView.IsMajor = objMapView.IsMinor = true;
-                        lstFilteredRadius = objMapView.MapViewList;
+                        mapViewModel.IsCritical = mapViewModel.IsMajor = mapViewModel.IsMinor = true;
+                        lstFilteredRadius = mapViewModel.MapViewList;
                     }
                     else
                     {
-                        objMapView.IsCritical = false;
-                        objMapView.IsMajor = false;
-                        objMapView.IsMinor = false;
+                        mapViewModel.IsCritical = false;
+                        mapViewModel.IsMajor = false;
+                        mapViewModel.IsMinor = false;
                         if (criticalButton != null && criticalButton.BackgroundColor == blue)
                         {
                             // Severity codes: 1 is critical, 2 is major, 3 is minor. Items with
                             // any other code are left out here. The icon ternaries elsewhere,
                             // however, draw any code other than 2 or 3 with the critical icon.
-                            foreach (MapViewCustomClass item in objMapView.MapViewList.Where(i => i.SeverityType == 1))
+                            foreach (MapViewCustomClass item in mapViewModel.MapViewList.Where(i => i.SeverityType == (int)Enum.SeverityType.Critical))
                             {
-                                objMapView.IsCritical = true;
+                                mapViewModel.IsCritical = true;
                                 lstFilteredRadius.Add(item);
                             }
                         }
                         if (majorButton != null && majorButton.BackgroundColor == blue)
                         {
-                            foreach (MapViewCustomClass item in objMapView.MapViewList.Where(i => i.SeverityType == 2))
+                            foreach (MapViewCustomClass item in mapViewModel.MapViewList.Where(i => i.SeverityType == (int)Enum.SeverityType.Major))
                             {
-                                objMapView.IsMajor = true;
+                                mapViewModel.IsMajor = true;
                                 lstFilteredRadius.Add(item);
                             }
                         }
                         if (minorButton != null && minorButton.BackgroundColor == blue)
                         {
-                            foreach (MapViewCustomClass item in objMapView.MapViewList.Where(i => i.SeverityType == 3))
+                            foreach (MapViewCustomClass item in mapViewModel.MapViewList.Where(i => i.SeverityType == (int)Enum.SeverityType.Minor))
                             {
-                                objMapView.IsMinor = true;
+                                mapViewModel.IsMinor = true;
                                 lstFilteredRadius.Add(item);
                             }
                         }
@@ -788,7 +785,7 @@ namespace QuaraRel.Views.Contractor
                             // must not be null.
                             if (item.CompRefNo.StartsWith("C"))
                             {
-                                if (!objMapView.IsHideComplaint)
+                                if (!mapViewModel.IsHideComplaint)
                                 {
                                     var pin = new TKCustomMapPin
                                     {
@@ -798,17 +795,17 @@ namespace QuaraRel.Views.Contractor
                                         ShowCallout = true,
                                         IsDraggable = false,
                                         Anchor = new Xamarin.Forms.Point(0.55, 0.8),
-                                        Image = item.SeverityType == 3 ? "minorcomplaintpinsmall.png" : item.SeverityType == 2 ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
+                                        Image = item.SeverityType == (int)Enum.SeverityType.Minor ? "minorcomplaintpinsmall.png" : item.SeverityType == (int)Enum.SeverityType.Major ? "majorcomplaintpinsmall.png" : "criticalcomplaintpinsmall.png"
                                     };
-                                    if (!objMapView.Pins.Any(i => i == pin))
+                                    if (!mapViewModel.Pins.Any(i => i == pin))
                                     {
-                                        objMapView.Pins.Add(pin);
+                                        mapViewModel.Pins.Add(pin);
                                     }
                                 }
                             }
                             else
                             {
-                                if (!objMapView.IsHideFault)
+                                if (!mapViewModel.IsHideFault)
                                 {
                                     var pin = new TKCustomMapPin
                                     {
@@ -818,11 +815,11 @@ namespace QuaraRel.Views.Contractor
                                         ShowCallout = true,
                                         IsDraggable = false,
                                         Anchor = new Xamarin.Forms.Point(0.55, 0.8),
-                                        Image = item.SeverityType == 3 ? "minorfaultpinsmall.png" : item.SeverityType == 2 ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
+                                        Image = item.SeverityType == (int)Enum.SeverityType.Minor ? "minorfaultpinsmall.png" : item.SeverityType == (int)Enum.SeverityType.Major ? "majorfaultpinsmall.png" : "criticalfaultpinsmall.png"
                                     };
-                                    if (!objMapView.Pins.Any(i => i == pin))
+                                    if (!mapViewModel.Pins.Any(i => i == pin))
                                     {
-                                        objMapView.Pins.Add(pin);
+                                        mapViewModel.Pins.Add(pin);
                                     }
                                 }
                             }
@@ -833,7 +830,7 @@ namespace QuaraRel.Views.Contractor
                 UserDialogs.Instance.HideLoading();
                 // A new collection instance is assigned, so the CustomPins binding receives a new
                 // value rather than only in-place changes.
-                objMapView.Pins = new ObservableCollection<TKCustomMapPin>(objMapView.Pins);
+                mapViewModel.Pins = new ObservableCollection<TKCustomMapPin>(mapViewModel.Pins);
             }
             catch (Exception ex)
             {
@@ -856,11 +853,11 @@ namespace QuaraRel.Views.Contractor
         {
             try
             {
-                MapViewViewModel objMapView = BindingContext as MapViewViewModel;
+                MapViewViewModel mapViewModel = BindingContext as MapViewViewModel;
 
                 // ISBusy gates the handler, so a click while busy does nothing. It is reset to
                 // false at the end, whichever path was taken.
-                if (objMapView.ISBusy == false)
+                if (!mapViewModel.ISBusy)
                 {
                     UserDialogs.Instance.ShowLoading("Loading ...", MaskType.Black);
                     btnShowRoute.Source = "RouteGreyIcon.png";
@@ -893,7 +890,7 @@ namespace QuaraRel.Views.Contractor
                         // network message is shown.
                         UserDialogLoading.NetworkConnection();
                     }
-                    objMapView.ISBusy = false;
+                    mapViewModel.ISBusy = false;
                 }
             }
             catch (Exception ex)
@@ -906,8 +903,8 @@ namespace QuaraRel.Views.Contractor
         {
             try
             {
-                MapViewViewModel objSelected = BindingContext as MapViewViewModel;
-                if (objSelected.ISBusy == false)
+                MapViewViewModel mapViewModel = BindingContext as MapViewViewModel;
+                if (!mapViewModel.ISBusy)
                 {
                     UserDialogs.Instance.ShowLoading("Loading ...", MaskType.Black);
                     btnShowRoute.Source = "RouteGreyIcon.png";
@@ -934,7 +931,7 @@ namespace QuaraRel.Views.Contractor
                         using (UserDialogs.Instance.Loading()) { UserDialogs.Instance.HideLoading(); }
                         UserDialogLoading.NetworkConnection();
                     }
-                    objSelected.ISBusy = false;
+                    mapViewModel.ISBusy = false;
                 }
 
             }
@@ -948,8 +945,8 @@ namespace QuaraRel.Views.Contractor
         {
             try
             {
-                MapViewViewModel objSelected = BindingContext as MapViewViewModel;
-                if (objSelected.ISBusy == false)
+                MapViewViewModel mapViewModel = BindingContext as MapViewViewModel;
+                if (!mapViewModel.ISBusy)
                 {
                     // Unlike the minor and major handlers, this one shows its loading dialog
                     // through UserDialogLoading.
@@ -977,7 +974,7 @@ namespace QuaraRel.Views.Contractor
                         using (UserDialogs.Instance.Loading()) { UserDialogs.Instance.HideLoading(); }
                         UserDialogLoading.NetworkConnection();
                     }
-                    objSelected.ISBusy = false;
+                    mapViewModel.ISBusy = false;
                 }
 
             }
@@ -1023,9 +1020,9 @@ namespace QuaraRel.Views.Contractor
             var locator = CrossGeolocator.Current;
             locator.DesiredAccuracy = 100;
             TimeSpan ts = TimeSpan.FromMilliseconds(10000);
-            MapViewViewModel mpView = BindingContext as MapViewViewModel;
+            MapViewViewModel mapViewModel = BindingContext as MapViewViewModel;
             var position = await locator.GetPositionAsync(ts);
-            var pin1 = new TKCustomMapPin
+            var currentLocationPin = new TKCustomMapPin
             {
                 Position = DecimalCulture.DecimalCultureConvertLatLng(position.Latitude, position.Longitude),
                 Title = "You are here",
@@ -1036,9 +1033,9 @@ namespace QuaraRel.Views.Contractor
             };
             // The position pin is matched by title, so a second "You are here" pin is never added
             // here.
-            if (!mpView.Pins.Any(i => i.Title == "You are here"))
+            if (!mapViewModel.Pins.Any(i => i.Title == "You are here"))
             {
-                mpView.Pins.Add(pin1);
+                mapViewModel.Pins.Add(currentLocationPin);
             }
         }
 
@@ -1054,9 +1051,7 @@ namespace QuaraRel.Views.Contractor
                 locator.DesiredAccuracy = 100;
                 TimeSpan ts = TimeSpan.FromMilliseconds(10000);
                 var position = await locator.GetPositionAsync(ts);
-                double Lat = position.Latitude;
-                double Lng = position.Longitude;
-                _mapCenter = new Position(Lat, Lng);
+                _mapCenter = new Position(position.Latitude, position.Longitude);
             }
             catch (Exception)
             {
@@ -1110,7 +1105,7 @@ namespace QuaraRel.Views.Contractor
         /// give -29.85868. If parsing fails, TryParse leaves the result at 0, and 0 is returned
         /// with no error. Callers therefore can't tell bad input from a real zero.
         /// </summary>
-        private double DecimalCulture1(string s)
+        private double ParseCoordinate(string s)
         {
             double converted;
             s = s.Replace(',', '.');
