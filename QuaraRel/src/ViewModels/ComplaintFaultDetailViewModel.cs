@@ -1281,16 +1281,14 @@ namespace QuaraRel.ViewModels
         /// </summary>
         void ExecuteForwardFaultCommand()
         {
-            string ComplaintForwardControl = string.Empty;
             if (SelectedFault != null)
             {
-                var result = PageName.Split(new[] { "ViewFault" }, StringSplitOptions.None);
                 // The text after "ViewComplaint" or "ViewFault" (the whole name when it has neither).
                 // For example, "ViewFaultList" splits into "" and "List", giving the
                 // control name "ForwardFaultList".
                 string _controlNameFault = "ForwardFault" + PageName.Split(new[] { "ViewComplaint", "ViewFault" }, StringSplitOptions.None).Last();
 
-                BtnUnResolveVisibilty = (SelectedFault.FaultStatusType != 4 && SelectedFault.FaultStatusType != 5)
+                BtnUnResolveVisibilty = (SelectedFault.FaultStatusType != (short)Enum.FaultStatusType.Resolved && SelectedFault.FaultStatusType != (short)Enum.FaultStatusType.Approved)
                      && RoleMapping.Any(i => i.ControlName == _controlNameFault && i.PageName == PageName);
             }
             else if(SelectedComplaint!=null)
@@ -1299,7 +1297,7 @@ namespace QuaraRel.ViewModels
                 // builds the complaint control name from index 1 instead.
                 string _controlNameComplaint = "ForwardComplaint" + PageName.Split(new[] { "ViewComplaint", "ViewFault" }, StringSplitOptions.None)[0];
 
-                if (SelectedComplaint.ComplaintStatus_Id == 1 || SelectedComplaint.ComplaintStatus_Id == 2 || SelectedComplaint.ComplaintStatus_Id == 7) // New/Assigned
+                if (SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.New || SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Opened || SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Forwarded) // New/Assigned
                 {
                     BtnUnResolveVisibilty = (RoleMapping.Any(i => i.ControlName == _controlNameComplaint && i.PageName == PageName));
                 }
@@ -1309,7 +1307,7 @@ namespace QuaraRel.ViewModels
             // of the stack.
             if (SelectedComplaint != null)
             {
-                if (SelectedComplaint.ComplaintStatus_Id == 1 || SelectedComplaint.ComplaintStatus_Id == 2 || SelectedComplaint.ComplaintStatus_Id == 7) // New/Assigned
+                if (SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.New || SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Opened || SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Forwarded) // New/Assigned
                 {
                     string _controlNameComplaint = "ForwardComplaint" + PageName.Split(new[] { "ViewComplaint", "ViewFault" }, StringSplitOptions.None).Last();
 
@@ -1320,7 +1318,7 @@ namespace QuaraRel.ViewModels
                 }
             }
             // A fault whose status is 4 or 5 is never forwarded from here.
-            if (SelectedFault != null && (SelectedFault.FaultStatusType != 4 && SelectedFault.FaultStatusType != 5)) //Not Approved / Resolved
+            if (SelectedFault != null && (SelectedFault.FaultStatusType != (short)Enum.FaultStatusType.Resolved && SelectedFault.FaultStatusType != (short)Enum.FaultStatusType.Approved)) //Not Approved / Resolved
             {
                 string _controlNameFault = "ForwardFault" + PageName.Split(new[] { "ViewComplaint", "ViewFault" }, StringSplitOptions.None).Last();
 
@@ -1518,7 +1516,7 @@ namespace QuaraRel.ViewModels
                             ReferenceNumber = ReferenceNumber + " / " + SelectedComplaint.ComplaintRefNo;
                         }
                     }
-                    FillEntityDetails();
+                    HideLoadingDialog();
                     SetVisibilityBasedOnRole();
                 }
             }
@@ -1551,7 +1549,7 @@ namespace QuaraRel.ViewModels
                     }
                     if (LstComplaintFaultInfo.Count == 0) // no timeline yet: no elapsed time
                         Diff = string.Empty;
-                    else if (SelectedComplaint.ComplaintStatus_Id == 4) //Complaint is Resolved
+                    else if (SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Resolved) //Complaint is Resolved
                     {
                         var diff = LstComplaintFaultInfo.Last().LastResponseDateTime - LstComplaintFaultInfo.First().LastResponseDateTime;
                         Diff = String.Format(CultureInfo.CurrentCulture, "{0} days, {1} hours, {2} minutes, {3} seconds", diff.Days, diff.Hours, diff.Minutes, diff.Seconds);
@@ -1602,7 +1600,7 @@ namespace QuaraRel.ViewModels
                             ComplaintFaultLocation = SelectedComplaint.Location;
                         }
                     }
-                    FillEntityDetails();
+                    HideLoadingDialog();
                     SetVisibilityBasedOnRole();
                 }
             }
@@ -1613,7 +1611,7 @@ namespace QuaraRel.ViewModels
             UserDialogs.Instance.HideLoading();
         }
 
-        private void FillEntityDetails()
+        private void HideLoadingDialog()
         {
             UserDialogs.Instance.HideLoading();
         }
@@ -1631,32 +1629,31 @@ namespace QuaraRel.ViewModels
                 {
                     if (SelectedComplaint != null)
                     {
-                        var _lstControlsComplaint = RoleMapping.Where(i => i.PageName == PageName).ToList();
                         // Create, close and link are offered only for complaint statuses 1, 2 and
                         // 7, and only if the role mapping grants the control on this page.
-                        CreateFaultButtonVisibility = ((SelectedComplaint.ComplaintStatus_Id == 1 || SelectedComplaint.ComplaintStatus_Id == 2 || SelectedComplaint.ComplaintStatus_Id == 7)
+                        CreateFaultButtonVisibility = ((SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.New || SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Opened || SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Forwarded)
                             && RoleMapping.Any(i => i.ControlName == Constant.CreateFault && i.PageName == PageName)); // New / Assigned
-                        BtnCloseVisibilty = ((SelectedComplaint.ComplaintStatus_Id == 1 || SelectedComplaint.ComplaintStatus_Id == 2 || SelectedComplaint.ComplaintStatus_Id == 7)
+                        BtnCloseVisibilty = ((SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.New || SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Opened || SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Forwarded)
                             && RoleMapping.Any(i => i.ControlName == Constant.CloseComplaint && i.PageName == PageName)); // New / Assigned
-                        BtnLinkComplaintVisibility = ((SelectedComplaint.ComplaintStatus_Id == 1 || SelectedComplaint.ComplaintStatus_Id == 2 || SelectedComplaint.ComplaintStatus_Id == 7)
+                        BtnLinkComplaintVisibility = ((SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.New || SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Opened || SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Forwarded)
                             && RoleMapping.Any(i => i.ControlName == Constant.LinkComplaint && i.PageName == PageName)); // New / Assigned
                         if (RoleMapping.Any(i => i.ControlName == Constant.ForwardComplaint && i.PageName == PageName))
                         {
-                            if (SelectedComplaint.ComplaintStatus_Id == 1 || SelectedComplaint.ComplaintStatus_Id == 2) // New/Assigned
+                            if (SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.New || SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Opened) // New/Assigned
                             {
                                 BtnUnResolveVisibilty = true;
                             }
-                            else if (SelectedComplaint.ComplaintStatus_Id == 7)//Forwarded
+                            else if (SelectedComplaint.ComplaintStatus_Id == (int)Enum.ComplaintStatusType.Forwarded)//Forwarded
                             {
                                 // For a forwarded complaint, the latest forwarded complaint entry
                                 // decides who may forward again.
-                                var _lastComplaintFaultInfo = LstComplaintFaultInfo.Where(i => i.IsComplaint && i.Status == 7).OrderByDescending(i => i.LastResponseDateTime).FirstOrDefault();
+                                var _lastComplaintFaultInfo = LstComplaintFaultInfo.Where(i => i.IsComplaint && i.Status == (int)Enum.ComplaintStatusType.Forwarded).OrderByDescending(i => i.LastResponseDateTime).FirstOrDefault();
 
 
                                 // Users with role types 12, 3, 9 or 7 may forward only if they
                                 // made that latest entry; all other roles always may. If no such
                                 // entry exists, these roles may not forward.
-                                if (UserInfo.RoleTypes == 12 || UserInfo.RoleTypes == 3 || UserInfo.RoleTypes == 9 || UserInfo.RoleTypes == 7)
+                                if (UserInfo.RoleTypes == (int)Enum.RoleType.Staff || UserInfo.RoleTypes == (int)Enum.RoleType.TechnicalCoordinator || UserInfo.RoleTypes == (int)Enum.RoleType.ClerkOfWorks || UserInfo.RoleTypes == (int)Enum.RoleType.Contractor)
                                 {
                                     BtnUnResolveVisibilty = _lastComplaintFaultInfo != null ? _lastComplaintFaultInfo.User_Id == UserInfo.Id : false;
                                 }
@@ -1674,7 +1671,7 @@ namespace QuaraRel.ViewModels
                             // with status 3 exists. Once such an entry is recorded, the fault
                             // moves to the resolve path instead.
                             if ((SelectedFault.FaultStatusType == 1 || SelectedFault.FaultStatusType == 2 || SelectedFault.FaultStatusType == 6) && LstComplaintFaultInfo != null
-                                && !LstComplaintFaultInfo.Any(i => i.Status == 3 && i.IsFault))
+                                && !LstComplaintFaultInfo.Any(i => i.Status == (int)Enum.FaultStatusType.Assigned && i.IsFault))
                             {  // Created / Assigned / Recurred
                                 BtnAssignVisibilty = (RoleMapping.Any(i => i.ControlName == Constant.AssignFault && i.PageName == PageName));
                             }
@@ -1687,15 +1684,15 @@ namespace QuaraRel.ViewModels
                                 // Resolve requires a fault entry with status 3 and a status other
                                 // than 4 or 5. When the role mapping does not grant resolve,
                                 // BtnResolveVisibilty keeps its previous value.
-                                if (SelectedFault.FaultStatusType != 4 && SelectedFault.FaultStatusType != 5 && LstComplaintFaultInfo != null
-                                    && LstComplaintFaultInfo.Any(i => i.Status == 3 && i.IsFault)) //Not Approved / Resolved and Assigned
+                                if (SelectedFault.FaultStatusType != (short)Enum.FaultStatusType.Resolved && SelectedFault.FaultStatusType != (short)Enum.FaultStatusType.Approved && LstComplaintFaultInfo != null
+                                    && LstComplaintFaultInfo.Any(i => i.Status == (int)Enum.FaultStatusType.Assigned && i.IsFault)) //Not Approved / Resolved and Assigned
                                 {
                                     // The latest fault entry whose status is not 4 or 5 identifies
                                     // the current handler. For the role types checked below, only
                                     // that user may resolve.
-                                    var _lastCourseOfAction = SelectedFault._lstComplaintFaultInfo != null ? SelectedFault._lstComplaintFaultInfo.Where(i => i.IsFault && i.Status != 4 && i.Status != 5).OrderByDescending(i => i.LastResponseDateTime).FirstOrDefault() : null;
+                                    var _lastCourseOfAction = SelectedFault._lstComplaintFaultInfo != null ? SelectedFault._lstComplaintFaultInfo.Where(i => i.IsFault && i.Status != (int)Enum.FaultStatusType.Resolved && i.Status != (int)Enum.FaultStatusType.Approved).OrderByDescending(i => i.LastResponseDateTime).FirstOrDefault() : null;
 
-                                    if (UserInfo.RoleTypes == 12 || UserInfo.RoleTypes == 3 || UserInfo.RoleTypes == 9 || UserInfo.RoleTypes == 7)
+                                    if (UserInfo.RoleTypes == (int)Enum.RoleType.Staff || UserInfo.RoleTypes == (int)Enum.RoleType.TechnicalCoordinator || UserInfo.RoleTypes == (int)Enum.RoleType.ClerkOfWorks || UserInfo.RoleTypes == (int)Enum.RoleType.Contractor)
                                     {
                                         BtnResolveVisibilty = _lastCourseOfAction != null ? _lastCourseOfAction.User_Id == UserInfo.Id : false;
                                     }
@@ -1706,15 +1703,15 @@ namespace QuaraRel.ViewModels
                                 }
                             }
                             // Approve is offered only while the fault has status 4.
-                            BtnApproveVisibilty = (SelectedFault.FaultStatusType == 4 && RoleMapping.Any(i => i.ControlName == Constant.ApproveFault && i.PageName == PageName)); // Resolved
+                            BtnApproveVisibilty = (SelectedFault.FaultStatusType == (short)Enum.FaultStatusType.Resolved && RoleMapping.Any(i => i.ControlName == Constant.ApproveFault && i.PageName == PageName)); // Resolved
                             // Forwarding a fault follows the same handler rule as resolve. This
                             // overwrites any forward visibility that the complaint rules set
                             // above.
-                            if (SelectedFault.FaultStatusType != 4 && SelectedFault.FaultStatusType != 5 && RoleMapping.Any(i => i.ControlName == Constant.ForwardFault && i.PageName == PageName))
+                            if (SelectedFault.FaultStatusType != (short)Enum.FaultStatusType.Resolved && SelectedFault.FaultStatusType != (short)Enum.FaultStatusType.Approved && RoleMapping.Any(i => i.ControlName == Constant.ForwardFault && i.PageName == PageName))
                             {
-                                var _lastCourseOfAction = SelectedFault._lstComplaintFaultInfo != null ? SelectedFault._lstComplaintFaultInfo.Where(i => i.IsFault && i.Status != 4 && i.Status != 5).OrderByDescending(i => i.LastResponseDateTime).FirstOrDefault() : null;
+                                var _lastCourseOfAction = SelectedFault._lstComplaintFaultInfo != null ? SelectedFault._lstComplaintFaultInfo.Where(i => i.IsFault && i.Status != (int)Enum.FaultStatusType.Resolved && i.Status != (int)Enum.FaultStatusType.Approved).OrderByDescending(i => i.LastResponseDateTime).FirstOrDefault() : null;
 
-                                if (UserInfo.RoleTypes == 12 || UserInfo.RoleTypes == 3 || UserInfo.RoleTypes == 9 || UserInfo.RoleTypes == 7)
+                                if (UserInfo.RoleTypes == (int)Enum.RoleType.Staff || UserInfo.RoleTypes == (int)Enum.RoleType.TechnicalCoordinator || UserInfo.RoleTypes == (int)Enum.RoleType.ClerkOfWorks || UserInfo.RoleTypes == (int)Enum.RoleType.Contractor)
                                 {
                                     BtnUnResolveVisibilty = _lastCourseOfAction != null ? _lastCourseOfAction.User_Id == UserInfo.Id : false;
                                 }

@@ -367,20 +367,19 @@ namespace QuaraRel.ViewModels
             {
                 // Opening a second overlay and disposing it, then calling HideLoading, closes the
                 // overlay the constructor opened whether or not the reply holds a complaint.
-                var dialog = UserDialogs.Instance.Loading("Please wait...");
-                using (dialog)
+                using (UserDialogs.Instance.Loading("Please wait..."))
                 {
                     UserDialogs.Instance.HideLoading();
                 }
 
                 // e.Result is read here before any null test. If it is null, the exception is
                 // caught below instead of reaching the null test in the else branch.
-                var myvar = e.Result.Result;
-                if (myvar != null)
+                var complaint = e.Result.Result;
+                if (complaint != null)
                 { 
                     // Set as soon as a complaint arrives, even one with no fault.
                     FaultTypeStatusVisibility = true;
-                    SelectedComplaint = myvar;
+                    SelectedComplaint = complaint;
                     if (SelectedComplaint != null)
                     {
                         if (SelectedComplaint.Fault != null)
@@ -388,69 +387,69 @@ namespace QuaraRel.ViewModels
                             SelectedFault = SelectedComplaint.Fault;
                         }
                     }
-                    ReferenceNumber = myvar.ComplaintRefNo;
+                    ReferenceNumber = complaint.ComplaintRefNo;
                     // FaultTypeInfo is read without a null test. If it is missing, the catch block
                     // shows the error.
-                    FaultType = myvar.FaultTypeInfo.Name;
-                    if (myvar.Fault != null)
+                    FaultType = complaint.FaultTypeInfo.Name;
+                    if (complaint.Fault != null)
                     {
                         // Status codes 1 to 5 map to New, Opened, Assigned, Resolved and Approved.
                         // Any other code leaves FaultStatus at its previous value.
-                        if (myvar.Fault.FaultStatusType == 1)
+                        if (complaint.Fault.FaultStatusType == (short)FaultStatusType.New)
                         {
                             FaultStatus = FaultStatusType.New.ToString();
                             // The unresolve button is shown for status 1 whatever the role
                             // mappings allow.
                             BtnUnResolveVisibilty = true;
                         }
-                        else if (myvar.Fault.FaultStatusType == 2)
+                        else if (complaint.Fault.FaultStatusType == (short)FaultStatusType.Opened)
                         {
                             FaultStatus = FaultStatusType.Opened.ToString();
                         }
-                        else if (myvar.Fault.FaultStatusType == 3)
+                        else if (complaint.Fault.FaultStatusType == (short)FaultStatusType.Assigned)
                         {
                             FaultStatus = FaultStatusType.Assigned.ToString();
                         }
-                        else if (myvar.Fault.FaultStatusType == 4)
+                        else if (complaint.Fault.FaultStatusType == (short)FaultStatusType.Resolved)
                         {
                             FaultStatus = FaultStatusType.Resolved.ToString();
                         }
-                        else if (myvar.Fault.FaultStatusType == 5)
+                        else if (complaint.Fault.FaultStatusType == (short)FaultStatusType.Approved)
                         {
                             FaultStatus = FaultStatusType.Approved.ToString();
                         }
-                        FaultDate = myvar.Fault.CreationTs.ToString(dateFormat);
-                        SelectedIntersection = myvar.Fault.IntersectionNameFaultSheetNo;
-                        EditDescription = myvar.Fault.FaultTypeInfo.Description;
+                        FaultDate = complaint.Fault.CreationTs.ToString(dateFormat);
+                        SelectedIntersection = complaint.Fault.IntersectionNameFaultSheetNo;
+                        EditDescription = complaint.Fault.FaultTypeInfo.Description;
                         // Only the first workflow entry supplies the assignee and the assigner.
                         // Later entries are ignored.
-                        if (myvar.Fault.FaultWorkFlow != null && myvar.Fault.FaultWorkFlow.FirstOrDefault() != null)
+                        if (complaint.Fault.FaultWorkFlow != null && complaint.Fault.FaultWorkFlow.FirstOrDefault() != null)
                         {
-                            FaultAssignedName = myvar.Fault.FaultWorkFlow.FirstOrDefault().FaultAssignedName;
-                            AssignedByLabel = myvar.Fault.FaultWorkFlow.FirstOrDefault().CreationUserId;
+                            FaultAssignedName = complaint.Fault.FaultWorkFlow.FirstOrDefault().FaultAssignedName;
+                            AssignedByLabel = complaint.Fault.FaultWorkFlow.FirstOrDefault().CreationUserId;
                         }
                     }
-                    if (myvar.User != null)
+                    if (complaint.User != null)
                     {
                         // Shown as the name and mobile number joined by " / ", for example "Name /
                         // 0123".
-                        CreationUserId = myvar.User.Name + " / " + myvar.User.MobileNo;
+                        CreationUserId = complaint.User.Name + " / " + complaint.User.MobileNo;
                     }
-                    CloseComplainDescription = myvar.CloseDescription;
-                    ComplaintStatus = myvar.ComplaintStatus;
-                    ComplaintDate = myvar.CreationTs.ToString(dateFormat);
+                    CloseComplainDescription = complaint.CloseDescription;
+                    ComplaintStatus = complaint.ComplaintStatus;
+                    ComplaintDate = complaint.CreationTs.ToString(dateFormat);
                     // With a fault, the fault's last change time is used. Without one, the
                     // complaint's last change time is used. Either falls back to the complaint
                     // creation time when unset, so a fault changed at 14:30 on a complaint created
                     // at 09:00 shows 14:30.
-                    ResponseTime = (myvar.Fault == null) ? ((!myvar.LastChangeTs.HasValue) ? myvar.CreationTs.ToString(dateFormat) : myvar.LastChangeTs.Value.ToString(dateFormat)) : ((!myvar.Fault.LastChangeTs.HasValue) ? myvar.CreationTs.ToString(dateFormat) : myvar.Fault.LastChangeTs.Value.ToString(dateFormat));
+                    ResponseTime = (complaint.Fault == null) ? ((!complaint.LastChangeTs.HasValue) ? complaint.CreationTs.ToString(dateFormat) : complaint.LastChangeTs.Value.ToString(dateFormat)) : ((!complaint.Fault.LastChangeTs.HasValue) ? complaint.CreationTs.ToString(dateFormat) : complaint.Fault.LastChangeTs.Value.ToString(dateFormat));
                     // A null location becomes an empty string so the label never binds to null.
-                    Location = (!string.IsNullOrEmpty(myvar.Location)) ? myvar.Location : string.Empty;
-                    Description = myvar.Description;
-                    if (myvar.ComplaintAttachment != null)
+                    Location = (!string.IsNullOrEmpty(complaint.Location)) ? complaint.Location : string.Empty;
+                    Description = complaint.Description;
+                    if (complaint.ComplaintAttachment != null)
                     {
-                        ComplaintAttachment = myvar.ComplaintAttachment.ToList();
-                        ComplaintImages = myvar.ComplaintAttachment.Select(S => S.File).ToList();
+                        ComplaintAttachment = complaint.ComplaintAttachment.ToList();
+                        ComplaintImages = complaint.ComplaintAttachment.Select(S => S.File).ToList();
                     }
                     // IsNoImage becomes true only when at least one attachment file exists. It is
                     // never reset to false here.
@@ -458,19 +457,19 @@ namespace QuaraRel.ViewModels
                     {
                         IsNoImage = true;
                     }
-                    if (myvar.Fault != null&&myvar.Fault.FaultWorkFlow!=null)
+                    if (complaint.Fault != null&&complaint.Fault.FaultWorkFlow!=null)
                     {
 
                         // Resolution, approval and creator labels also come from the first
                         // workflow entry only. The approver shown is that entry's last change
                         // user.
-                        if (myvar.Fault.FaultWorkFlow.FirstOrDefault() != null)
+                        if (complaint.Fault.FaultWorkFlow.FirstOrDefault() != null)
                         {
-                            EditResolveDescription = myvar.Fault.FaultWorkFlow.FirstOrDefault().ResolutionActionTaken;
-                            ResolutionTakenBy = myvar.Fault.FaultWorkFlow.FirstOrDefault().ResolutionTakenBy;
-                            EditApprovalDescription = myvar.Fault.FaultWorkFlow.FirstOrDefault().ApprovedComments;
-                            ApprovedByLabel = myvar.Fault.FaultWorkFlow.FirstOrDefault().LastChangeUserId;
-                            FaultCreatedByLabel = myvar.Fault.CreationUserId;
+                            EditResolveDescription = complaint.Fault.FaultWorkFlow.FirstOrDefault().ResolutionActionTaken;
+                            ResolutionTakenBy = complaint.Fault.FaultWorkFlow.FirstOrDefault().ResolutionTakenBy;
+                            EditApprovalDescription = complaint.Fault.FaultWorkFlow.FirstOrDefault().ApprovedComments;
+                            ApprovedByLabel = complaint.Fault.FaultWorkFlow.FirstOrDefault().LastChangeUserId;
+                            FaultCreatedByLabel = complaint.Fault.CreationUserId;
                         }
                     }
 

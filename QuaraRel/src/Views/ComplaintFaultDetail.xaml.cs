@@ -58,7 +58,7 @@ namespace QuaraRel.Views
                 this.strNavigatinPage = pageName;
             }
 
-            this.ToolbarItems.Add(new ToolbarItem() { Icon = (FileImageSource)"ralnonologo.png" });
+            this.ToolbarItems.Add(new ToolbarItem() { Icon = "ralnonologo.png" });
             this.Title = title;
         }
 
@@ -73,8 +73,7 @@ namespace QuaraRel.Views
                 return null;
             }
 
-            Byte[] bytes = value;
-            return ImageSource.FromStream(() => new System.IO.MemoryStream(bytes));
+            return ImageSource.FromStream(() => new System.IO.MemoryStream(value));
         }
 
         /// <summary>

@@ -53,8 +53,7 @@ namespace QuaraRel.Views
             if (value == null)
                 return null;
 
-            byte[] imageAsBytes = (byte[])value;
-            return ImageSource.FromStream(() => new MemoryStream(imageAsBytes));
+            return ImageSource.FromStream(() => new MemoryStream(value));
         }
         private void flowListView_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
