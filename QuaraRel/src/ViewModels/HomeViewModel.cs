@@ -25,7 +25,7 @@ namespace QuaraRel.ViewModels
     public class HomeViewModel : ViewModelBase
     {
         #region Private Viariable
-        private const int ForwardedStatus = 6;
+        private const int LinkedStatus = (int)Enum.ComplaintStatusType.Linked;
         Command _refreshCommand;
         private bool _isHideComplaint;
         private bool _isHideFault;
@@ -606,8 +606,8 @@ namespace QuaraRel.ViewModels
                     if (SelectedComplaintFaultInfo.Complaint_Id > 0)
                     {
                         // Both status branches push the same page with the same arguments, so
-                        // forwarded complaints open like any other.
-                        if (SelectedComplaintFaultInfo.Status == ForwardedStatus)
+                        // linked complaints open like any other.
+                        if (SelectedComplaintFaultInfo.Status == LinkedStatus)
                         {
 
                             var stack = Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack;
@@ -617,18 +617,18 @@ namespace QuaraRel.ViewModels
                             if (stack[stack.Count - 1].GetType() != typeof(ComplaintFaultDetail))
                             {
                                 // Page isn't at the front, do something else.
-                                Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(SelectedComplaintFaultInfo.RefNo, SelectedComplaintFaultInfo.RefNo, 0, "Home", "Complaint" + " - " + SelectedComplaintFaultInfo.RefNo,MapViewVisibility));
+                                Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(SelectedComplaintFaultInfo.RefNo, SelectedComplaintFaultInfo.RefNo, 0, Constant.Home, "Complaint" + " - " + SelectedComplaintFaultInfo.RefNo,MapViewVisibility));
                             }
 
                         }
-                        else if (SelectedComplaintFaultInfo.Status != ForwardedStatus)
+                        else if (SelectedComplaintFaultInfo.Status != LinkedStatus)
                         {
                             var stack = Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack;
 
                             if (stack[stack.Count - 1].GetType() != typeof(ComplaintFaultDetail))
                             {
                                 // Page isn't at the front, do something else.
-                                Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(SelectedComplaintFaultInfo.RefNo, SelectedComplaintFaultInfo.RefNo, 0, "Home", "Complaint" + " - " + SelectedComplaintFaultInfo.RefNo, MapViewVisibility));
+                                Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(SelectedComplaintFaultInfo.RefNo, SelectedComplaintFaultInfo.RefNo, 0, Constant.Home, "Complaint" + " - " + SelectedComplaintFaultInfo.RefNo, MapViewVisibility));
                             }
                         }
                     }
@@ -639,7 +639,7 @@ namespace QuaraRel.ViewModels
                         if (stack[stack.Count - 1].GetType() != typeof(ComplaintFaultDetail))
                         {
                             // Page isn't at the front, do something else.
-                            Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(string.Empty, string.Empty, SelectedComplaintFaultInfo.Fault_Id, "Home", "Fault" + " - " + SelectedComplaintFaultInfo.RefNo,MapViewVisibility));
+                            Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(string.Empty, string.Empty, SelectedComplaintFaultInfo.Fault_Id, Constant.Home, "Fault" + " - " + SelectedComplaintFaultInfo.RefNo,MapViewVisibility));
                         }
                     }
                 }
@@ -749,7 +749,7 @@ namespace QuaraRel.ViewModels
         /// <summary>
         /// Used to reopen home with a filter already set.
         /// </summary>
-        public HomeViewModel(FilterParamEntity FilterParamEntity)
+        public HomeViewModel(FilterParamEntity filterParamEntity)
         {
             CheckRolesAndRights();
 
@@ -762,7 +762,7 @@ namespace QuaraRel.ViewModels
             FilterCommand = new Command(ExecuteFilterCommand);
             // The caller's entity is used as given, including a null one; LoadEntityList only
             // replaces null when results are not empty.
-            SearchFilterParamEntity = FilterParamEntity;
+            SearchFilterParamEntity = filterParamEntity;
             Load();
             Search = new Command(ExecuteSearchCommand);
             Clear = new Command(ClearCommand);
@@ -852,7 +852,7 @@ namespace QuaraRel.ViewModels
             {
                 // Fault types are only fetched with a connection; without one the picker source
                 // stays null.
-                if (CrossConnectivity.Current.IsConnected == true)
+                if (CrossConnectivity.Current.IsConnected)
                 {
 
                     var Client = new MobileContractClient();
@@ -932,7 +932,7 @@ namespace QuaraRel.ViewModels
         {
             try
             {
-                if (CrossConnectivity.Current.IsConnected == true)
+                if (CrossConnectivity.Current.IsConnected)
                 {
                     if (SelectedFaultTypeInfo != null)
                     {
@@ -965,7 +965,7 @@ namespace QuaraRel.ViewModels
                     }
                     else
                     {
-                        SearchFilterParamEntity.SeverityType = 0;//setting default
+                        SearchFilterParamEntity.SeverityType = (byte)Enum.SeverityType.None;//setting default
                     }
                     SearchFilterParamEntity.HideResolvedComplaints = HideResolvedComplaint;
                     SearchFilterParamEntity.HideClosedComplaints = HideClosedComplaint;
@@ -1003,13 +1003,13 @@ namespace QuaraRel.ViewModels
         /// A failed log write shows a message instead of throwing, since an async void method
         /// cannot pass the error back.
         /// </summary>
-        private async void logCreateAsync(string ex)
+        private async void logCreateAsync(string message)
         {
             try
             {
 
                 IFileHelper fileHelper = DependencyService.Get<IFileHelper>();
-                await fileHelper.SaveTextLog("Home-" + ex);
+                await fileHelper.SaveTextLog("Home-" + message);
                 return;
             }
             catch (Exception)
@@ -1082,14 +1082,14 @@ namespace QuaraRel.ViewModels
                         if (TemplstComplaintFaultInfo != null)
                         {
                             //One check box is checked
-                            if (IsHideFault == true)
+                            if (IsHideFault)
                             {
                                 // Hiding faults keeps only rows with IsComplaint set; IsHideFault
                                 // is tested first, and the two setters clear each other, so at
                                 // most one branch applies.
                                 LstComplaintFaultInfo = new ObservableCollection<ComplaintFaultInfo>(TemplstComplaintFaultInfo.Where(i => i.IsComplaint).OrderByDescending(x => x.LastResponseDateTime).ToList());
                             }
-                            else if (IsHideComplaint == true)
+                            else if (IsHideComplaint)
                             {
                                 LstComplaintFaultInfo = new ObservableCollection<ComplaintFaultInfo>(TemplstComplaintFaultInfo.Where(i => i.IsFault).OrderByDescending(x => x.LastResponseDateTime).ToList());
                             }
@@ -1139,7 +1139,7 @@ namespace QuaraRel.ViewModels
             // ShowLoading is called here and again below when connected; without a connection it
             // is hidden at once and a warning is shown instead.
             UserDialogs.Instance.ShowLoading(SOLRITRAResource.PleaseWait);
-            if (CrossConnectivity.Current.IsConnected == true)
+            if (CrossConnectivity.Current.IsConnected)
             {
 
                 UserDialogs.Instance.ShowLoading("Please Wait");

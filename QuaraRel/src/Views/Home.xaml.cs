@@ -106,9 +106,9 @@ namespace QuaraRel.Views
                         // The remember flag is cleared and local user rows are deleted before the
                         // main page is swapped. This way Login does not find a remembered session.
                         DependencyService.Get<IFileHelper>().SetIsRemember(false);
-                        var localPath1 = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
-                        UserService _userService = new UserService(localPath1);
-                        await _userService.DeleteItemsAsync(new SQLiteAsyncConnection(localPath1, true));
+                        var databasePath = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
+                        UserService userService = new UserService(databasePath);
+                        await userService.DeleteItemsAsync(new SQLiteAsyncConnection(databasePath, true));
 
                         // After the awaits this may not be on the UI thread, and MainPage must be
                         // replaced on the main thread. The new root NavigationPage drops this
@@ -238,7 +238,7 @@ namespace QuaraRel.Views
                                     ViewMap.Routes.Clear();
                                     // The user's own pin uses CurLocation. If CurrentLocation has
                                     // not completed, this is the default Position.
-                                    TKCustomMapPin Minor_MapPin = new TKCustomMapPin
+                                    TKCustomMapPin currentLocationPin = new TKCustomMapPin
                                     {
                                         Position = DecimalCulture.DecimalCultureConvertLatLng(CurLocation.Latitude, CurLocation.Longitude),
                                         Title = "You are here",
@@ -247,7 +247,7 @@ namespace QuaraRel.Views
                                         IsDraggable = false,
                                         Image = "man.png"
                                     };
-                                    ViewMap.Pins.Add(Minor_MapPin);
+                                    ViewMap.Pins.Add(currentLocationPin);
                                     List<MapViewCustomClass> lstMapViewCustomClass = new List<MapViewCustomClass>();
                                     if (btnMajorGraphMap != null)
                                     {
@@ -257,7 +257,7 @@ namespace QuaraRel.Views
                                             // only while it shows the grey colour. The three
                                             // blocks add up, so if two buttons are grey, both
                                             // severities are drawn.
-                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == 1)))
+                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == (int)Enum.SeverityType.Critical)))
                                             {
                                                 lstMapViewCustomClass.Add(mapViewCustomClass);
                                             }
@@ -267,7 +267,7 @@ namespace QuaraRel.Views
                                     {
                                         if (btnCriticalGraphMap.BackgroundColor == bgOpaqueColor)
                                         {
-                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == 2)))
+                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == (int)Enum.SeverityType.Major)))
                                             {
                                                 lstMapViewCustomClass.Add(mapViewCustomClass);
                                             }
@@ -277,7 +277,7 @@ namespace QuaraRel.Views
                                     {
                                         if (btnMinorGraphMap.BackgroundColor == bgOpaqueColor)
                                         {
-                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == 3)))
+                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == (int)Enum.SeverityType.Minor)))
                                             {
                                                 lstMapViewCustomClass.Add(mapViewCustomClass);
                                             }
@@ -301,7 +301,7 @@ namespace QuaraRel.Views
                                             Title = string.Format("Comp ref no : {0}", item.CompRefNo),
                                             ShowCallout = true,
                                             IsDraggable = false,
-                                            DefaultPinColor = item.SeverityType == 3 ? Color.Yellow : item.SeverityType == 2 ? Color.Orange : Color.Red
+                                            DefaultPinColor = item.SeverityType == (int)Enum.SeverityType.Minor ? Color.Yellow : item.SeverityType == (int)Enum.SeverityType.Major ? Color.Orange : Color.Red
                                         };
                                         ViewMap.Pins.Add(customPin);
                                     }
@@ -384,7 +384,7 @@ namespace QuaraRel.Views
                                 {
                                     ViewMap.Pins.Clear();
                                     ViewMap.Routes.Clear();
-                                    TKCustomMapPin Minor_MapPin = new TKCustomMapPin
+                                    TKCustomMapPin currentLocationPin = new TKCustomMapPin
                                     {
                                         Position = DecimalCulture.DecimalCultureConvertLatLng(CurLocation.Latitude, CurLocation.Longitude),
                                         Title = "You are here",
@@ -393,13 +393,13 @@ namespace QuaraRel.Views
                                         IsDraggable = false,
                                         Image = "man.png"
                                     };
-                                    ViewMap.Pins.Add(Minor_MapPin);
+                                    ViewMap.Pins.Add(currentLocationPin);
                                     List<MapViewCustomClass> lstMapViewCustomClass = new List<MapViewCustomClass>();
                                     if (btnMinorGraphMap != null)
                                     {
                                         if (btnMinorGraphMap.BackgroundColor == bgOpaqueColor)
                                         {
-                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == 1)))
+                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == (int)Enum.SeverityType.Critical)))
                                             {
                                                 lstMapViewCustomClass.Add(mapViewCustomClass);
                                             }
@@ -409,7 +409,7 @@ namespace QuaraRel.Views
                                     {
                                         if (btnMajorGraphMap.BackgroundColor == bgOpaqueColor)
                                         {
-                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == 2)))
+                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == (int)Enum.SeverityType.Major)))
                                             {
                                                 lstMapViewCustomClass.Add(mapViewCustomClass);
                                             }
@@ -419,7 +419,7 @@ namespace QuaraRel.Views
                                     {
                                         if (btnCriticalGraphMap.BackgroundColor == bgOpaqueColor)
                                         {
-                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == 3)))
+                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == (int)Enum.SeverityType.Minor)))
                                             {
                                                 lstMapViewCustomClass.Add(mapViewCustomClass);
                                             }
@@ -437,7 +437,7 @@ namespace QuaraRel.Views
                                             Title = string.Format("Comp ref no : {0}", item.CompRefNo),
                                             ShowCallout = true,
                                             IsDraggable = false,
-                                            DefaultPinColor = item.SeverityType == 3 ? Color.Yellow : item.SeverityType == 2 ? Color.Orange : Color.Red
+                                            DefaultPinColor = item.SeverityType == (int)Enum.SeverityType.Minor ? Color.Yellow : item.SeverityType == (int)Enum.SeverityType.Major ? Color.Orange : Color.Red
                                         };
                                         ViewMap.Pins.Add(customPin);
                                     }
@@ -519,7 +519,7 @@ namespace QuaraRel.Views
                                     ViewMap.Pins.Clear();
                                     ViewMap.Routes.Clear();
 
-                                    TKCustomMapPin Minor_MapPin = new TKCustomMapPin
+                                    TKCustomMapPin currentLocationPin = new TKCustomMapPin
                                     {
                                         Position = DecimalCulture.DecimalCultureConvertLatLng(CurLocation.Latitude, CurLocation.Longitude),
                                         Title = "You are here",
@@ -528,13 +528,13 @@ namespace QuaraRel.Views
                                         IsDraggable = false,
                                         Image = "man.png"
                                     };
-                                    ViewMap.Pins.Add(Minor_MapPin);
+                                    ViewMap.Pins.Add(currentLocationPin);
                                     List<MapViewCustomClass> lstMapViewCustomClass = new List<MapViewCustomClass>();
                                     if (btnCriticalGraphMap != null)
                                     {
                                         if (btnCriticalGraphMap.BackgroundColor == bgOpaqueColor)
                                         {
-                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == 1)))
+                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == (int)Enum.SeverityType.Critical)))
                                             {
                                                 lstMapViewCustomClass.Add(mapViewCustomClass);
                                             }
@@ -544,7 +544,7 @@ namespace QuaraRel.Views
                                     {
                                         if (btnMajorGraphMap.BackgroundColor == bgOpaqueColor)
                                         {
-                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == 2)))
+                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == (int)Enum.SeverityType.Major)))
                                             {
                                                 lstMapViewCustomClass.Add(mapViewCustomClass);
                                             }
@@ -554,7 +554,7 @@ namespace QuaraRel.Views
                                     {
                                         if (btnMinorGraphMap.BackgroundColor == bgOpaqueColor)
                                         {
-                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == 3)))
+                                            foreach (MapViewCustomClass mapViewCustomClass in (ViewMap.MapViewList.Where(i => i.SeverityType == (int)Enum.SeverityType.Minor)))
                                             {
                                                 lstMapViewCustomClass.Add(mapViewCustomClass);
                                             }
@@ -572,7 +572,7 @@ namespace QuaraRel.Views
                                             Title = string.Format("Comp ref no : {0}", item.CompRefNo),
                                             ShowCallout = true,
                                             IsDraggable = false,
-                                            DefaultPinColor = item.SeverityType == 3 ? Color.Yellow : item.SeverityType == 2 ? Color.Orange : Color.Red
+                                            DefaultPinColor = item.SeverityType == (int)Enum.SeverityType.Minor ? Color.Yellow : item.SeverityType == (int)Enum.SeverityType.Major ? Color.Orange : Color.Red
                                         };
                                         ViewMap.Pins.Add(customPin);
                                     }
@@ -650,20 +650,19 @@ namespace QuaraRel.Views
                     if (CrossConnectivity.Current.IsConnected &GpsEnabled)
                     {
                         UserDialogs.Instance.ShowLoading("Please wait...");
-                        var Mlocations = ViewMaps.MapViewList;
                         var locator = CrossGeolocator.Current;
                         locator.DesiredAccuracy = 100;
                         // A fresh fix is taken here instead of using CurLocation, so routes start
                         // from where the device is now. The lookup times out after 10 000 ms.
                         Position Position = await locator.GetPositionAsync(TimeSpan.FromMilliseconds(10000));
                         ViewMaps.Routes.Clear();
-                        ObservableCollection<TKRoute> lstRoutePoints=new ObservableCollection<TKRoute>();
+                        ObservableCollection<TKRoute> routes=new ObservableCollection<TKRoute>();
                         // One driving route is built per pin, including the "You are here" pin.
                         // Each route takes that pin's colour, so routes match the severity
                         // colours.
                         foreach (var item in ViewMaps.Pins)
                         {
-                            TKRoute pointSet=  new TKRoute
+                            TKRoute route=  new TKRoute
                             {
                                 TravelMode = TKRouteTravelMode.Driving,
                                 Source =  DecimalCulture.DecimalCultureConvertLatLng(Position.Latitude, Position.Longitude),
@@ -671,11 +670,11 @@ namespace QuaraRel.Views
                                 Color = item.DefaultPinColor,
                                 LineWidth = 15
                             };
-                            lstRoutePoints.Add(pointSet);
+                            routes.Add(route);
                         }
                         // Replaces the Routes collection as a whole, in the same way pins are
                         // reassigned after filtering.
-                        ViewMaps.Routes = new ObservableCollection<TKRoute>(lstRoutePoints);
+                        ViewMaps.Routes = new ObservableCollection<TKRoute>(routes);
                         UserDialogs.Instance.HideLoading();
                    
                     }
@@ -712,8 +711,7 @@ namespace QuaraRel.Views
 
         private void BtnShowRoute_Clicked(object sender, EventArgs e)
         {
-           bool GpsEnabled= GpsStatusCheck.IsGpsEnabled();
-            if (GpsEnabled)
+            if (GpsStatusCheck.IsGpsEnabled())
             {
                 MapViewViewModel ViewMaps = BindingContext as MapViewViewModel;
                 // Route drawing is left to the view model when GPS is on. No connectivity check is
@@ -761,8 +759,7 @@ namespace QuaraRel.Views
                     {
                         try
                         {
-                        bool GpsEnable=  GpsStatusCheck.IsGpsEnabled();
-                        if (GpsEnable)
+                        if (GpsStatusCheck.IsGpsEnabled())
                         {
                             UserDialogs.Instance.HideLoading();
                                 // The map page gets the current BindingContext as a HomeViewModel.
@@ -850,11 +847,11 @@ namespace QuaraRel.Views
         /// <summary>
         /// Same as the Exception overload, for plain text messages.
         /// </summary>
-        async void logCreateAsync(string ex)
+        async void logCreateAsync(string message)
         {
             try
             {
-                await DependencyService.Get<IFileHelper>().SaveTextLog("Home-" + ex.ToString());
+                await DependencyService.Get<IFileHelper>().SaveTextLog("Home-" + message.ToString());
             }
             catch (Exception ex1)
             {
