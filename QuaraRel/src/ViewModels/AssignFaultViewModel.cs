@@ -70,7 +70,7 @@ namespace QuaraRel.ViewModels
                         // the loading overlay and re-enables the command before returning.
                         if (SelectedUser == null)
                         {
-                            using (var dialog = UserDialogs.Instance.Loading("Please wait..."))
+                            using (UserDialogs.Instance.Loading("Please wait..."))
                                 UserDialogs.Instance.HideLoading();
                             CanExecute = true;
 
@@ -82,7 +82,7 @@ namespace QuaraRel.ViewModels
 
                         if (String.IsNullOrEmpty(ActionTaken))
                         {
-                            using (var dialog = UserDialogs.Instance.Loading("Please wait..."))
+                            using (UserDialogs.Instance.Loading("Please wait..."))
                                 UserDialogs.Instance.HideLoading();
                             CanExecute = true;
 
@@ -96,49 +96,49 @@ namespace QuaraRel.ViewModels
 
 
                         MobileContractClient client = new MobileContractClient();
-                        Fault faultEntityClone;
+                        Fault faultToSave;
 
-                        faultEntityClone = faultEntity != null ? faultEntity : new Fault();
+                        faultToSave = faultEntity != null ? faultEntity : new Fault();
 
 
                         // Index 0 is written below, so the workflow collection is created or given
                         // one internal entry when it is missing or empty.
-                        if (faultEntityClone.FaultWorkFlow != null)
+                        if (faultToSave.FaultWorkFlow != null)
                         {
-                            if (faultEntityClone.FaultWorkFlow.Count == 0)
+                            if (faultToSave.FaultWorkFlow.Count == 0)
                             {
-                                faultEntityClone.FaultWorkFlow.Add(new FaultWorkFlow() { IsInternal = true });
+                                faultToSave.FaultWorkFlow.Add(new FaultWorkFlow() { IsInternal = true });
                             }
                         }
                         else
                         {
-                            faultEntityClone.FaultWorkFlow = new TrackableCollectionOfFaultWorkFlowaVruZB1Z();
-                            faultEntityClone.FaultWorkFlow.Add(new FaultWorkFlow() { IsInternal = true });
+                            faultToSave.FaultWorkFlow = new TrackableCollectionOfFaultWorkFlowaVruZB1Z();
+                            faultToSave.FaultWorkFlow.Add(new FaultWorkFlow() { IsInternal = true });
                         }
 
 
 
-                        faultEntityClone.FaultWorkFlow[0].User_Id = SelectedUser.Id;
-                        faultEntityClone.FaultWorkFlow[0].AssignActionTaken = ActionTaken;
-                        faultEntityClone.FaultWorkFlow[0].IsMail = SendEmail;
-                        faultEntityClone.FaultWorkFlow[0].IsSMS = SendSMS;
-                        faultEntityClone.FaultWorkFlow[0].AssignmentTs = DateTime.Now;
+                        faultToSave.FaultWorkFlow[0].User_Id = SelectedUser.Id;
+                        faultToSave.FaultWorkFlow[0].AssignActionTaken = ActionTaken;
+                        faultToSave.FaultWorkFlow[0].IsMail = SendEmail;
+                        faultToSave.FaultWorkFlow[0].IsSMS = SendSMS;
+                        faultToSave.FaultWorkFlow[0].AssignmentTs = DateTime.Now;
 
-                        faultEntityClone.FaultStatusType = (short)FaultStatus.Assigned;
+                        faultToSave.FaultStatusType = (short)FaultStatus.Assigned;
                         // Marking the entity as modified tells the change tracker that the service
                         // should update this record rather than skip it.
-                        faultEntityClone.ChangeTracker.State = ObjectState.Modified;
+                        faultToSave.ChangeTracker.State = ObjectState.Modified;
 
                         // Here the history row records the assigned user as User_Id, not the user
                         // making the change.
-                        FaultHistory faultHistory = new FaultHistory() { StatusType = 1, Fault_Id = faultEntityClone.Id, Description = ActionTaken, User_Id = SelectedUser.Id };
+                        FaultHistory faultHistory = new FaultHistory() { StatusType = (byte)FaultHistoryStatuses.NoAction, Fault_Id = faultToSave.Id, Description = ActionTaken, User_Id = SelectedUser.Id };
 
 
                         // The handler is attached before the call is started so the completion
                         // event cannot be missed.
-                        client.SaveFaultsCompleted += new EventHandler<SaveFaultsCompletedEventArgs>(Client_SaveFaultsCompleted);
+                        client.SaveFaultsCompleted += Client_SaveFaultsCompleted;
 
-                        client.SaveFaultsAsync(UserInfo, faultEntityClone, ClientInfo, selectedComplaint, faultHistory);
+                        client.SaveFaultsAsync(UserInfo, faultToSave, ClientInfo, selectedComplaint, faultHistory);
 
                     }
                     catch (Exception ex)
@@ -166,7 +166,7 @@ namespace QuaraRel.ViewModels
             ((MobileContractClient)sender).CloseAsync();
             try
             {
-                using (var dialog = UserDialogs.Instance.Loading("Please wait..."))
+                using (UserDialogs.Instance.Loading("Please wait..."))
                     UserDialogs.Instance.HideLoading();
 
                 // On success the page is popped on the main thread; on failure the service message
@@ -176,7 +176,7 @@ namespace QuaraRel.ViewModels
 
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        using (var dialog = UserDialogs.Instance.Loading("Please wait..."))
+                        using (UserDialogs.Instance.Loading("Please wait..."))
                             UserDialogs.Instance.HideLoading();
 
                         Application.Current.MainPage.Navigation.PopAsync();
@@ -199,7 +199,7 @@ namespace QuaraRel.ViewModels
                 LogException.ExceptionMessage(ex);
                 CanExecute = true;
 
-                using (var dialog = UserDialogs.Instance.Loading("Please wait..."))
+                using (UserDialogs.Instance.Loading("Please wait..."))
                     UserDialogs.Instance.HideLoading();
                 // Any error in the completion path is logged and a generic message is shown
                 // instead of the exception text.
@@ -215,7 +215,7 @@ namespace QuaraRel.ViewModels
             try
             {
                 MobileContractClient client = new MobileContractClient();
-                client.GetEnumListCompleted += new EventHandler<GetEnumListCompletedEventArgs>(MobileContractClient_GetEnumListCompleted);
+                client.GetEnumListCompleted += MobileContractClient_GetEnumListCompleted;
                 client.GetEnumListAsync(UserInfo, "RoleTypes", ClientInfo);
             }
             catch (Exception ex)
@@ -235,7 +235,7 @@ namespace QuaraRel.ViewModels
             {
                 MobileContractClient client = new MobileContractClient();
                 UserDialogs.Instance.ShowLoading(SOLRITRAResource.PleaseWait);
-                client.GetUserListByRoleIdCompleted += new EventHandler<GetUserListByRoleIdCompletedEventArgs>(GetUserList);
+                client.GetUserListByRoleIdCompleted += GetUserList;
                 client.GetUserListByRoleIdAsync(UserInfo, (int)SelectedRole.Key, ClientInfo);
             }
             catch (Exception ex)
@@ -258,13 +258,13 @@ namespace QuaraRel.ViewModels
                 LstRoles = new ObservableCollection<KeyValuePair<byte, string>>();
                 if (rolesList != null && rolesList.Count > 0)
                 {
-                    foreach (KeyValuePair<byte, string> property in rolesList)
+                    foreach (KeyValuePair<byte, string> role in rolesList)
                     {
                         // Only these four role names are offered for assignment; matching is by
                         // exact display text, so a renamed role disappears from the list.
-                        if (property.Value == "Technical Coordinator" || property.Value == "Contractor" || property.Value == "Clerk of Works" || property.Value == "Staff")
+                        if (role.Value == "Technical Coordinator" || role.Value == "Contractor" || role.Value == "Clerk of Works" || role.Value == "Staff")
                         {
-                            LstRoles.Add(property);
+                            LstRoles.Add(role);
                         }
                     }
                 }

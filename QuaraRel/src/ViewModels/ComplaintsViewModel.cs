@@ -39,7 +39,7 @@ namespace QuaraRel.ViewModels
         {
             PageName = pageName;
             // No lower date bound; the end is the last second of today.
-            SearchFilterParamEntity = new FilterParamEntity { StartDate = null, EndDate = DateTime.Today.Date.AddDays(1).AddSeconds(-1) };
+            SearchFilterParamEntity = new FilterParamEntity { StartDate = null, EndDate = DateTime.Today.AddDays(1).AddSeconds(-1) };
             Init();
         }
 
@@ -49,7 +49,7 @@ namespace QuaraRel.ViewModels
         public ComplaintsViewModel(string pageName, FilterParamEntity filterParamEntity, bool IsPieChart)
         {
             PageName = pageName;
-            SearchFilterParamEntity = filterParamEntity ?? new FilterParamEntity { StartDate = null, EndDate = DateTime.Today.Date.AddDays(1).AddSeconds(-1) };
+            SearchFilterParamEntity = filterParamEntity ?? new FilterParamEntity { StartDate = null, EndDate = DateTime.Today.AddDays(1).AddSeconds(-1) };
             Init();
         }
 
@@ -84,7 +84,7 @@ namespace QuaraRel.ViewModels
         {
             try
             {
-                if (CrossConnectivity.Current.IsConnected == true)
+                if (CrossConnectivity.Current.IsConnected)
                 {
                     UserDialogs.Instance.ShowLoading(SOLRITRAResource.PleaseWait);
                     var client = new MobileContractClient();
@@ -195,7 +195,7 @@ namespace QuaraRel.ViewModels
                     var stack = Application.Current.MainPage.Navigation.NavigationStack;
                     if (stack[stack.Count - 1].GetType() != typeof(ComplaintFaultDetail))
                     {
-                        Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(value.ComplaintStatus_Id == 6 ? value.ParentCompRefNo : value.ComplaintRefNo, value.ComplaintRefNo, 0, PageName, "Complaint - " + value.ComplaintRefNo, MapViewVisibility));
+                        Application.Current.MainPage.Navigation.PushAsync(new ComplaintFaultDetail(value.ComplaintStatus_Id == (int)QuaraRel.Enum.ComplaintStatusType.Linked ? value.ParentCompRefNo : value.ComplaintRefNo, value.ComplaintRefNo, 0, PageName, "Complaint - " + value.ComplaintRefNo, MapViewVisibility));
                     }
                 }
                 OnPropertyChanged("SelectedComplaint");

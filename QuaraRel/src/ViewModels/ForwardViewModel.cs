@@ -49,7 +49,7 @@ namespace QuaraRel.ViewModels
             try
             {
                 MobileContractClient client = new MobileContractClient();
-                client.GetEnumListCompleted += new EventHandler<GetEnumListCompletedEventArgs>(MobileContractClient_GetEnumListCompleted);
+                client.GetEnumListCompleted += MobileContractClient_GetEnumListCompleted;
                 client.GetEnumListAsync(UserInfo, "RoleTypes", ClientInfo);
             }
             catch (Exception ex)
@@ -65,12 +65,12 @@ namespace QuaraRel.ViewModels
             {
                 var rolesList = new ObservableCollection<KeyValuePair<byte, string>>(e.Result.Result);
                 var roles = new ObservableCollection<KeyValuePair<byte, string>>();
-                foreach (KeyValuePair<byte, string> property in rolesList)
+                foreach (KeyValuePair<byte, string> role in rolesList)
                 {
                     // The same four roles that a fault can be assigned to.
-                    if (property.Value == "Technical Coordinator" || property.Value == "Contractor" || property.Value == "Clerk of Works" || property.Value == "Staff")
+                    if (role.Value == "Technical Coordinator" || role.Value == "Contractor" || role.Value == "Clerk of Works" || role.Value == "Staff")
                     {
-                        roles.Add(property);
+                        roles.Add(role);
                     }
                 }
                 LstRoles = roles;
@@ -88,7 +88,7 @@ namespace QuaraRel.ViewModels
             {
                 MobileContractClient client = new MobileContractClient();
                 UserDialogs.Instance.ShowLoading(SOLRITRAResource.PleaseWait);
-                client.GetUserListByRoleIdCompleted += new EventHandler<GetUserListByRoleIdCompletedEventArgs>(GetUserList);
+                client.GetUserListByRoleIdCompleted += GetUserList;
                 client.GetUserListByRoleIdAsync(UserInfo, (int)SelectedRole.Key, ClientInfo);
             }
             catch (Exception ex)

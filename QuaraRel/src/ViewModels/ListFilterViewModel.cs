@@ -280,7 +280,7 @@ namespace QuaraRel.ViewModels
         {
             try
             {
-                if (CrossConnectivity.Current.IsConnected == true)
+                if (CrossConnectivity.Current.IsConnected)
                 {
                     var client = new MobileContractClient();
                     client.GetNonSOLRITRAFaultTypeCompleted += (s, e) =>
@@ -347,7 +347,7 @@ namespace QuaraRel.ViewModels
             SearchFilterParamEntity = new FilterParamEntity();
             FilterStartDate = DateTime.Today;
             SearchFilterParamEntity.StartDate = null;
-            SearchFilterParamEntity.EndDate = DateTime.Today.Date.AddDays(1).AddSeconds(-1);
+            SearchFilterParamEntity.EndDate = DateTime.Today.AddDays(1).AddSeconds(-1);
             Load();
         }
 

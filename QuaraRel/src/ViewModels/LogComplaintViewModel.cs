@@ -59,7 +59,7 @@ namespace QuaraRel.ViewModels
         {
             try
             {
-                if (CrossConnectivity.Current.IsConnected == true)
+                if (CrossConnectivity.Current.IsConnected)
                 {
                     var Client = new MobileContractClient();
                     Client.GetNonSOLRITRAFaultTypeCompleted += Client_GetNonSOLRITRAFaultTypeCompleted;

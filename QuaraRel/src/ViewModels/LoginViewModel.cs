@@ -60,20 +60,19 @@ namespace QuaraRel.ViewModels
             Password = string.Empty;
             this.NewUser = new Command(this.NewUserRegistration);
             ForgetCommand = new Command(this.ForgotPassword);
-            TapCommand = new Command(ExecuteLoadItemsCommand);
+            TapCommand = new Command(ExecuteLoginCommand);
 
             this.SendLogEmail = new Command(LogExecution);
 
 
 
-            string AppVersion = DependencyService.Get<IFileHelper>().GetAppVersionCodeName();
-            this.AppVersion = AppVersion;
+            this.AppVersion = DependencyService.Get<IFileHelper>().GetAppVersionCodeName();
 
             var isRemember = DependencyService.Get<IFileHelper>().GetIsRemember();
 
             try
             {
-                if (isRemember == true)
+                if (isRemember)
                 {
                     var localPath = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
                     var connection = new SQLite.SQLiteAsyncConnection(localPath);
@@ -98,7 +97,7 @@ namespace QuaraRel.ViewModels
                         Password = user.Password;
                         RememberMe = false;
                         ColorDefault = Color.Default;
-                        ExecuteLoadItemsCommand();
+                        ExecuteLoginCommand();
                     }
                 }
                 else
@@ -110,7 +109,7 @@ namespace QuaraRel.ViewModels
                     var user = userService.GetItemsAsync(new SQLite.SQLiteAsyncConnection(localPath)).Result.ToList().FirstOrDefault();
                     if (user != null)
                     {
-                        if (user.IsRememberPassword == true)
+                        if (user.IsRememberPassword)
                         {
                             Device.BeginInvokeOnMainThread(async () =>
                             {
@@ -136,7 +135,7 @@ namespace QuaraRel.ViewModels
         /// Logins the save.
         /// </summary>
         /// <param name="UserInfo">The user information.</param>
-        private void LoginSave(UserInfo UserInfo)
+        private void LoginSave(UserInfo userInfo)
         {
             string localPath = DependencyService.Get<IFileHelper>().GetLocalFilePath(SOLRITRAResource.RMSSQLite);
             SOLRITRADatabase dataStore = new SOLRITRADatabase(localPath);
@@ -145,20 +144,20 @@ namespace QuaraRel.ViewModels
             var pageService = new PageSevice(localPath);
             var user = new UserModel()
             {
-                IsAllIntersection = UserInfo.IsAllIntersection,
-                SelectedUserId = Convert.ToInt32(UserInfo.Id),
-                UserId = UserInfo.Id.ToString(),
-                UserDisplayName = UserInfo.UserDisplayName,
-                RoleTypes = UserInfo.RoleTypes,
-                UserType = UserInfo.UserType,
-                UserIdName = UserInfo.UserId.ToUpper(),
-                EmailID = UserInfo.SessionId,
+                IsAllIntersection = userInfo.IsAllIntersection,
+                SelectedUserId = Convert.ToInt32(userInfo.Id),
+                UserId = userInfo.Id.ToString(),
+                UserDisplayName = userInfo.UserDisplayName,
+                RoleTypes = userInfo.RoleTypes,
+                UserType = userInfo.UserType,
+                UserIdName = userInfo.UserId.ToUpper(),
+                EmailID = userInfo.SessionId,
                 Language = "hi"
             };
             var page = new PageRoleMapping()
             {
                 PageId = 1,
-                UserId = Convert.ToInt32(UserInfo.Id),
+                UserId = Convert.ToInt32(userInfo.Id),
             };
 
             try
@@ -315,7 +314,7 @@ namespace QuaraRel.ViewModels
         /// <summary>
         /// Executes the load items command.
         /// </summary>
-        void ExecuteLoadItemsCommand()
+        void ExecuteLoginCommand()
         {
             #region Connection check and Login serive
             if (CrossConnectivity.Current.IsConnected)
@@ -334,7 +333,7 @@ namespace QuaraRel.ViewModels
                             UserId = UserName,
                         };
                         client.CheckSolritraUserInfoCompleted += Client_CheckSolritraUserInfoCompleted;
-                        int NervCentreId = 2;
+                        int deviceType = 2;
                         var mobileDeviceId = DependencyService.Get<IFileHelper>().GetMobileDeviceId();
                         if (ViewModelBase.ClientInfo == null)
                         {
@@ -343,7 +342,7 @@ namespace QuaraRel.ViewModels
                         ViewModelBase.ClientInfo.ClientId = 1;
                         ViewModelBase.ClientInfo.EditionType = 2;
 
-                        client.CheckSolritraUserInfoAsync(userInfo, ViewModelBase.ClientInfo, mobileDeviceId, NervCentreId);
+                        client.CheckSolritraUserInfoAsync(userInfo, ViewModelBase.ClientInfo, mobileDeviceId, deviceType);
 
                     }
                     catch (Exception ex)
@@ -433,12 +432,10 @@ namespace QuaraRel.ViewModels
                     {
                         ViewModelBase.UserInfo.Contractor_Id = result.Contractor.FirstOrDefault().Id;
                     }
-                    if (RememberMe == true)
+                    if (RememberMe)
                     {
                         LoginSave(ViewModelBase.UserInfo);
                         DependencyService.Get<IFileHelper>().SetIsRemember(true);
-
-                        var b = DependencyService.Get<IFileHelper>().GetIsRemember();
                     }
 
                     ViewModelBase.ClientInfo = new ClientInfo()
@@ -482,8 +479,7 @@ namespace QuaraRel.ViewModels
             promptConfig.SetOkText("ok");
             promptConfig.SetMessage("Username/Password is empty.");
             promptConfig.SetTitle("Warning");
-            var result = await UserDialogs.Instance.PromptAsync(promptConfig);
-            var input = result.Ok;
+            await UserDialogs.Instance.PromptAsync(promptConfig);
         }
 
 
@@ -493,8 +489,7 @@ namespace QuaraRel.ViewModels
             promptConfig.SetOkText("ok");
             promptConfig.SetMessage("You are not authorized to login");
             promptConfig.SetTitle("Warning");
-            var result = await UserDialogs.Instance.PromptAsync(promptConfig);
-            var input = result.Ok;
+            await UserDialogs.Instance.PromptAsync(promptConfig);
 
         }
     }
