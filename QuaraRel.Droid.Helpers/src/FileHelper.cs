@@ -85,11 +85,11 @@ namespace QuaraRel.Droid.Helpers
         /// <returns></returns>
         public async Task<string> SaveFiles(string filename, byte[] bytes)
         {
-            string root = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), filename + ".pdf");
-            System.IO.File.WriteAllBytes(root, bytes);
+            string filePath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), filename + ".pdf");
+            System.IO.File.WriteAllBytes(filePath, bytes);
 
-            OpenFile(root, filename);
-            return root;
+            OpenFile(filePath, filename);
+            return filePath;
         }
 
 
@@ -132,10 +132,10 @@ namespace QuaraRel.Droid.Helpers
             string rootName = root + "/" + filename + extension;
             System.IO.File.WriteAllBytes(rootName, byteFile);
 
-            var dir = new Java.IO.File(rootName);
-            dir.SetReadable(true);
+            var file = new Java.IO.File(rootName);
+            file.SetReadable(true);
             Intent viewIntent = new Intent(Intent.ActionView);
-            viewIntent.SetDataAndType(FileProvider.GetUriForFile(Forms.Context, Forms.Context.PackageName + ".fileprovider", dir), mimeType);
+            viewIntent.SetDataAndType(FileProvider.GetUriForFile(Forms.Context, Forms.Context.PackageName + ".fileprovider", file), mimeType);
             viewIntent.SetFlags(ActivityFlags.ClearWhenTaskReset | ActivityFlags.NewTask | ActivityFlags.GrantReadUriPermission);
 
             try
@@ -163,15 +163,15 @@ namespace QuaraRel.Droid.Helpers
                     dir.Mkdir();
                 }
 
-                Java.IO.File file1 = new Java.IO.File(dir, "LogFile.txt");
+                Java.IO.File logFile = new Java.IO.File(dir, "LogFile.txt");
 
-                if (!file1.Exists())
+                if (!logFile.Exists())
                 {
                     try
                     {
-                        file1.CreateNewFile();
-                        file1.Mkdir();
-                        Java.IO.FileWriter writer = new Java.IO.FileWriter(file1);
+                        logFile.CreateNewFile();
+                        logFile.Mkdir();
+                        Java.IO.FileWriter writer = new Java.IO.FileWriter(logFile);
                         writer.Write(text + "\n");
                         writer.Flush();
                         writer.Close();
@@ -185,7 +185,7 @@ namespace QuaraRel.Droid.Helpers
                 {
                     try
                     {
-                        Java.IO.FileWriter writer = new Java.IO.FileWriter(file1, true);
+                        Java.IO.FileWriter writer = new Java.IO.FileWriter(logFile, true);
                         writer.Write(text + "\n");
                         writer.Flush();
                         writer.Close();
